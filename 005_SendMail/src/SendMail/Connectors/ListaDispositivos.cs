@@ -1,0 +1,8 @@
+namespace PushServer
+{
+    public class ListaDispositivos
+    {
+        public int id { get; set; }
+        public string nome { get; set; }
+    }
+}
