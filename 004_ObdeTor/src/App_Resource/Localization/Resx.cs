@@ -9,7 +9,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorNo", resourceCulture);
             }
         }
         public static string VisitorNumberAlreadyExists
@@ -17,7 +17,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorNumberAlreadyExists", resourceCulture);
             }
         }
         public static string VisitorNumberRange
@@ -25,7 +25,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorNumberRange", resourceCulture);
             }
         }
         public static string VisitorPreChargeReturnCard
@@ -33,7 +33,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorPreChargeReturnCard", resourceCulture);
             }
         }
         public static string Visitors
@@ -41,7 +41,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Visitors", resourceCulture);
             }
         }
         public static string VisitorsAccesses
@@ -49,7 +49,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorsAccesses", resourceCulture);
             }
         }
         public static string VisitorsAccessTrack
@@ -57,7 +57,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorsAccessTrack", resourceCulture);
             }
         }
         public static string VisitorsActivatedSuccessfully
@@ -65,7 +65,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorsActivatedSuccessfully", resourceCulture);
             }
         }
         public static string VisitorsCustomers
@@ -73,7 +73,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorsCustomers", resourceCulture);
             }
         }
         public static string VisitorsDashboardPageView
@@ -81,7 +81,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorsDashboardPageView", resourceCulture);
             }
         }
         public static string VisitorsEditPageView
@@ -89,7 +89,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorsEditPageView", resourceCulture);
             }
         }
         public static string VisitorsExclamation
@@ -97,7 +97,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorsExclamation", resourceCulture);
             }
         }
         public static string VisitorsTimesReportPageView
@@ -105,7 +105,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorsTimesReportPageView", resourceCulture);
             }
         }
         public static string VisitorsWithoutSchedule
@@ -113,7 +113,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisitorsWithoutSchedule", resourceCulture);
             }
         }
         public static string Visualize
@@ -121,7 +121,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Visualize", resourceCulture);
             }
         }
         public static string VisualSettings
@@ -129,7 +129,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("VisualSettings", resourceCulture);
             }
         }
         public static string WaitAfterSubscriptionExpireDate
@@ -137,7 +137,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WaitAfterSubscriptionExpireDate", resourceCulture);
             }
         }
         public static string WaitingDayAfterExpire
@@ -145,7 +145,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WaitingDayAfterExpire", resourceCulture);
             }
         }
         public static string WantApproveSelectedRecords
@@ -153,7 +153,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WantApproveSelectedRecords", resourceCulture);
             }
         }
         public static string WantDeleteSelectedRecords
@@ -161,7 +161,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WantDeleteSelectedRecords", resourceCulture);
             }
         }
         public static string WantEvenEliminateAbsencesSelected
@@ -169,7 +169,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WantEvenEliminateAbsencesSelected", resourceCulture);
             }
         }
         public static string WantEvenEliminateTheHolidaySelected
@@ -177,7 +177,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WantEvenEliminateTheHolidaySelected", resourceCulture);
             }
         }
         public static string WantEvenImportSelectedMovesNifThereAreAlreadyMovesWithinTheRangeBetweenMinimalPenetrationsOrAlreadyExistNMovimentosWithTheSameDateTheyWillNotBeIgnoredNUseThisOptionWithCautionBecauseItMayAccidentallyInsertIncoherentMovements
@@ -185,7 +185,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WantEvenImportSelectedMovesNifThereAreAlreadyMovesWithinTheRangeBetweenMinimalPenetrationsOrAlreadyExistNMovimentosWithTheSameDateTheyWillNotBeIgnoredNUseThisOptionWithCautionBecauseItMayAccidentallyInsertIncoherentMovements", resourceCulture);
             }
         }
         public static string WantInsertSingleValuePerEmployee
@@ -193,7 +193,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WantInsertSingleValuePerEmployee", resourceCulture);
             }
         }
         public static string WantToAddADailyPlanWithoutBreaks
@@ -201,7 +201,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WantToAddADailyPlanWithoutBreaks", resourceCulture);
             }
         }
         public static string WantToAddScalesForTheCurrentMonth
@@ -209,7 +209,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WantToAddScalesForTheCurrentMonth", resourceCulture);
             }
         }
         public static string WantToDeleteGate
@@ -217,7 +217,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WantToDeleteGate", resourceCulture);
             }
         }
         public static string WantToEndTheLocationNumber
@@ -225,7 +225,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WantToEndTheLocationNumber", resourceCulture);
             }
         }
         public static string WantToPrintTheReceipt
@@ -233,7 +233,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WantToPrintTheReceipt", resourceCulture);
             }
         }
         public static string Warning
@@ -241,7 +241,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Warning", resourceCulture);
             }
         }
         public static string Warning1
@@ -249,7 +249,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Warning1", resourceCulture);
             }
         }
         public static string WarningChanged
@@ -257,7 +257,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WarningChanged", resourceCulture);
             }
         }
         public static string WarningCreated
@@ -265,7 +265,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WarningCreated", resourceCulture);
             }
         }
         public static string WarningDelete
@@ -273,7 +273,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WarningDelete", resourceCulture);
             }
         }
         public static string WarningDeletedSuccessfully
@@ -281,7 +281,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WarningDeletedSuccessfully", resourceCulture);
             }
         }
         public static string Warnings
@@ -289,7 +289,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Warnings", resourceCulture);
             }
         }
         public static string WarningsFor
@@ -297,7 +297,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WarningsFor", resourceCulture);
             }
         }
         public static string WasInOtherUser
@@ -305,7 +305,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WasInOtherUser", resourceCulture);
             }
         }
         public static string WasNotEleminated
@@ -313,7 +313,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WasNotEleminated", resourceCulture);
             }
         }
         public static string WasNotEleminatedBecauseTheDepartmentHasEmployeesMembers
@@ -321,7 +321,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WasNotEleminatedBecauseTheDepartmentHasEmployeesMembers", resourceCulture);
             }
         }
         public static string WasNotify
@@ -329,7 +329,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WasNotify", resourceCulture);
             }
         }
         public static string WasntDeletedBecauseDepartmentHasEmployeesMembers
@@ -337,7 +337,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WasntDeletedBecauseDepartmentHasEmployeesMembers", resourceCulture);
             }
         }
         public static string WasReadCardNo
@@ -345,7 +345,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WasReadCardNo", resourceCulture);
             }
         }
         public static string WasSuccessfullyEliminated
@@ -353,7 +353,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WasSuccessfullyEliminated", resourceCulture);
             }
         }
         public static string Waste
@@ -361,7 +361,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Waste", resourceCulture);
             }
         }
         public static string weak
@@ -369,7 +369,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("weak", resourceCulture);
             }
         }
         public static string WebAuthentication
@@ -377,7 +377,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WebAuthentication", resourceCulture);
             }
         }
         public static string WebModule
@@ -385,7 +385,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WebModule", resourceCulture);
             }
         }
         public static string WebPage
@@ -393,7 +393,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WebPage", resourceCulture);
             }
         }
         public static string WebSite
@@ -401,7 +401,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WebSite", resourceCulture);
             }
         }
         public static string WebSiteLogs
@@ -409,7 +409,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WebSiteLogs", resourceCulture);
             }
         }
         public static string WebSiteLogsHeaderInfo
@@ -417,7 +417,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WebSiteLogsHeaderInfo", resourceCulture);
             }
         }
         public static string WeCanNotFindThePage
@@ -425,7 +425,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeCanNotFindThePage", resourceCulture);
             }
         }
         public static string Wednesday
@@ -433,7 +433,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Wednesday", resourceCulture);
             }
         }
         public static string Wednesday2
@@ -441,7 +441,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Wednesday2", resourceCulture);
             }
         }
         public static string Wednesday3
@@ -449,7 +449,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Wednesday3", resourceCulture);
             }
         }
         public static string Week
@@ -457,7 +457,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Week", resourceCulture);
             }
         }
         public static string Weekday
@@ -465,7 +465,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Weekday", resourceCulture);
             }
         }
         public static string WeekdaysToApply
@@ -473,7 +473,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekdaysToApply", resourceCulture);
             }
         }
         public static string Weekend
@@ -481,7 +481,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Weekend", resourceCulture);
             }
         }
         public static string WeekendsBackColor
@@ -489,7 +489,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekendsBackColor", resourceCulture);
             }
         }
         public static string WeekendsBackColorInfo
@@ -497,7 +497,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekendsBackColorInfo", resourceCulture);
             }
         }
         public static string WeekendsTextColor
@@ -505,7 +505,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekendsTextColor", resourceCulture);
             }
         }
         public static string WeekendsTextColorInfo
@@ -513,7 +513,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekendsTextColorInfo", resourceCulture);
             }
         }
         public static string Weekly
@@ -521,7 +521,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Weekly", resourceCulture);
             }
         }
         public static string Weekly1
@@ -529,7 +529,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Weekly1", resourceCulture);
             }
         }
         public static string WeeklyComplBreakAfter8
@@ -537,7 +537,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyComplBreakAfter8", resourceCulture);
             }
         }
         public static string WeeklyComplBreakUntil8
@@ -545,7 +545,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyComplBreakUntil8", resourceCulture);
             }
         }
         public static string WeeklyEntries
@@ -553,7 +553,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyEntries", resourceCulture);
             }
         }
         public static string WeeklyHours
@@ -561,7 +561,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyHours", resourceCulture);
             }
         }
         public static string WeeklyPrice
@@ -569,7 +569,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyPrice", resourceCulture);
             }
         }
         public static string WeeklyReqBreakAfter8
@@ -577,7 +577,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyReqBreakAfter8", resourceCulture);
             }
         }
         public static string WeeklyReqBreakUntil8
@@ -585,7 +585,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyReqBreakUntil8", resourceCulture);
             }
         }
         public static string WeeklyScales
@@ -593,7 +593,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyScales", resourceCulture);
             }
         }
         public static string WeeklySchedule
@@ -601,7 +601,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklySchedule", resourceCulture);
             }
         }
         public static string WeeklyScheduleCreatedSuccessfully
@@ -609,7 +609,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyScheduleCreatedSuccessfully", resourceCulture);
             }
         }
         public static string WeeklyWork
@@ -617,7 +617,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyWork", resourceCulture);
             }
         }
         public static string WeeklyWorkHours
@@ -625,7 +625,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyWorkHours", resourceCulture);
             }
         }
         public static string WeeklyWorkingHours
@@ -633,7 +633,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeeklyWorkingHours", resourceCulture);
             }
         }
         public static string WeekNumber
@@ -641,7 +641,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekNumber", resourceCulture);
             }
         }
         public static string WeekOfTheReport
@@ -649,7 +649,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekOfTheReport", resourceCulture);
             }
         }
         public static string WeekReport
@@ -657,7 +657,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekReport", resourceCulture);
             }
         }
         public static string WeekRest
@@ -665,7 +665,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekRest", resourceCulture);
             }
         }
         public static string WeekRest2
@@ -673,7 +673,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekRest2", resourceCulture);
             }
         }
         public static string WeekScheduleAttribAudit
@@ -681,7 +681,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekScheduleAttribAudit", resourceCulture);
             }
         }
         public static string WeekScheduleGroupAttribAudit
@@ -689,7 +689,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekScheduleGroupAttribAudit", resourceCulture);
             }
         }
         public static string WeekScheduleSentDevice
@@ -697,7 +697,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekScheduleSentDevice", resourceCulture);
             }
         }
         public static string WeekScheduleVisitorAttribAudit
@@ -705,7 +705,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekScheduleVisitorAttribAudit", resourceCulture);
             }
         }
         public static string WeekSportSchedulePageView
@@ -713,7 +713,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekSportSchedulePageView", resourceCulture);
             }
         }
         public static string WeekTimetablePageView
@@ -721,7 +721,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekTimetablePageView", resourceCulture);
             }
         }
         public static string WeekVisitorsSchedulePageView
@@ -729,7 +729,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeekVisitorsSchedulePageView", resourceCulture);
             }
         }
         public static string Weight
@@ -737,7 +737,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Weight", resourceCulture);
             }
         }
         public static string Welcome
@@ -745,7 +745,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Welcome", resourceCulture);
             }
         }
         public static string WelcomePage_Info
@@ -753,7 +753,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WelcomePage_Info", resourceCulture);
             }
         }
         public static string WelcomePage_Title
@@ -761,7 +761,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WelcomePage_Title", resourceCulture);
             }
         }
         public static string WelcomeToScreenLicenseDalbevia
@@ -769,7 +769,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WelcomeToScreenLicenseDalbevia", resourceCulture);
             }
         }
         public static string WelcomeToTheApplicationNotificationMessage
@@ -777,7 +777,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WelcomeToTheApplicationNotificationMessage", resourceCulture);
             }
         }
         public static string WeRecommendUsingThisOption
@@ -785,7 +785,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WeRecommendUsingThisOption", resourceCulture);
             }
         }
         public static string WereDetectedTheFollowingPortsOpen
@@ -793,7 +793,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WereDetectedTheFollowingPortsOpen", resourceCulture);
             }
         }
         public static string WereErased
@@ -801,7 +801,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WereErased", resourceCulture);
             }
         }
         public static string WereExported
@@ -809,7 +809,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WereExported", resourceCulture);
             }
         }
         public static string WereExportedM
@@ -817,7 +817,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WereExportedM", resourceCulture);
             }
         }
         public static string WereImported
@@ -825,7 +825,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WereImported", resourceCulture);
             }
         }
         public static string WereRemoved
@@ -833,7 +833,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WereRemoved", resourceCulture);
             }
         }
         public static string WereUpdated
@@ -841,7 +841,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WereUpdated", resourceCulture);
             }
         }
         public static string WhatWillDoneAfterSubscriptionExpiry
@@ -849,7 +849,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WhatWillDoneAfterSubscriptionExpiry", resourceCulture);
             }
         }
         public static string WhoApproved
@@ -857,7 +857,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WhoApproved", resourceCulture);
             }
         }
         public static string WidgetDailySales
@@ -865,7 +865,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetDailySales", resourceCulture);
             }
         }
         public static string WidgetDeleteWarningMessage
@@ -873,7 +873,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetDeleteWarningMessage", resourceCulture);
             }
         }
         public static string WidgetEditionStatistics
@@ -881,7 +881,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetEditionStatistics", resourceCulture);
             }
         }
         public static string WidgetGeneralStats
@@ -889,7 +889,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetGeneralStats", resourceCulture);
             }
         }
         public static string WidgetIncomeStatistics
@@ -897,7 +897,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetIncomeStatistics", resourceCulture);
             }
         }
         public static string WidgetMemberActivity
@@ -905,7 +905,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetMemberActivity", resourceCulture);
             }
         }
         public static string WidgetProfitShare
@@ -913,7 +913,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetProfitShare", resourceCulture);
             }
         }
         public static string WidgetRecentTenants
@@ -921,7 +921,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetRecentTenants", resourceCulture);
             }
         }
         public static string WidgetRegionalStats
@@ -929,7 +929,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetRegionalStats", resourceCulture);
             }
         }
         public static string WidgetSalesSummary
@@ -937,7 +937,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetSalesSummary", resourceCulture);
             }
         }
         public static string WidgetSubscriptionExpiringTenants
@@ -945,7 +945,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetSubscriptionExpiringTenants", resourceCulture);
             }
         }
         public static string WidgetTopStats
@@ -953,7 +953,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WidgetTopStats", resourceCulture);
             }
         }
         public static string Widowed
@@ -961,7 +961,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Widowed", resourceCulture);
             }
         }
         public static string WillBeWithoutTheFollowingSkills
@@ -969,7 +969,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WillBeWithoutTheFollowingSkills", resourceCulture);
             }
         }
         public static string WillChangeDailyPlanContinue
@@ -977,7 +977,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WillChangeDailyPlanContinue", resourceCulture);
             }
         }
         public static string WillChangeTheWorkPlanEmployeeDaySpecifiedYouWantToContinue
@@ -985,7 +985,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WillChangeTheWorkPlanEmployeeDaySpecifiedYouWantToContinue", resourceCulture);
             }
         }
         public static string WillDeleteProfileContinue
@@ -993,7 +993,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WillDeleteProfileContinue", resourceCulture);
             }
         }
         public static string WillNoLongerViewAndCouldHarmTheCalculationsMadeByTheApplication
@@ -1001,7 +1001,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WillNoLongerViewAndCouldHarmTheCalculationsMadeByTheApplication", resourceCulture);
             }
         }
         public static string WithouEndDate
@@ -1009,7 +1009,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WithouEndDate", resourceCulture);
             }
         }
         public static string WithoutDepartment
@@ -1017,7 +1017,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WithoutDepartment", resourceCulture);
             }
         }
         public static string WithoutSchedule
@@ -1025,7 +1025,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WithoutSchedule", resourceCulture);
             }
         }
         public static string WithShift
@@ -1033,7 +1033,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WithShift", resourceCulture);
             }
         }
         public static string WithTheSameNumberIfYouContinueYouWillLoseTheDataFromTheDevice
@@ -1041,7 +1041,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WithTheSameNumberIfYouContinueYouWillLoseTheDataFromTheDevice", resourceCulture);
             }
         }
         public static string Work
@@ -1049,7 +1049,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Work", resourceCulture);
             }
         }
         public static string WorkCodesChosenFromTheSelectedDevices
@@ -1057,7 +1057,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkCodesChosenFromTheSelectedDevices", resourceCulture);
             }
         }
         public static string WorkDays
@@ -1065,7 +1065,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkDays", resourceCulture);
             }
         }
         public static string WorkExit
@@ -1073,7 +1073,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkExit", resourceCulture);
             }
         }
         public static string WorkHours
@@ -1081,7 +1081,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkHours", resourceCulture);
             }
         }
         public static string WorkHoursOvertimeRecordedInPeriodTime
@@ -1089,7 +1089,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkHoursOvertimeRecordedInPeriodTime", resourceCulture);
             }
         }
         public static string WorkHoursOvertimeRecordedInPeriodTimeInfo
@@ -1097,7 +1097,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkHoursOvertimeRecordedInPeriodTimeInfo", resourceCulture);
             }
         }
         public static string WorkingDays
@@ -1105,7 +1105,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkingDays", resourceCulture);
             }
         }
         public static string WorkingHours
@@ -1113,7 +1113,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkingHours", resourceCulture);
             }
         }
         public static string WorkingHoursAnd
@@ -1121,7 +1121,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkingHoursAnd", resourceCulture);
             }
         }
         public static string WorkingHoursFerplay
@@ -1129,7 +1129,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkingHoursFerplay", resourceCulture);
             }
         }
         public static string WorkingHoursNumber
@@ -1137,7 +1137,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkingHoursNumber", resourceCulture);
             }
         }
         public static string WorkingProfileSuccessfullyChanged
@@ -1145,7 +1145,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkingProfileSuccessfullyChanged", resourceCulture);
             }
         }
         public static string WorkingProfileSuccessfullyChanged1
@@ -1153,7 +1153,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkingProfileSuccessfullyChanged1", resourceCulture);
             }
         }
         public static string WorkMinutes
@@ -1161,7 +1161,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkMinutes", resourceCulture);
             }
         }
         public static string WorkOnHolidaysFullDayWorkAccountForPackageHours
@@ -1169,7 +1169,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkOnHolidaysFullDayWorkAccountForPackageHours", resourceCulture);
             }
         }
         public static string WorkOnHolidaysFullDayWorkAccountForPackageHoursInfo
@@ -1177,7 +1177,7 @@ namespace ObdeTor.Resources.Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkOnHolidaysFullDayWorkAccountForPackageHoursInfo", resourceCulture);
             }
         }
     }

@@ -18,7 +18,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("UleAi26KW7KfNsVSNp"), 22643246);
+                return ResourceManager.GetString("NavigateToThePreviousPageOfTheDocument", resourceCulture);
             }
         }
 
@@ -27,7 +27,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("UjKft3ZoZ8veixvxk6"), 7749217);
+                return ResourceManager.GetString("Navigation", resourceCulture);
             }
         }
 
@@ -36,7 +36,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("UnO36EaCAqNvzDw9d4"), 561573);
+                return ResourceManager.GetString("NCaracteres", resourceCulture);
             }
         }
 
@@ -45,7 +45,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("UyAZuoQ9TlSNDbSYgk"), 15067605);
+                return ResourceManager.GetString("NClasses", resourceCulture);
             }
         }
 
@@ -54,7 +54,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("UhHErryxpyNB3a0QaK"), 30195903);
+                return ResourceManager.GetString("NeedConnectToAccessMonitorToExportSchedules", resourceCulture);
             }
         }
 
@@ -63,7 +63,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("IE4ohmZhjbzBeV2sd"), 117385584);
+                return ResourceManager.GetString("NeedContingente", resourceCulture);
             }
         }
 
@@ -72,7 +72,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("IJXoJ1F2UdFQF9zaU"), 108179714);
+                return ResourceManager.GetString("NeededContingente", resourceCulture);
             }
         }
 
@@ -81,7 +81,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("IdWh9zJLTzxL0ian5"), 112718042);
+                return ResourceManager.GetString("NeedSendIntegrationCard", resourceCulture);
             }
         }
 
@@ -90,7 +90,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("I7SpiXKuOJzOWkfLL5"), 62814618);
+                return ResourceManager.GetString("NeedToBeInZoneForMovimentsBeAccepted", resourceCulture);
             }
         }
 
@@ -99,7 +99,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("UXELUpgui7cK7XRgQL"), 15624441);
+                return ResourceManager.GetString("NeedToBeInZoneForMovimentsBeAcceptedInfo", resourceCulture);
             }
         }
 
@@ -108,7 +108,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("Iz31RiUmLVTrqox7Qu"), 9477507);
+                return ResourceManager.GetString("NeedToSendDescriptionWarning", resourceCulture);
             }
         }
 
@@ -117,7 +117,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rxJpRvf6Eo6064k6Mx"), 92240042);
+                return ResourceManager.GetString("NeedTwoFactorAuth", resourceCulture);
             }
         }
 
@@ -126,7 +126,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rbdAHM58Q7UnaGxHq5"), 49609624);
+                return ResourceManager.GetString("NeedTwoFactorAuthInfo", resourceCulture);
             }
         }
 
@@ -135,7 +135,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rn1xE8QRxnZ02ePTjM"), 83185045);
+                return ResourceManager.GetString("NegativeBalance", resourceCulture);
             }
         }
 
@@ -144,7 +144,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rhO9nVHuaKNt8bF51O"), 5431868);
+                return ResourceManager.GetString("NEmployee", resourceCulture);
             }
         }
 
@@ -153,7 +153,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rxGB7Zj2X7Gdc729pj"), 114427334);
+                return ResourceManager.GetString("NEnterprise", resourceCulture);
             }
         }
 
@@ -162,7 +162,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r1zej5XFTM7lvYocuy"), 56021511);
+                return ResourceManager.GetString("NEntries", resourceCulture);
             }
         }
 
@@ -171,7 +171,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r244Pt96TxMaRnDMe"), 88376244);
+                return ResourceManager.GetString("NetTotal", resourceCulture);
             }
         }
 
@@ -180,7 +180,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rOWNdDYSrvI2nVnOj"), 18344264);
+                return ResourceManager.GetString("Network", resourceCulture);
             }
         }
 
@@ -189,7 +189,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rMaf5VD3XP8DvKLM8"), 24175169);
+                return ResourceManager.GetString("NetworkGateway", resourceCulture);
             }
         }
 
@@ -198,7 +198,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r9CjbdjLNt9KOM5OuU"), 90230049);
+                return ResourceManager.GetString("NetworkInformation", resourceCulture);
             }
         }
 
@@ -207,7 +207,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r85re0yWlcY9DBbBS"), 75624177);
+                return ResourceManager.GetString("NetworkMask", resourceCulture);
             }
         }
 
@@ -216,7 +216,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rza8u8MWI8P8HRJRLq"), 88262488);
+                return ResourceManager.GetString("New", resourceCulture);
             }
         }
 
@@ -225,7 +225,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r8aji0eF3j0ObsF3Da"), 8604372);
+                return ResourceManager.GetString("NewAbsences", resourceCulture);
             }
         }
 
@@ -234,7 +234,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("ropN5MV65k0QbEVFQu"), 16175685);
+                return ResourceManager.GetString("NewAlerts", resourceCulture);
             }
         }
 
@@ -243,7 +243,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r4EfRUUDVDyCeRxsdV"), 137262422);
+                return ResourceManager.GetString("NewAptitudeExam", resourceCulture);
             }
         }
 
@@ -252,7 +252,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r3MI3dK0q5fkSGGViZ"), 2303513);
+                return ResourceManager.GetString("NewBreakType", resourceCulture);
             }
         }
 
@@ -261,7 +261,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("ruu1jKIANqUZ2voFDl"), 96178053);
+                return ResourceManager.GetString("NewChatMessageEmail_Subject", resourceCulture);
             }
         }
 
@@ -270,7 +270,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rg8WysOpMnx5Eg5jFc"), 94042341);
+                return ResourceManager.GetString("NewChatMessageEmail_SubTitle", resourceCulture);
             }
         }
 
@@ -279,7 +279,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r66a4BONjaJMgkJLkH"), 812397);
+                return ResourceManager.GetString("NewChatMessageEmail_Title", resourceCulture);
             }
         }
 
@@ -288,7 +288,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rLngj9EwcooAzmqgFC"), 7030569);
+                return ResourceManager.GetString("NewCity", resourceCulture);
             }
         }
 
@@ -297,7 +297,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rNuLnHqgHfwcUyP6Ao"), 141162446);
+                return ResourceManager.GetString("NewCompetence", resourceCulture);
             }
         }
 
@@ -306,7 +306,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rDsaTkTRK8O4k75IQ6"), 81163518);
+                return ResourceManager.GetString("NewContingent", resourceCulture);
             }
         }
 
@@ -315,7 +315,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rq0trtISVUNcXZKHN1"), 45459158);
+                return ResourceManager.GetString("NewContract", resourceCulture);
             }
         }
 
@@ -324,7 +324,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rDNUlOUKHhT2YBuhHr"), 129362081);
+                return ResourceManager.GetString("NewCostCenter", resourceCulture);
             }
         }
 
@@ -333,7 +333,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rjmjl4maDmrjw1qioc"), 111618459);
+                return ResourceManager.GetString("NewCountry", resourceCulture);
             }
         }
 
@@ -342,7 +342,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rkmMpJ1OuJYKprmrZ9"), 36817540);
+                return ResourceManager.GetString("NewDailyPlan", resourceCulture);
             }
         }
 
@@ -351,7 +351,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rAIOmc2elcHOPiOJSN"), 94662329);
+                return ResourceManager.GetString("NewDepartment", resourceCulture);
             }
         }
 
@@ -360,7 +360,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r6QDc0Hu7ycAywCjLx"), 92309985);
+                return ResourceManager.GetString("NewDevice", resourceCulture);
             }
         }
 
@@ -369,7 +369,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r7I4zU5SICBNyYUoI9"), 90366879);
+                return ResourceManager.GetString("NewEmployee", resourceCulture);
             }
         }
 
@@ -378,7 +378,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rJFEJsKd8QbGrbLKX"), 48650393);
+                return ResourceManager.GetString("NewGroup", resourceCulture);
             }
         }
 
@@ -387,7 +387,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rXEuLuWvWVGYRshUGK"), 46099208);
+                return ResourceManager.GetString("NewHoliday", resourceCulture);
             }
         }
 
@@ -396,7 +396,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("reTNh0hrHGCvqXCCIy"), 30543022);
+                return ResourceManager.GetString("NewIp", resourceCulture);
             }
         }
 
@@ -405,7 +405,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rGGA2kTjgXsmc8ALjg"), 132728023);
+                return ResourceManager.GetString("NewMovementsDoYouWishToAddThem", resourceCulture);
             }
         }
 
@@ -414,7 +414,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rGXPaZoIj9ldUHYGRn"), 48318452);
+                return ResourceManager.GetString("NewNationality", resourceCulture);
             }
         }
 
@@ -423,7 +423,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rvJVSKmNFjRHMHnb1r"), 131493544);
+                return ResourceManager.GetString("NewNotifications", resourceCulture);
             }
         }
 
@@ -432,7 +432,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rvNpMIJ5gIxDas1i2E"), 142181497);
+                return ResourceManager.GetString("NewOperationalRequirement", resourceCulture);
             }
         }
 
@@ -441,7 +441,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r7CVcec3u7PXI1xR21"), 2953327);
+                return ResourceManager.GetString("NewOrganizationUnit", resourceCulture);
             }
         }
 
@@ -450,7 +450,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("riksii2FoogD3P4s4o"), 26060753);
+                return ResourceManager.GetString("NewPage", resourceCulture);
             }
         }
 
@@ -459,7 +459,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rfsJImqZ584TdqUNzH"), 75319409);
+                return ResourceManager.GetString("NewPageName", resourceCulture);
             }
         }
 
@@ -468,7 +468,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rlJZaP5x6fD8QW3ASN"), 94913633);
+                return ResourceManager.GetString("NewPassword", resourceCulture);
             }
         }
 
@@ -477,7 +477,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rl6Jhlt4fjXvBwGgfP"), 40572516);
+                return ResourceManager.GetString("NewPassword1", resourceCulture);
             }
         }
 
@@ -486,7 +486,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("ruxtw7scQlFxGXKcVN"), 85222622);
+                return ResourceManager.GetString("NewPasswordRepeat", resourceCulture);
             }
         }
 
@@ -495,7 +495,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rqNXbZoCSmFTtsGgGF"), 40901540);
+                return ResourceManager.GetString("NewPlanDiary", resourceCulture);
             }
         }
 
@@ -504,7 +504,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rCQOVbqDpCGOSBhBEx"), 74766795);
+                return ResourceManager.GetString("NewProfessionalCategory", resourceCulture);
             }
         }
 
@@ -513,7 +513,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rfGFDxjsfJua0ALrPb"), 60826831);
+                return ResourceManager.GetString("NewProfile", resourceCulture);
             }
         }
 
@@ -522,7 +522,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rKtCEoo6b66DCZ6QQo"), 43685678);
+                return ResourceManager.GetString("NewQualification", resourceCulture);
             }
         }
 
@@ -531,7 +531,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rrbHfQfXFEIe4JJq2k"), 130589308);
+                return ResourceManager.GetString("NewReasons", resourceCulture);
             }
         }
 
@@ -540,7 +540,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("ryHgCg5geHVNjRw7zy"), 91772628);
+                return ResourceManager.GetString("NewRecords", resourceCulture);
             }
         }
 
@@ -549,7 +549,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rKtafdsMwMV6ein3mg"), 80877817);
+                return ResourceManager.GetString("NewRegisteredTenantsIsActiveByDefault", resourceCulture);
             }
         }
 
@@ -558,7 +558,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("roIblzrrl1cV076Yqi"), 2432340);
+                return ResourceManager.GetString("NewRegisteredTenantsIsActiveByDefault_Hint", resourceCulture);
             }
         }
 
@@ -567,7 +567,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rKtkWX6fivGv2FdmUs"), 4568737);
+                return ResourceManager.GetString("NewRegisteredUsersIsActiveByDefault", resourceCulture);
             }
         }
 
@@ -576,7 +576,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rnh70klzSalaVYv9CG"), 125668643);
+                return ResourceManager.GetString("NewRegisteredUsersIsActiveByDefault_Hint", resourceCulture);
             }
         }
 
@@ -585,7 +585,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rNJaiGs2IqjUHFCkET"), 83239510);
+                return ResourceManager.GetString("NewRegistration_Edition_Description", resourceCulture);
             }
         }
 
@@ -594,7 +594,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r6DeToj24roX0xE1lg"), 135456366);
+                return ResourceManager.GetString("NewRegistrationS", resourceCulture);
             }
         }
 
@@ -603,7 +603,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rTKVcixMp9U8GnCwkd"), 85639286);
+                return ResourceManager.GetString("NewRequestForAbsence", resourceCulture);
             }
         }
 
@@ -612,7 +612,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rTWCGGFRwT1gP3x25b"), 13760063);
+                return ResourceManager.GetString("News", resourceCulture);
             }
         }
 
@@ -621,7 +621,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("raflCZNPsNScKgvyK4"), 37854124);
+                return ResourceManager.GetString("NewsAddedSuccessfully", resourceCulture);
             }
         }
 
@@ -630,7 +630,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rYnssmTqceKouojDjG"), 41749344);
+                return ResourceManager.GetString("NewsBody", resourceCulture);
             }
         }
 
@@ -639,7 +639,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rbB3ApsTjtLx3rHqPX"), 89957664);
+                return ResourceManager.GetString("NewScale", resourceCulture);
             }
         }
 
@@ -648,7 +648,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rbSAxKRqACJbmMKtrC"), 109768703);
+                return ResourceManager.GetString("NewsChanged", resourceCulture);
             }
         }
 
@@ -657,7 +657,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r81DBoNgM8ExFagMl2"), 41155290);
+                return ResourceManager.GetString("NewsChangedSuccessfully", resourceCulture);
             }
         }
 
@@ -666,7 +666,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rrolbMJ7DuJVrZvgnI"), 135944042);
+                return ResourceManager.GetString("NewsCreated", resourceCulture);
             }
         }
 
@@ -675,7 +675,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rRvDAvMlr4cb3ywP1Q"), 22167500);
+                return ResourceManager.GetString("NewsDelete", resourceCulture);
             }
         }
 
@@ -684,7 +684,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("riOnsSeFp9NaBUfYAx"), 112369156);
+                return ResourceManager.GetString("NewSequentialScale", resourceCulture);
             }
         }
 
@@ -693,7 +693,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rinr4EnwvmMJxBqYRJ"), 131932071);
+                return ResourceManager.GetString("NewSMovementS", resourceCulture);
             }
         }
 
@@ -702,7 +702,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rmQZAtA0Jd04KXNW53"), 61313558);
+                return ResourceManager.GetString("NewsSuccessfullyDeleted", resourceCulture);
             }
         }
 
@@ -711,7 +711,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rdIa53mWBDTDpDOVqw"), 63610535);
+                return ResourceManager.GetString("NewSubscriptionAmount", resourceCulture);
             }
         }
 
@@ -720,7 +720,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rpFn6rKXoL3X5hiwRE"), 90931370);
+                return ResourceManager.GetString("NewTenant", resourceCulture);
             }
         }
 
@@ -729,7 +729,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rt2pY3NNvNPAELVhmu"), 32624536);
+                return ResourceManager.GetString("NewTenantRegisteredNotificationDefinition", resourceCulture);
             }
         }
 
@@ -738,7 +738,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rQ3FsNvkbi85dlT5pa"), 126640771);
+                return ResourceManager.GetString("NewTenantRegisteredNotificationMessage", resourceCulture);
             }
         }
 
@@ -747,7 +747,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("raRiq8gGUoQkNhLJQF"), 81335148);
+                return ResourceManager.GetString("NewTenants", resourceCulture);
             }
         }
 
@@ -756,7 +756,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rdJsioWhG0M3tiNAjf"), 21395145);
+                return ResourceManager.GetString("NewUserRegisteredNotificationDefinition", resourceCulture);
             }
         }
 
@@ -765,7 +765,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rz8zsqxrqv9RRaOae3"), 18223932);
+                return ResourceManager.GetString("NewUserRegisteredNotificationMessage", resourceCulture);
             }
         }
 
@@ -774,7 +774,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r7GC6oOpusmDYMLDuK"), 84474172);
+                return ResourceManager.GetString("NewVacationRequest", resourceCulture);
             }
         }
 
@@ -783,7 +783,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rGhV6UGJQ3T240442l"), 144678520);
+                return ResourceManager.GetString("NewVacationS", resourceCulture);
             }
         }
 
@@ -792,7 +792,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rg6z1BOzLzIy0nS9bQ"), 14593691);
+                return ResourceManager.GetString("NewValue", resourceCulture);
             }
         }
 
@@ -801,7 +801,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r3dEkblZqjxhQrPGbW"), 134159781);
+                return ResourceManager.GetString("NewValue1", resourceCulture);
             }
         }
 
@@ -810,7 +810,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rQgZvMrbNRKcCheIhs"), 75805618);
+                return ResourceManager.GetString("NewValue2", resourceCulture);
             }
         }
 
@@ -819,7 +819,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r7xAF1b7NF4KPuWQvl"), 83601790);
+                return ResourceManager.GetString("NewVersionAvailable", resourceCulture);
             }
         }
 
@@ -828,7 +828,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("riLKYE2WQQUF2mKnmp"), 16153982);
+                return ResourceManager.GetString("NewZone", resourceCulture);
             }
         }
 
@@ -837,7 +837,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rZwFjhs7PGHqOGj0Jw"), 117724337);
+                return ResourceManager.GetString("Next", resourceCulture);
             }
         }
 
@@ -846,7 +846,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rqeIANqu9Qn6vcxjEi"), 90039306);
+                return ResourceManager.GetString("Next1", resourceCulture);
             }
         }
 
@@ -855,7 +855,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("ru0luCkUMrFzt8U8D3"), 15760593);
+                return ResourceManager.GetString("NextPage", resourceCulture);
             }
         }
 
@@ -864,7 +864,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rqBjC6nBg6U7r7ZLLR"), 79789607);
+                return ResourceManager.GetString("NFunc", resourceCulture);
             }
         }
 
@@ -873,7 +873,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rKtmUO37s7wpfYFC3t"), 4262515);
+                return ResourceManager.GetString("NHours", resourceCulture);
             }
         }
 
@@ -882,7 +882,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rkAgzQaOJidzqb2HrA"), 9119266);
+                return ResourceManager.GetString("NIB", resourceCulture);
             }
         }
 
@@ -891,7 +891,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rNXE1P7lKdXfrqxQA9"), 21991708);
+                return ResourceManager.GetString("nib1", resourceCulture);
             }
         }
 
@@ -900,7 +900,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rHCMeOjCA5QzSfUBN3"), 112990230);
+                return ResourceManager.GetString("nib2", resourceCulture);
             }
         }
 
@@ -909,7 +909,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rXQPSlt5Agl1Cjnugu"), 29507673);
+                return ResourceManager.GetString("nib3", resourceCulture);
             }
         }
 
@@ -918,7 +918,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rwdvbnUERnWj8Qfvzh"), 141421305);
+                return ResourceManager.GetString("nib4", resourceCulture);
             }
         }
 
@@ -927,7 +927,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rKEqEah8ne9olt4ZRk"), 16747340);
+                return ResourceManager.GetString("NibMealCard", resourceCulture);
             }
         }
 
@@ -936,7 +936,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r8vk70eSUVt7S5jModq"), 125323852);
+                return ResourceManager.GetString("NibOfExpenses", resourceCulture);
             }
         }
 
@@ -945,7 +945,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rBmnk2st9Y8AtVugEZ"), 144373744);
+                return ResourceManager.GetString("NibSupplementary", resourceCulture);
             }
         }
 
@@ -954,7 +954,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rakuLuVHnlce485wjj"), 24985898);
+                return ResourceManager.GetString("Nif", resourceCulture);
             }
         }
 
@@ -963,7 +963,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rZ2gbX1MX23C8mMMNQ"), 37158313);
+                return ResourceManager.GetString("NightHours", resourceCulture);
             }
         }
 
@@ -972,7 +972,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r3oubxRLUViS6XOplq"), 132602200);
+                return ResourceManager.GetString("Nighttime", resourceCulture);
             }
         }
 
@@ -981,7 +981,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rYshZeSyvyGL0OKmzV"), 73227856);
+                return ResourceManager.GetString("NightWork", resourceCulture);
             }
         }
 
@@ -990,7 +990,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rGrKch9uFCZg4Gn89R"), 76242212);
+                return ResourceManager.GetString("NightWorkExport", resourceCulture);
             }
         }
 
@@ -999,7 +999,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rh3LkPKgudAXOQt8h2"), 118790472);
+                return ResourceManager.GetString("NMinutes", resourceCulture);
             }
         }
 
@@ -1008,7 +1008,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rkepjDortLONTYNtrD"), 86288406);
+                return ResourceManager.GetString("No", resourceCulture);
             }
         }
 
@@ -1017,7 +1017,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rnpCnWQGCigPlnwQ9t"), 112582425);
+                return ResourceManager.GetString("No1", resourceCulture);
             }
         }
 
@@ -1026,7 +1026,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rZXC8hSVzJr2u4ltWh"), 114002337);
+                return ResourceManager.GetString("NoAttemptsToLogin", resourceCulture);
             }
         }
 
@@ -1035,7 +1035,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rdoaPYVyxy8HbdaEq7"), 123866496);
+                return ResourceManager.GetString("NoCamera", resourceCulture);
             }
         }
 
@@ -1044,7 +1044,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rrOL13LCoLI8Ey6uoJ"), 65643298);
+                return ResourceManager.GetString("NoCostCenter", resourceCulture);
             }
         }
 
@@ -1053,7 +1053,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rKTeiOdrZDuDwWDw4t"), 32391355);
+                return ResourceManager.GetString("NoData", resourceCulture);
             }
         }
 
@@ -1062,7 +1062,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rKsWjciDA5QIh64ojO"), 29437627);
+                return ResourceManager.GetString("NoData1", resourceCulture);
             }
         }
 
@@ -1071,7 +1071,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r8UB0jtRzk9sjyQ4Hu"), 68131861);
+                return ResourceManager.GetString("NoDataForEmployeesSelected", resourceCulture);
             }
         }
 
@@ -1080,7 +1080,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rtso10fHWsw24GBBfC"), 121290661);
+                return ResourceManager.GetString("NoDataForPages", resourceCulture);
             }
         }
 
@@ -1089,7 +1089,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rBunD9Sel97tcWGjrJ"), 76233656);
+                return ResourceManager.GetString("NoDataToDisplayCheckIfHaveCodesParameterized", resourceCulture);
             }
         }
 
@@ -1098,7 +1098,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rkARk4SlGtd991sKHr"), 9108604);
+                return ResourceManager.GetString("NoDays", resourceCulture);
             }
         }
 
@@ -1107,7 +1107,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r8cdaHLsdcENa4JzlE"), 85479466);
+                return ResourceManager.GetString("NoDaysOfScale", resourceCulture);
             }
         }
 
@@ -1116,7 +1116,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rLVBcKgS3bADixjRYA"), 31861567);
+                return ResourceManager.GetString("NoDaysToUseInTheCurrentYear", resourceCulture);
             }
         }
 
@@ -1125,7 +1125,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rLzBZ35Vwr8USzoJyk"), 3372514);
+                return ResourceManager.GetString("NoEditNone", resourceCulture);
             }
         }
 
@@ -1134,7 +1134,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r7tCefVisxER7Apqaz"), 56458404);
+                return ResourceManager.GetString("NoEmployee", resourceCulture);
             }
         }
 
@@ -1143,7 +1143,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r8xTJAQWsx9wmGULck"), 98015791);
+                return ResourceManager.GetString("NoEmployees", resourceCulture);
             }
         }
 
@@ -1152,7 +1152,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("ryIDGmGaJuKvIUaOt2"), 9021006);
+                return ResourceManager.GetString("NoEndDate", resourceCulture);
             }
         }
 
@@ -1161,7 +1161,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rXbkKZh2syKKKJubAP"), 22627964);
+                return ResourceManager.GetString("NoExceptions", resourceCulture);
             }
         }
 
@@ -1170,7 +1170,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rrCvdNiqhS9WhQRGRE"), 117746586);
+                return ResourceManager.GetString("NoInformationAvailableToFillThisParameter", resourceCulture);
             }
         }
 
@@ -1179,7 +1179,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("redsBh8rJxHQ9sqd3w"), 44322813);
+                return ResourceManager.GetString("NoInformationReceivedFromDevice", resourceCulture);
             }
         }
 
@@ -1188,7 +1188,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rdnCRFmTRhldNjvr2z"), 139195164);
+                return ResourceManager.GetString("NoInformationReceivedFromTheDevice", resourceCulture);
             }
         }
 
@@ -1197,7 +1197,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rQDX3w0sfyvffKr0v9"), 125094282);
+                return ResourceManager.GetString("NoInternetConnection", resourceCulture);
             }
         }
 
@@ -1206,7 +1206,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rXlhVmoj3cjUBuwsvc"), 83096124);
+                return ResourceManager.GetString("NoLimit", resourceCulture);
             }
         }
 
@@ -1215,7 +1215,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("riQg3GrYtHfEJzwSdb"), 46697761);
+                return ResourceManager.GetString("NoMachine", resourceCulture);
             }
         }
 
@@ -1224,7 +1224,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rCK3XxQOr7Ndfa2Hfc"), 37495383);
+                return ResourceManager.GetString("NoMovements", resourceCulture);
             }
         }
 
@@ -1233,7 +1233,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rUaVbTW4q8JN78LzGi"), 62396441);
+                return ResourceManager.GetString("NoMovementsSuggest", resourceCulture);
             }
         }
 
@@ -1242,7 +1242,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rngy8NwcDKiVgOSynR"), 138523963);
+                return ResourceManager.GetString("None", resourceCulture);
             }
         }
 
@@ -1251,7 +1251,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rutHOCFJzClirB7mGq"), 10520366);
+                return ResourceManager.GetString("None1", resourceCulture);
             }
         }
 
@@ -1260,7 +1260,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rk62t6Ztjr9Hdn4dJP"), 100881099);
+                return ResourceManager.GetString("NoOf", resourceCulture);
             }
         }
 
@@ -1269,7 +1269,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rwkR4leHQWvds7cL4Q"), 113742748);
+                return ResourceManager.GetString("NoOfAdministrators", resourceCulture);
             }
         }
 
@@ -1278,7 +1278,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rKtztiPdtHQ4zjUGyd"), 8748923);
+                return ResourceManager.GetString("NoOfDays", resourceCulture);
             }
         }
 
@@ -1287,7 +1287,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rVSg39pLJuMvCpCJvs"), 115377012);
+                return ResourceManager.GetString("NoOfDaysNotUsedInThePreviousYear", resourceCulture);
             }
         }
 
@@ -1296,7 +1296,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rzbl0VJehZe3nCZIEv"), 62576121);
+                return ResourceManager.GetString("NoOfDaysToUse", resourceCulture);
             }
         }
 
@@ -1305,7 +1305,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rklA56LgSIYBXu9P4o"), 36775527);
+                return ResourceManager.GetString("NoOfDaysUsed", resourceCulture);
             }
         }
 
@@ -1314,7 +1314,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rLKuPHk7a7GwjoSNPn"), 118955279);
+                return ResourceManager.GetString("NoOfSLogs", resourceCulture);
             }
         }
 
@@ -1323,7 +1323,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rLVkdPKaHUbKkZfQTz"), 39895881);
+                return ResourceManager.GetString("NoOfSuperLogs", resourceCulture);
             }
         }
 
@@ -1332,7 +1332,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rZV0JG7YDFncnM9jiV"), 95044280);
+                return ResourceManager.GetString("NoOfWeeklyHours", resourceCulture);
             }
         }
 
@@ -1341,7 +1341,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rzdgK7HFOE2YVmRpPQ"), 99390539);
+                return ResourceManager.GetString("NoOrganizationUnitDefinedYet", resourceCulture);
             }
         }
 
@@ -1350,7 +1350,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r2MkY8ceFcukROCsMZ"), 32512544);
+                return ResourceManager.GetString("NoPermission", resourceCulture);
             }
         }
 
@@ -1359,7 +1359,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rir9KKiaUMR158KIDc"), 91753876);
+                return ResourceManager.GetString("NoRecordsToSave", resourceCulture);
             }
         }
 
@@ -1368,7 +1368,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r1H52hpD1ff44R82F7"), 19466951);
+                return ResourceManager.GetString("Normal", resourceCulture);
             }
         }
 
@@ -1377,7 +1377,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("r8RfUR8Z48oY1rWMUD"), 5419876);
+                return ResourceManager.GetString("normal1", resourceCulture);
             }
         }
 
@@ -1386,7 +1386,7 @@ namespace ObdeTor.Resources.Localization
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Convert(ResourceManager.GetString("rfWvSBRwHDOWXxIxdL"), 93955817);
+                return ResourceManager.GetString("NormalClosure", resourceCulture);
             }
         }
     }

@@ -6,915 +6,911 @@ namespace ObdeTor.Resources.Localization {
     // class via a tool like ResGen or Visual Studio.
     // To add or remove a member, edit your .ResX file then rerun ResGen
     // with the /str option, or rebuild your VS project.
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class Resx {
+    public partial class Resx {
         
-        public static string System { get; }
-
         public static string MinNoOfEmployees {
             get {
-                return null;
+                return ResourceManager.GetString("MinNoOfEmployees", resourceCulture);
             }
         }
 
         public static string MinNumberVisitors {
             get {
-                return null;
+                return ResourceManager.GetString("MinNumberVisitors", resourceCulture);
             }
         }
 
         public static string MinOfEmployees {
             get {
-                return null;
+                return ResourceManager.GetString("MinOfEmployees", resourceCulture);
             }
         }
 
         public static string Minutes {
             get {
-                return null;
+                return ResourceManager.GetString("Minutes", resourceCulture);
             }
         }
 
         public static string MinutesThatGoToNextMonth {
             get {
-                return null;
+                return ResourceManager.GetString("MinutesThatGoToNextMonth", resourceCulture);
             }
         }
 
         public static string MinutesThatGoToNextMonthInfo {
             get {
-                return null;
+                return ResourceManager.GetString("MinutesThatGoToNextMonthInfo", resourceCulture);
             }
         }
 
         public static string Minuts {
             get {
-                return null;
+                return ResourceManager.GetString("Minuts", resourceCulture);
             }
         }
 
         public static string MinValue {
             get {
-                return null;
+                return ResourceManager.GetString("MinValue", resourceCulture);
             }
         }
 
         public static string minWeekHours {
             get {
-                return null;
+                return ResourceManager.GetString("minWeekHours", resourceCulture);
             }
         }
 
         public static string Missed {
             get {
-                return null;
+                return ResourceManager.GetString("Missed", resourceCulture);
             }
         }
 
         public static string MissedWork {
             get {
-                return null;
+                return ResourceManager.GetString("MissedWork", resourceCulture);
             }
         }
 
         public static string Missing {
             get {
-                return null;
+                return ResourceManager.GetString("Missing", resourceCulture);
             }
         }
 
         public static string MissingDays {
             get {
-                return null;
+                return ResourceManager.GetString("MissingDays", resourceCulture);
             }
         }
 
         public static string MissingMovements {
             get {
-                return null;
+                return ResourceManager.GetString("MissingMovements", resourceCulture);
             }
         }
 
         public static string Mobile {
             get {
-                return null;
+                return ResourceManager.GetString("Mobile", resourceCulture);
             }
         }
 
         public static string MobileNo {
             get {
-                return null;
+                return ResourceManager.GetString("MobileNo", resourceCulture);
             }
         }
 
         public static string MobilePhone {
             get {
-                return null;
+                return ResourceManager.GetString("MobilePhone", resourceCulture);
             }
         }
 
         public static string Model {
             get {
-                return null;
+                return ResourceManager.GetString("Model", resourceCulture);
             }
         }
 
         public static string ModelNumber {
             get {
-                return null;
+                return ResourceManager.GetString("ModelNumber", resourceCulture);
             }
         }
 
         public static string ModePackageHours {
             get {
-                return null;
+                return ResourceManager.GetString("ModePackageHours", resourceCulture);
             }
         }
 
         public static string ModuleNotPurchased {
             get {
-                return null;
+                return ResourceManager.GetString("ModuleNotPurchased", resourceCulture);
             }
         }
 
         public static string Monday {
             get {
-                return null;
+                return ResourceManager.GetString("Monday", resourceCulture);
             }
         }
 
         public static string Monday2 {
             get {
-                return null;
+                return ResourceManager.GetString("Monday2", resourceCulture);
             }
         }
 
         public static string Monday3 {
             get {
-                return null;
+                return ResourceManager.GetString("Monday3", resourceCulture);
             }
         }
 
         public static string Monitor {
             get {
-                return null;
+                return ResourceManager.GetString("Monitor", resourceCulture);
             }
         }
 
         public static string MonitorPageView {
             get {
-                return null;
+                return ResourceManager.GetString("MonitorPageView", resourceCulture);
             }
         }
 
         public static string Month {
             get {
-                return null;
+                return ResourceManager.GetString("Month", resourceCulture);
             }
         }
 
         public static string month1 {
             get {
-                return null;
+                return ResourceManager.GetString("month1", resourceCulture);
             }
         }
 
         public static string Monthly {
             get {
-                return null;
+                return ResourceManager.GetString("Monthly", resourceCulture);
             }
         }
 
         public static string Monthly1 {
             get {
-                return null;
+                return ResourceManager.GetString("Monthly1", resourceCulture);
             }
         }
 
         public static string MonthlyBalancesHours {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyBalancesHours", resourceCulture);
             }
         }
 
         public static string MonthlyDaysScaleSet {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyDaysScaleSet", resourceCulture);
             }
         }
 
         public static string MonthlyDelayTolerance {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyDelayTolerance", resourceCulture);
             }
         }
 
         public static string MonthlyEmployeeScale {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyEmployeeScale", resourceCulture);
             }
         }
 
         public static string MonthlyEntrys {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyEntrys", resourceCulture);
             }
         }
 
         public static string MonthlyPayment {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyPayment", resourceCulture);
             }
         }
 
         public static string MonthlyPlan {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyPlan", resourceCulture);
             }
         }
 
         public static string MonthlyPlanSuccessfullyAdded {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyPlanSuccessfullyAdded", resourceCulture);
             }
         }
 
         public static string MonthlyPlanSuccessfullyChanged {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyPlanSuccessfullyChanged", resourceCulture);
             }
         }
 
         public static string MonthlyPrice {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyPrice", resourceCulture);
             }
         }
 
         public static string MonthlyScale {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyScale", resourceCulture);
             }
         }
 
         public static string MonthlyScale0 {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyScale0", resourceCulture);
             }
         }
 
         public static string MonthlyScaleAdded {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyScaleAdded", resourceCulture);
             }
         }
 
         public static string MonthlyScaleChanged {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyScaleChanged", resourceCulture);
             }
         }
 
         public static string MonthlyScales {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyScales", resourceCulture);
             }
         }
 
         public static string MonthlyScalesManagement {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyScalesManagement", resourceCulture);
             }
         }
 
         public static string MonthlyScaleSuccessfullyUpdated {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyScaleSuccessfullyUpdated", resourceCulture);
             }
         }
 
         public static string MonthlySummary {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlySummary", resourceCulture);
             }
         }
 
         public static string MonthlyView {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyView", resourceCulture);
             }
         }
 
         public static string MonthlyWorkResume {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyWorkResume", resourceCulture);
             }
         }
 
         public static string MonthlyWorkScale {
             get {
-                return null;
+                return ResourceManager.GetString("MonthlyWorkScale", resourceCulture);
             }
         }
 
         public static string MonthOfTheSchedule {
             get {
-                return null;
+                return ResourceManager.GetString("MonthOfTheSchedule", resourceCulture);
             }
         }
 
         public static string MonthReport {
             get {
-                return null;
+                return ResourceManager.GetString("MonthReport", resourceCulture);
             }
         }
 
         public static string MonthResume {
             get {
-                return null;
+                return ResourceManager.GetString("MonthResume", resourceCulture);
             }
         }
 
         public static string MonthSummary {
             get {
-                return null;
+                return ResourceManager.GetString("MonthSummary", resourceCulture);
             }
         }
 
         public static string More {
             get {
-                return null;
+                return ResourceManager.GetString("More", resourceCulture);
             }
         }
 
         public static string MotionEntryReportPageView {
             get {
-                return null;
+                return ResourceManager.GetString("MotionEntryReportPageView", resourceCulture);
             }
         }
 
         public static string Motive {
             get {
-                return null;
+                return ResourceManager.GetString("Motive", resourceCulture);
             }
         }
 
         public static string MousePointer {
             get {
-                return null;
+                return ResourceManager.GetString("MousePointer", resourceCulture);
             }
         }
 
         public static string MoveEditPanel {
             get {
-                return null;
+                return ResourceManager.GetString("MoveEditPanel", resourceCulture);
             }
         }
 
         public static string Movement {
             get {
-                return null;
+                return ResourceManager.GetString("Movement", resourceCulture);
             }
         }
 
         public static string MovementAddedSuccessfully {
             get {
-                return null;
+                return ResourceManager.GetString("MovementAddedSuccessfully", resourceCulture);
             }
         }
 
         public static string MovementAddedWithSucessDoYouWishToAddMoreMovements {
             get {
-                return null;
+                return ResourceManager.GetString("MovementAddedWithSucessDoYouWishToAddMoreMovements", resourceCulture);
             }
         }
 
         public static string MovementAssiduity {
             get {
-                return null;
+                return ResourceManager.GetString("MovementAssiduity", resourceCulture);
             }
         }
 
         public static string MovementClassificationDefinedInTheDevice {
             get {
-                return null;
+                return ResourceManager.GetString("MovementClassificationDefinedInTheDevice", resourceCulture);
             }
         }
 
         public static string MovementDateEmployeeAddedPageMovimentsPin {
             get {
-                return null;
+                return ResourceManager.GetString("MovementDateEmployeeAddedPageMovimentsPin", resourceCulture);
             }
         }
 
         public static string MovementDirection {
             get {
-                return null;
+                return ResourceManager.GetString("MovementDirection", resourceCulture);
             }
         }
 
         public static string MovementEditedSuccessfully {
             get {
-                return null;
+                return ResourceManager.GetString("MovementEditedSuccessfully", resourceCulture);
             }
         }
 
         public static string MovementEmployeeDate {
             get {
-                return null;
+                return ResourceManager.GetString("MovementEmployeeDate", resourceCulture);
             }
         }
 
         public static string MovementForEmployee0WithDate1 {
             get {
-                return null;
+                return ResourceManager.GetString("MovementForEmployee0WithDate1", resourceCulture);
             }
         }
 
         public static string MovementImportedSuccessfully {
             get {
-                return null;
+                return ResourceManager.GetString("MovementImportedSuccessfully", resourceCulture);
             }
         }
 
         public static string MovementInAbsence {
             get {
-                return null;
+                return ResourceManager.GetString("MovementInAbsence", resourceCulture);
             }
         }
 
         public static string MovementNotImportedNoEmployee {
             get {
-                return null;
+                return ResourceManager.GetString("MovementNotImportedNoEmployee", resourceCulture);
             }
         }
 
         public static string MovementNotImportedNoTask {
             get {
-                return null;
+                return ResourceManager.GetString("MovementNotImportedNoTask", resourceCulture);
             }
         }
 
         public static string MovementNotYetImported {
             get {
-                return null;
+                return ResourceManager.GetString("MovementNotYetImported", resourceCulture);
             }
         }
 
         public static string MovementNumber {
             get {
-                return null;
+                return ResourceManager.GetString("MovementNumber", resourceCulture);
             }
         }
 
         public static string MovementOf {
             get {
-                return null;
+                return ResourceManager.GetString("MovementOf", resourceCulture);
             }
         }
 
         public static string MovementRecordedTheDayAfterTheDateOfTheAbstract {
             get {
-                return null;
+                return ResourceManager.GetString("MovementRecordedTheDayAfterTheDateOfTheAbstract", resourceCulture);
             }
         }
 
         public static string MovementRecordedTheDayAfterTheDateOfTheAbstract1 {
             get {
-                return null;
+                return ResourceManager.GetString("MovementRecordedTheDayAfterTheDateOfTheAbstract1", resourceCulture);
             }
         }
 
         public static string MovementRegistrationPageDisplayed {
             get {
-                return null;
+                return ResourceManager.GetString("MovementRegistrationPageDisplayed", resourceCulture);
             }
         }
 
         public static string Movements {
             get {
-                return null;
+                return ResourceManager.GetString("Movements", resourceCulture);
             }
         }
 
         public static string MovementsAddedSuccessfully {
             get {
-                return null;
+                return ResourceManager.GetString("MovementsAddedSuccessfully", resourceCulture);
             }
         }
 
         public static string MovementsByZone {
             get {
-                return null;
+                return ResourceManager.GetString("MovementsByZone", resourceCulture);
             }
         }
 
         public static string MovementsConsultation {
             get {
-                return null;
+                return ResourceManager.GetString("MovementsConsultation", resourceCulture);
             }
         }
 
         public static string MovementsHistory {
             get {
-                return null;
+                return ResourceManager.GetString("MovementsHistory", resourceCulture);
             }
         }
 
         public static string MovementsMinimalTime {
             get {
-                return null;
+                return ResourceManager.GetString("MovementsMinimalTime", resourceCulture);
             }
         }
 
         public static string MovementsMinimalTimeMinutes {
             get {
-                return null;
+                return ResourceManager.GetString("MovementsMinimalTimeMinutes", resourceCulture);
             }
         }
 
         public static string MovementsMinimalTimeMinutesInfo {
             get {
-                return null;
+                return ResourceManager.GetString("MovementsMinimalTimeMinutesInfo", resourceCulture);
             }
         }
 
         public static string MovementsOfTheDay {
             get {
-                return null;
+                return ResourceManager.GetString("MovementsOfTheDay", resourceCulture);
             }
         }
 
         public static string MovementsReclassified {
             get {
-                return null;
+                return ResourceManager.GetString("MovementsReclassified", resourceCulture);
             }
         }
 
         public static string MovementsToAdd {
             get {
-                return null;
+                return ResourceManager.GetString("MovementsToAdd", resourceCulture);
             }
         }
 
         public static string MovementsToApprove {
             get {
-                return null;
+                return ResourceManager.GetString("MovementsToApprove", resourceCulture);
             }
         }
 
         public static string MovementToDateEmployee {
             get {
-                return null;
+                return ResourceManager.GetString("MovementToDateEmployee", resourceCulture);
             }
         }
 
         public static string MovementToDateEmployeePageForgottenMarkings {
             get {
-                return null;
+                return ResourceManager.GetString("MovementToDateEmployeePageForgottenMarkings", resourceCulture);
             }
         }
 
         public static string MovementType {
             get {
-                return null;
+                return ResourceManager.GetString("MovementType", resourceCulture);
             }
         }
 
         public static string MovesDeletedSuccessfully {
             get {
-                return null;
+                return ResourceManager.GetString("MovesDeletedSuccessfully", resourceCulture);
             }
         }
 
         public static string MovesPageView {
             get {
-                return null;
+                return ResourceManager.GetString("MovesPageView", resourceCulture);
             }
         }
 
         public static string MovesSavedSuccessfully {
             get {
-                return null;
+                return ResourceManager.GetString("MovesSavedSuccessfully", resourceCulture);
             }
         }
 
         public static string MovesToAdd {
             get {
-                return null;
+                return ResourceManager.GetString("MovesToAdd", resourceCulture);
             }
         }
 
         public static string MoveTenantsOfEdition {
             get {
-                return null;
+                return ResourceManager.GetString("MoveTenantsOfEdition", resourceCulture);
             }
         }
 
         public static string MoveTenantsOfEditionDescription {
             get {
-                return null;
+                return ResourceManager.GetString("MoveTenantsOfEditionDescription", resourceCulture);
             }
         }
 
         public static string MoveTenantsToAnotherEdition {
             get {
-                return null;
+                return ResourceManager.GetString("MoveTenantsToAnotherEdition", resourceCulture);
             }
         }
 
         public static string MoveTenantsToAnotherEditionStartedNotification {
             get {
-                return null;
+                return ResourceManager.GetString("MoveTenantsToAnotherEditionStartedNotification", resourceCulture);
             }
         }
 
         public static string MovimentAccess {
             get {
-                return null;
+                return ResourceManager.GetString("MovimentAccess", resourceCulture);
             }
         }
 
         public static string MovimentsDashBoardNumberDays {
             get {
-                return null;
+                return ResourceManager.GetString("MovimentsDashBoardNumberDays", resourceCulture);
             }
         }
 
         public static string MovimentsDashBoardNumberDaysInfo {
             get {
-                return null;
+                return ResourceManager.GetString("MovimentsDashBoardNumberDaysInfo", resourceCulture);
             }
         }
 
         public static string MovimentsDashboardShowOnlyLastMov {
             get {
-                return null;
+                return ResourceManager.GetString("MovimentsDashboardShowOnlyLastMov", resourceCulture);
             }
         }
 
         public static string MovimentsDashboardShowOnlyLastMovInfo {
             get {
-                return null;
+                return ResourceManager.GetString("MovimentsDashboardShowOnlyLastMovInfo", resourceCulture);
             }
         }
 
         public static string MovimentsExport {
             get {
-                return null;
+                return ResourceManager.GetString("MovimentsExport", resourceCulture);
             }
         }
 
         public static string MuctChooseVisitorToAssoc {
             get {
-                return null;
+                return ResourceManager.GetString("MuctChooseVisitorToAssoc", resourceCulture);
             }
         }
 
         public static string MultiAperturePrintPlacement {
             get {
-                return null;
+                return ResourceManager.GetString("MultiAperturePrintPlacement", resourceCulture);
             }
         }
 
         public static string MultiCardSlot {
             get {
-                return null;
+                return ResourceManager.GetString("MultiCardSlot", resourceCulture);
             }
         }
 
         public static string MultiCombinationAperture {
             get {
-                return null;
+                return ResourceManager.GetString("MultiCombinationAperture", resourceCulture);
             }
         }
 
         public static string MultiplePages {
             get {
-                return null;
+                return ResourceManager.GetString("MultiplePages", resourceCulture);
             }
         }
 
         public static string MultiplyHours {
             get {
-                return null;
+                return ResourceManager.GetString("MultiplyHours", resourceCulture);
             }
         }
 
         public static string MustAddEmployee {
             get {
-                return null;
+                return ResourceManager.GetString("MustAddEmployee", resourceCulture);
             }
         }
 
         public static string MustAreConnected {
             get {
-                return null;
+                return ResourceManager.GetString("MustAreConnected", resourceCulture);
             }
         }
 
         public static string MustBeConnected {
             get {
-                return null;
+                return ResourceManager.GetString("MustBeConnected", resourceCulture);
             }
         }
 
         public static string MustChooseDevice {
             get {
-                return null;
+                return ResourceManager.GetString("MustChooseDevice", resourceCulture);
             }
         }
 
         public static string MustChooseOneUser {
             get {
-                return null;
+                return ResourceManager.GetString("MustChooseOneUser", resourceCulture);
             }
         }
 
         public static string MustChooseOneVisitorUser {
             get {
-                return null;
+                return ResourceManager.GetString("MustChooseOneVisitorUser", resourceCulture);
             }
         }
 
         public static string MustChooseTaskToConvert {
             get {
-                return null;
+                return ResourceManager.GetString("MustChooseTaskToConvert", resourceCulture);
             }
         }
 
         public static string MustChooseType {
             get {
-                return null;
+                return ResourceManager.GetString("MustChooseType", resourceCulture);
             }
         }
 
         public static string MustChooseTypeToAssign {
             get {
-                return null;
+                return ResourceManager.GetString("MustChooseTypeToAssign", resourceCulture);
             }
         }
 
         public static string MustReopenPageToTakeEffect {
             get {
-                return null;
+                return ResourceManager.GetString("MustReopenPageToTakeEffect", resourceCulture);
             }
         }
 
         public static string MustSelectAtLeastOneUserToBelongToTheGroup {
             get {
-                return null;
+                return ResourceManager.GetString("MustSelectAtLeastOneUserToBelongToTheGroup", resourceCulture);
             }
         }
 
         public static string MustSelectTypeService {
             get {
-                return null;
+                return ResourceManager.GetString("MustSelectTypeService", resourceCulture);
             }
         }
 
         public static string MySettings {
             get {
-                return null;
+                return ResourceManager.GetString("MySettings", resourceCulture);
             }
         }
 
         public static string Name {
             get {
-                return null;
+                return ResourceManager.GetString("Name", resourceCulture);
             }
         }
 
         public static string name1 {
             get {
-                return null;
+                return ResourceManager.GetString("name1", resourceCulture);
             }
         }
 
         public static string Name2 {
             get {
-                return null;
+                return ResourceManager.GetString("Name2", resourceCulture);
             }
         }
 
         public static string NameAccessZone {
             get {
-                return null;
+                return ResourceManager.GetString("NameAccessZone", resourceCulture);
             }
         }
 
         public static string NameApprover {
             get {
-                return null;
+                return ResourceManager.GetString("NameApprover", resourceCulture);
             }
         }
 
         public static string NameDepend {
             get {
-                return null;
+                return ResourceManager.GetString("NameDepend", resourceCulture);
             }
         }
 
         public static string NameEliminator {
             get {
-                return null;
+                return ResourceManager.GetString("NameEliminator", resourceCulture);
             }
         }
 
         public static string NameFunc {
             get {
-                return null;
+                return ResourceManager.GetString("NameFunc", resourceCulture);
             }
         }
 
         public static string NameOfTheCostCenter {
             get {
-                return null;
+                return ResourceManager.GetString("NameOfTheCostCenter", resourceCulture);
             }
         }
 
         public static string NameOfTheLocation {
             get {
-                return null;
+                return ResourceManager.GetString("NameOfTheLocation", resourceCulture);
             }
         }
 
         public static string NameSurname {
             get {
-                return null;
+                return ResourceManager.GetString("NameSurname", resourceCulture);
             }
         }
 
         public static string NameTerminal {
             get {
-                return null;
+                return ResourceManager.GetString("NameTerminal", resourceCulture);
             }
         }
 
         public static string NameVisitorCard {
             get {
-                return null;
+                return ResourceManager.GetString("NameVisitorCard", resourceCulture);
             }
         }
 
         public static string NameVisitorPreCard {
             get {
-                return null;
+                return ResourceManager.GetString("NameVisitorPreCard", resourceCulture);
             }
         }
 
         public static string Nationalities {
             get {
-                return null;
+                return ResourceManager.GetString("Nationalities", resourceCulture);
             }
         }
 
         public static string NationalitiesManagement {
             get {
-                return null;
+                return ResourceManager.GetString("NationalitiesManagement", resourceCulture);
             }
         }
 
         public static string NationalitiesPageView {
             get {
-                return null;
+                return ResourceManager.GetString("NationalitiesPageView", resourceCulture);
             }
         }
 
         public static string Nationality {
             get {
-                return null;
+                return ResourceManager.GetString("Nationality", resourceCulture);
             }
         }
 
         public static string Nationality1 {
             get {
-                return null;
+                return ResourceManager.GetString("Nationality1", resourceCulture);
             }
         }
 
         public static string NationalityCannotBeDeletedBecauseItIsBeingUsed {
             get {
-                return null;
+                return ResourceManager.GetString("NationalityCannotBeDeletedBecauseItIsBeingUsed", resourceCulture);
             }
         }
 
         public static string NationalityHeaderInfo {
             get {
-                return null;
+                return ResourceManager.GetString("NationalityHeaderInfo", resourceCulture);
             }
         }
 
         public static string Nationalityname {
             get {
-                return null;
+                return ResourceManager.GetString("Nationalityname", resourceCulture);
             }
         }
 
         public static string NavigateToTheNextPageOfTheDocument {
             get {
-                return null;
+                return ResourceManager.GetString("NavigateToTheNextPageOfTheDocument", resourceCulture);
             }
         }
     }

@@ -6,1064 +6,1056 @@ namespace ObdeTor.Resources.Localization {
     // class via a tool like ResGen or Visual Studio.
     // To add or remove a member, edit your .ResX file then rerun ResGen
     // with the /str option, or rebuild your VS project.
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class Resx {
+    public partial class Resx {
         
-        
-        public static string System {
-            get {
-                return null;
-            }
-        }
         
         public static string UnableToRestoreTheDatabaseTheFileToRestoreMayBeInUsePleaseTryAgain {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnableToRestoreTheDatabaseTheFileToRestoreMayBeInUsePleaseTryAgain", resourceCulture);
             }
         }
         
         public static string UnableToSaveTheData {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnableToSaveTheData", resourceCulture);
             }
         }
         
         public static string UnableToSaveTheLicenseFile {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnableToSaveTheLicenseFile", resourceCulture);
             }
         }
         
         public static string UnableToSaveTheLicenseFileNtryAgainLater {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnableToSaveTheLicenseFileNtryAgainLater", resourceCulture);
             }
         }
         
         public static string UnableToSaveTheLicenseFilePleaseTryLater {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnableToSaveTheLicenseFilePleaseTryLater", resourceCulture);
             }
         }
         
         public static string UnableToSaveTheTableYouWant {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnableToSaveTheTableYouWant", resourceCulture);
             }
         }
         
         public static string UnableToSincronizeDeviceTime {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnableToSincronizeDeviceTime", resourceCulture);
             }
         }
         
         public static string UnableToSynchronizeTimeWithTheFollowingTerminals {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnableToSynchronizeTimeWithTheFollowingTerminals", resourceCulture);
             }
         }
         
         public static string UnableUpdateTheHolidaysAtTheSupplier {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnableUpdateTheHolidaysAtTheSupplier", resourceCulture);
             }
         }
         
         public static string UnAuthorizedOperation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnAuthorizedOperation", resourceCulture);
             }
         }
         
         public static string Unavailable {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Unavailable", resourceCulture);
             }
         }
         
         public static string UnblockUser {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnblockUser", resourceCulture);
             }
         }
         
         public static string Undefined {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Undefined", resourceCulture);
             }
         }
         
         public static string UnhableToDoTheBackupPleaseTryAgainLater {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnhableToDoTheBackupPleaseTryAgainLater", resourceCulture);
             }
         }
         
         public static string UnionFee {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnionFee", resourceCulture);
             }
         }
         
         public static string Unit {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Unit", resourceCulture);
             }
         }
         
         public static string Unitary {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Unitary", resourceCulture);
             }
         }
         
         public static string Units {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Units", resourceCulture);
             }
         }
         
         public static string UnitSuccessfullyAdded {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnitSuccessfullyAdded", resourceCulture);
             }
         }
         
         public static string UnitSuccessfullyDeleted {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnitSuccessfullyDeleted", resourceCulture);
             }
         }
         
         public static string UnitUpdatedSuccessfully {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnitUpdatedSuccessfully", resourceCulture);
             }
         }
         
         public static string UnitValue {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnitValue", resourceCulture);
             }
         }
         
         public static string UnityChanged {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnityChanged", resourceCulture);
             }
         }
         
         public static string UnityCreated {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnityCreated", resourceCulture);
             }
         }
         
         public static string Unj {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Unj", resourceCulture);
             }
         }
         
         public static string UnjAbsence {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnjAbsence", resourceCulture);
             }
         }
         
         public static string Unjust {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Unjust", resourceCulture);
             }
         }
         
         public static string UnjustifiedAbsence {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnjustifiedAbsence", resourceCulture);
             }
         }
         
         public static string UnjustifiedAbsenceOnSundayIdentified {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnjustifiedAbsenceOnSundayIdentified", resourceCulture);
             }
         }
         
         public static string UnjustifiedAbsences {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnjustifiedAbsences", resourceCulture);
             }
         }
         
         public static string Unknown {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Unknown", resourceCulture);
             }
         }
         
         public static string UnknownDashboard {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnknownDashboard", resourceCulture);
             }
         }
         
         public static string UnknownOptionContactYourDealer {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnknownOptionContactYourDealer", resourceCulture);
             }
         }
         
         public static string UnknownTenantId_0_ {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnknownTenantId_0_", resourceCulture);
             }
         }
         
         public static string UnknownUsers {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnknownUsers", resourceCulture);
             }
         }
         
         public static string Unlimited {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Unlimited", resourceCulture);
             }
         }
         
         public static string UnlimitedTimeSubscription {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnlimitedTimeSubscription", resourceCulture);
             }
         }
         
         public static string Unlock {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Unlock", resourceCulture);
             }
         }
         
         public static string UnlockAccess {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnlockAccess", resourceCulture);
             }
         }
         
         public static string UnlockAccesses {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnlockAccesses", resourceCulture);
             }
         }
         
         public static string UnlockedTenandAdmin {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnlockedTenandAdmin", resourceCulture);
             }
         }
         
         public static string UnlockedTheUser {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnlockedTheUser", resourceCulture);
             }
         }
         
         public static string UnlockedVersionAutomatically {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnlockedVersionAutomatically", resourceCulture);
             }
         }
         
         public static string UnmarriedPartners {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnmarriedPartners", resourceCulture);
             }
         }
         
         public static string Unread {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Unread", resourceCulture);
             }
         }
         
         public static string UnregisteredCard {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnregisteredCard", resourceCulture);
             }
         }
         
         public static string UnregisteredFingerprint {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnregisteredFingerprint", resourceCulture);
             }
         }
         
         public static string UnsychronizedUsers {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnsychronizedUsers", resourceCulture);
             }
         }
         
         public static string Until {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Until", resourceCulture);
             }
         }
         
         public static string UntreatedExceptions {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UntreatedExceptions", resourceCulture);
             }
         }
         
         public static string UnusualExceptionTypeUnidentified {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UnusualExceptionTypeUnidentified", resourceCulture);
             }
         }
         
         public static string UpdateApplicationNotFound {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdateApplicationNotFound", resourceCulture);
             }
         }
         
         public static string UpdateBalances {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdateBalances", resourceCulture);
             }
         }
         
         public static string UpdateData {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdateData", resourceCulture);
             }
         }
         
         public static string UpdatedInitials {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdatedInitials", resourceCulture);
             }
         }
         
         public static string UpdatedPackageHoursParameters {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdatedPackageHoursParameters", resourceCulture);
             }
         }
         
         public static string UpdatedSuccessfullyPersonalized {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdatedSuccessfullyPersonalized", resourceCulture);
             }
         }
         
         public static string UpdateErrorScaleMonthly {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdateErrorScaleMonthly", resourceCulture);
             }
         }
         
         public static string UpdateLocationData {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdateLocationData", resourceCulture);
             }
         }
         
         public static string UpdateSuccessfully {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdateSuccessfully", resourceCulture);
             }
         }
         
         public static string UpdateSuccessfullyM {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdateSuccessfullyM", resourceCulture);
             }
         }
         
         public static string UpdateTableDataAccordingToSelectedOptions {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdateTableDataAccordingToSelectedOptions", resourceCulture);
             }
         }
         
         public static string UpdateTheCalculationOfWorkingHours {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdateTheCalculationOfWorkingHours", resourceCulture);
             }
         }
         
         public static string UpdateTheDataInTheTableDependingOnTheSelectedOptions {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdateTheDataInTheTableDependingOnTheSelectedOptions", resourceCulture);
             }
         }
         
         public static string UpdateTheHolidays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpdateTheHolidays", resourceCulture);
             }
         }
         
         public static string Updating {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Updating", resourceCulture);
             }
         }
         
         public static string Upgrade {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Upgrade", resourceCulture);
             }
         }
         
         public static string Upgrade_Edition_Description {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Upgrade_Edition_Description", resourceCulture);
             }
         }
         
         public static string UpgradedTo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UpgradedTo", resourceCulture);
             }
         }
         
         public static string Upload {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Upload", resourceCulture);
             }
         }
         
         public static string UploadCSS_Info {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UploadCSS_Info", resourceCulture);
             }
         }
         
         public static string UploadedFile {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UploadedFile", resourceCulture);
             }
         }
         
         public static string UploadLogo_Info {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UploadLogo_Info", resourceCulture);
             }
         }
         
         public static string UrlPortal {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UrlPortal", resourceCulture);
             }
         }
         
         public static string UseAntiPassback {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseAntiPassback", resourceCulture);
             }
         }
         
         public static string UseAsServer {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseAsServer", resourceCulture);
             }
         }
         
         public static string UseAutomaticHour {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseAutomaticHour", resourceCulture);
             }
         }
         
         public static string UseCaptchaOnLogin {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseCaptchaOnLogin", resourceCulture);
             }
         }
         
         public static string UseCaptchaOnRegistration {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseCaptchaOnRegistration", resourceCulture);
             }
         }
         
         public static string UsedDays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsedDays", resourceCulture);
             }
         }
         
         public static string UseDefaultCredentials {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseDefaultCredentials", resourceCulture);
             }
         }
         
         public static string UseDefaultSettings {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseDefaultSettings", resourceCulture);
             }
         }
         
         public static string UsedHolidays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsedHolidays", resourceCulture);
             }
         }
         
         public static string UsedToNavigateThroughPagesManualy {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsedToNavigateThroughPagesManualy", resourceCulture);
             }
         }
         
         public static string UseGroupsSchedules {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseGroupsSchedules", resourceCulture);
             }
         }
         
         public static string UseHostDatabase {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseHostDatabase", resourceCulture);
             }
         }
         
         public static string UseHostDefaultEmailSettings {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseHostDefaultEmailSettings", resourceCulture);
             }
         }
         
         public static string useMonitor {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("useMonitor", resourceCulture);
             }
         }
         
         public static string useMonitorInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("useMonitorInfo", resourceCulture);
             }
         }
         
         public static string UsePackageHours {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsePackageHours", resourceCulture);
             }
         }
         
         public static string UsePackageHoursInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsePackageHoursInfo", resourceCulture);
             }
         }
         
         public static string User {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("User", resourceCulture);
             }
         }
         
         public static string User_profile {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("User_profile", resourceCulture);
             }
         }
         
         public static string UserAccessibleOnlyAceQueriesOfYourData {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserAccessibleOnlyAceQueriesOfYourData", resourceCulture);
             }
         }
         
         public static string UserAccount {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserAccount", resourceCulture);
             }
         }
         
         public static string UserAccounts {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserAccounts", resourceCulture);
             }
         }
         
         public static string UserAcesses {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserAcesses", resourceCulture);
             }
         }
         
         public static string UserAddedSuccessfully {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserAddedSuccessfully", resourceCulture);
             }
         }
         
         public static string UserApplication {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserApplication", resourceCulture);
             }
         }
         
         public static string UserBlocked {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserBlocked", resourceCulture);
             }
         }
         
         public static string UserData {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserData", resourceCulture);
             }
         }
         
         public static string UserDataInvalidPleaseAddAEmployeeThatBelongsToThisUsers {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserDataInvalidPleaseAddAEmployeeThatBelongsToThisUsers", resourceCulture);
             }
         }
         
         public static string UserDeleteWarningMessage {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserDeleteWarningMessage", resourceCulture);
             }
         }
         
         public static string UserDevices {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserDevices", resourceCulture);
             }
         }
         
         public static string UserEmailIsNotConfirmedAndCanNotLogin {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserEmailIsNotConfirmedAndCanNotLogin", resourceCulture);
             }
         }
         
         public static string UserEntry {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserEntry", resourceCulture);
             }
         }
         
         public static string UseReplay {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseReplay", resourceCulture);
             }
         }
         
         public static string UseReplayInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseReplayInfo", resourceCulture);
             }
         }
         
         public static string UserExit {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserExit", resourceCulture);
             }
         }
         
         public static string UserInformations {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserInformations", resourceCulture);
             }
         }
         
         public static string UserIsAlreadyInTheOrganizationUnit {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserIsAlreadyInTheOrganizationUnit", resourceCulture);
             }
         }
         
         public static string UserIsBlocked {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserIsBlocked", resourceCulture);
             }
         }
         
         public static string UserIsNotActiveAndCanNotLogin {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserIsNotActiveAndCanNotLogin", resourceCulture);
             }
         }
         
         public static string UserLockedOutMessage {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserLockedOutMessage", resourceCulture);
             }
         }
         
         public static string UserLockOut {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserLockOut", resourceCulture);
             }
         }
         
         public static string UserManagement {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserManagement", resourceCulture);
             }
         }
         
         public static string UserMovNumberSaved {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserMovNumberSaved", resourceCulture);
             }
         }
         
         public static string Username {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Username", resourceCulture);
             }
         }
         
         public static string UserName1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserName1", resourceCulture);
             }
         }
         
         public static string UsernameAlreadyExists {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsernameAlreadyExists", resourceCulture);
             }
         }
         
         public static string UsernameMissing {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsernameMissing", resourceCulture);
             }
         }
         
         public static string UserNameOrEmail {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserNameOrEmail", resourceCulture);
             }
         }
         
         public static string UseRoundedFigures {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseRoundedFigures", resourceCulture);
             }
         }
         
         public static string UseRoundedFiguresInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UseRoundedFiguresInfo", resourceCulture);
             }
         }
         
         public static string UserPassword {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserPassword", resourceCulture);
             }
         }
         
         public static string UserPasswordIncorrect {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserPasswordIncorrect", resourceCulture);
             }
         }
         
         public static string Users {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Users", resourceCulture);
             }
         }
         
         public static string Users1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Users1", resourceCulture);
             }
         }
         
         public static string UsersAccesses {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersAccesses", resourceCulture);
             }
         }
         
         public static string UsersAccessPageDisplayed {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersAccessPageDisplayed", resourceCulture);
             }
         }
         
         public static string UsersAccessTrack {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersAccessTrack", resourceCulture);
             }
         }
         
         public static string UsersAndVisitors {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersAndVisitors", resourceCulture);
             }
         }
         
         public static string UsersButAnErrorOccurredWhileSavingEmployeeFingerprintsNo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersButAnErrorOccurredWhileSavingEmployeeFingerprintsNo", resourceCulture);
             }
         }
         
         public static string UsersByLocation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersByLocation", resourceCulture);
             }
         }
         
         public static string UsersDevicesPageView {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersDevicesPageView", resourceCulture);
             }
         }
         
         public static string UserSendYouAFriendshipRequest {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserSendYouAFriendshipRequest", resourceCulture);
             }
         }
         
         public static string UsersExclamation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersExclamation", resourceCulture);
             }
         }
         
         public static string UsersGroupInactive {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersGroupInactive", resourceCulture);
             }
         }
         
         public static string UsersGroupMembers {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersGroupMembers", resourceCulture);
             }
         }
         
         public static string UsersGroups {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersGroups", resourceCulture);
             }
         }
         
         public static string UsersHeaderInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersHeaderInfo", resourceCulture);
             }
         }
         
         public static string UsersImportedSuccessfully {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersImportedSuccessfully", resourceCulture);
             }
         }
         
         public static string UsersInTheApplication {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersInTheApplication", resourceCulture);
             }
         }
         
         public static string UsersOfTheDepartment {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersOfTheDepartment", resourceCulture);
             }
         }
         
         public static string UsersPageView {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersPageView", resourceCulture);
             }
         }
         
         public static string UsersSchedules {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersSchedules", resourceCulture);
             }
         }
         
         public static string UserSSelected {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserSSelected", resourceCulture);
             }
         }
         
         public static string UserSuccessfullyDeleted {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UserSuccessfullyDeleted", resourceCulture);
             }
         }
         
         public static string UsersWithoutSchedule {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersWithoutSchedule", resourceCulture);
             }
         }
         
         public static string UsersWithSuccess {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("UsersWithSuccess", resourceCulture);
             }
         }
     }

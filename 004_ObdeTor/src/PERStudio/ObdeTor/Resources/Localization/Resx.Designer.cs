@@ -6,7 +6,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkOnSundaysHasHalfAWorkdayForPackageHours", resourceCulture);
             }
         }
         
@@ -15,7 +15,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkOnSundaysHasHalfAWorkdayForPackageHoursInfo", resourceCulture);
             }
         }
         
@@ -24,7 +24,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Workplace", resourceCulture);
             }
         }
         
@@ -33,7 +33,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkPlan", resourceCulture);
             }
         }
         
@@ -42,7 +42,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkplansAdded", resourceCulture);
             }
         }
         
@@ -51,7 +51,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Workprofiles", resourceCulture);
             }
         }
         
@@ -60,7 +60,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkSchedule", resourceCulture);
             }
         }
         
@@ -69,7 +69,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WorkSummary", resourceCulture);
             }
         }
         
@@ -78,7 +78,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("worktype", resourceCulture);
             }
         }
         
@@ -87,7 +87,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("workType1", resourceCulture);
             }
         }
         
@@ -96,7 +96,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Write", resourceCulture);
             }
         }
         
@@ -105,7 +105,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WriteDone", resourceCulture);
             }
         }
         
@@ -114,7 +114,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WrongOpeningParametersPort0", resourceCulture);
             }
         }
         
@@ -123,7 +123,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("WrongSmsVerificationCode", resourceCulture);
             }
         }
         
@@ -132,7 +132,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("XCountPermissionFiltered", resourceCulture);
             }
         }
         
@@ -141,7 +141,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("XmlFileDoesntContainInformationAboutDailyPlans", resourceCulture);
             }
         }
         
@@ -150,7 +150,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Xms", resourceCulture);
             }
         }
         
@@ -159,7 +159,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Year", resourceCulture);
             }
         }
         
@@ -168,7 +168,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("year1", resourceCulture);
             }
         }
         
@@ -177,7 +177,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YearBegin", resourceCulture);
             }
         }
         
@@ -186,7 +186,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YearEnd", resourceCulture);
             }
         }
         
@@ -195,7 +195,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YearOfVerificationOfTheHolidays", resourceCulture);
             }
         }
         
@@ -204,7 +204,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Years", resourceCulture);
             }
         }
         
@@ -213,7 +213,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("yearVacationDays", resourceCulture);
             }
         }
         
@@ -222,7 +222,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YearView", resourceCulture);
             }
         }
         
@@ -231,7 +231,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Yellow", resourceCulture);
             }
         }
         
@@ -240,7 +240,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Yes", resourceCulture);
             }
         }
         
@@ -249,7 +249,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Yes1", resourceCulture);
             }
         }
         
@@ -258,7 +258,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YesDelete", resourceCulture);
             }
         }
         
@@ -267,7 +267,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("Yesterday", resourceCulture);
             }
         }
         
@@ -276,7 +276,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("You", resourceCulture);
             }
         }
         
@@ -285,7 +285,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAlreadyApprovedVacationToDate", resourceCulture);
             }
         }
         
@@ -294,7 +294,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAlreadyHaveACareerForTheChosenDates", resourceCulture);
             }
         }
         
@@ -303,7 +303,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAlreadyHaveAScheduleBetweenThoseDates", resourceCulture);
             }
         }
         
@@ -312,7 +312,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAlreadyHaveThisSkillInserted", resourceCulture);
             }
         }
         
@@ -321,7 +321,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAlreadySentAFriendshipRequestToThisUser", resourceCulture);
             }
         }
         
@@ -330,7 +330,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAreAlreadyLoggedInWithUser", resourceCulture);
             }
         }
         
@@ -339,7 +339,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAreNotAllowedToAccessThisPage", resourceCulture);
             }
         }
         
@@ -348,7 +348,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAreNotAuthorizedToPerformThisOperation", resourceCulture);
             }
         }
         
@@ -357,7 +357,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAreNotLinkedToAnyAccount", resourceCulture);
             }
         }
         
@@ -366,7 +366,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAreOnVacationTheDayYouWantToMakeTheSwitch", resourceCulture);
             }
         }
         
@@ -375,7 +375,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAreTryingImportMoreEmployeesThanTheVersion", resourceCulture);
             }
         }
         
@@ -384,7 +384,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouAreWorkingOnTheDayHeWantedToMakeTheSwitch", resourceCulture);
             }
         }
         
@@ -393,7 +393,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanBackToYourAccount", resourceCulture);
             }
         }
         
@@ -402,7 +402,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanManageUsersOrganizationUnitsFromOrganizationUnitsPage", resourceCulture);
             }
         }
         
@@ -411,7 +411,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCannotBeFriendWithYourself", resourceCulture);
             }
         }
         
@@ -420,7 +420,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanNotChangeTheFirstTurnAfterTheHolidays", resourceCulture);
             }
         }
         
@@ -429,7 +429,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanNotChooseAPublicationDateLessThanTheCurrentDate", resourceCulture);
             }
         }
         
@@ -438,7 +438,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanNotChooseTaskCodeBelow10TheyAreReservedForAttendance", resourceCulture);
             }
         }
         
@@ -447,7 +447,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanNotDeleteOwnAccount", resourceCulture);
             }
         }
         
@@ -456,7 +456,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanNotDeleteVacationsBeforeTodayThatHaveAlreadyBeenApproved", resourceCulture);
             }
         }
         
@@ -465,7 +465,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanNotJoinMoreThanOneGroupOnlyTheFirstSelectedWillBeSynchronizedToTheTerminals", resourceCulture);
             }
         }
         
@@ -474,7 +474,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCannotLinkToSameAccount", resourceCulture);
             }
         }
         
@@ -483,7 +483,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanNotMakeChangesToThePresentDay", resourceCulture);
             }
         }
         
@@ -492,7 +492,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanNotMakeChangesWithoutBeingInvolved", resourceCulture);
             }
         }
         
@@ -501,7 +501,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanNotMakeTradeOffsBetweenTheSamePerson", resourceCulture);
             }
         }
         
@@ -510,7 +510,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCannotRemoveUserRolePermissionsFromAdminRole", resourceCulture);
             }
         }
         
@@ -519,7 +519,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCannotRemoveUserRolePermissionsFromAdminUser", resourceCulture);
             }
         }
         
@@ -528,7 +528,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanNotSelectSuperiorServiceEqualToItself", resourceCulture);
             }
         }
         
@@ -537,7 +537,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyAddPunchesToDatesBeforeToday", resourceCulture);
             }
         }
         
@@ -546,7 +546,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyApproveThePreviousMonth", resourceCulture);
             }
         }
         
@@ -555,7 +555,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyChangeExtraShiftsByOtherExtraShifts", resourceCulture);
             }
         }
         
@@ -564,7 +564,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyChangeShiftsThatHaveTheSameNumberOfHoursOfWork", resourceCulture);
             }
         }
         
@@ -573,7 +573,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyDeactivateInADateAfterTheLastActivation", resourceCulture);
             }
         }
         
@@ -582,7 +582,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyDeleteTheLastActivation", resourceCulture);
             }
         }
         
@@ -591,7 +591,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanOnlySelectAMaximumOfThreeDailyBlocksForTheSameDay", resourceCulture);
             }
         }
         
@@ -600,7 +600,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanOnlySelectOneMonth", resourceCulture);
             }
         }
         
@@ -609,7 +609,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanOnlySelectOneRecordToUpdate", resourceCulture);
             }
         }
         
@@ -618,7 +618,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyViewDataForMonthsAlreadyPassed", resourceCulture);
             }
         }
         
@@ -627,7 +627,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCantEntruduceOverlappingRanges", resourceCulture);
             }
         }
         
@@ -636,7 +636,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCantIntroduceEqualValues", resourceCulture);
             }
         }
         
@@ -645,7 +645,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCantIntroduceScheduleForABeforeDay", resourceCulture);
             }
         }
         
@@ -654,7 +654,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCantMakeChangesToTheCurrentDay", resourceCulture);
             }
         }
         
@@ -663,7 +663,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCantSelectTheSamePortTypes", resourceCulture);
             }
         }
         
@@ -672,7 +672,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCantSelectTheSameRelays", resourceCulture);
             }
         }
         
@@ -681,7 +681,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouCantSheduleTheVacationsBecauseTheEmployeeDoesntHaveAShedule", resourceCulture);
             }
         }
         
@@ -690,7 +690,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouDoNotHaveManyDaysOfVacationAvailable", resourceCulture);
             }
         }
         
@@ -699,7 +699,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouDoNotHaveManyDaysOfVacationAvailable1", resourceCulture);
             }
         }
         
@@ -708,7 +708,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouDoNotHavePermissionToUseTheApplication", resourceCulture);
             }
         }
         
@@ -717,7 +717,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouDontHaveAnyBlockedFriend", resourceCulture);
             }
         }
         
@@ -726,7 +726,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouDontHaveAnyFriend", resourceCulture);
             }
         }
         
@@ -735,7 +735,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouDontHaveThatNumberOfVacationsLeft", resourceCulture);
             }
         }
         
@@ -744,7 +744,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouGotAllTheRemainingDays", resourceCulture);
             }
         }
         
@@ -753,7 +753,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHave", resourceCulture);
             }
         }
         
@@ -762,7 +762,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHave0Days", resourceCulture);
             }
         }
         
@@ -771,7 +771,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHave0TimesChosen", resourceCulture);
             }
         }
         
@@ -780,7 +780,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveAlreadyApprovedThisRegistryThisIsStillPendingBecauseItNeedsOtherApprovals", resourceCulture);
             }
         }
         
@@ -789,7 +789,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveApprovedAbsencesForThisDate", resourceCulture);
             }
         }
         
@@ -798,7 +798,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveChosen0Competence", resourceCulture);
             }
         }
         
@@ -807,7 +807,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveEnteredDoesNotExist", resourceCulture);
             }
         }
         
@@ -816,7 +816,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveExceededTheNumberOfAttemptsAllowedTheApplicationWillClose", resourceCulture);
             }
         }
         
@@ -825,7 +825,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveTheLatestVersion", resourceCulture);
             }
         }
         
@@ -834,7 +834,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToAskTheExchange", resourceCulture);
             }
         }
         
@@ -843,7 +843,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseACategory", resourceCulture);
             }
         }
         
@@ -852,7 +852,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAContingent", resourceCulture);
             }
         }
         
@@ -861,7 +861,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAContract", resourceCulture);
             }
         }
         
@@ -870,7 +870,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseALineToDelete", resourceCulture);
             }
         }
         
@@ -879,7 +879,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAPlaceRoom", resourceCulture);
             }
         }
         
@@ -888,7 +888,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAPlaceSpaceOrARoom", resourceCulture);
             }
         }
         
@@ -897,7 +897,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseASequentialScale", resourceCulture);
             }
         }
         
@@ -906,7 +906,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseASpace", resourceCulture);
             }
         }
         
@@ -915,7 +915,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseATask", resourceCulture);
             }
         }
         
@@ -924,7 +924,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAUnit", resourceCulture);
             }
         }
         
@@ -933,7 +933,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAVisitor", resourceCulture);
             }
         }
         
@@ -942,7 +942,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseMovesToApprove", resourceCulture);
             }
         }
         
@@ -951,7 +951,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseMovesToDelete", resourceCulture);
             }
         }
         
@@ -960,7 +960,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheDataToApprove", resourceCulture);
             }
         }
         
@@ -969,7 +969,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheHolidaysToApprove", resourceCulture);
             }
         }
         
@@ -978,7 +978,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheHolidaysToEliminate", resourceCulture);
             }
         }
         
@@ -987,7 +987,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheReadingDevices", resourceCulture);
             }
         }
         
@@ -996,7 +996,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheStartDate", resourceCulture);
             }
         }
         
@@ -1005,7 +1005,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheTaskToFinishFromTheListingBelow", resourceCulture);
             }
         }
         
@@ -1014,7 +1014,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheTemplateToAdd", resourceCulture);
             }
         }
         
@@ -1023,7 +1023,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheTerminalToAdd", resourceCulture);
             }
         }
         
@@ -1032,7 +1032,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheDeviceBrand", resourceCulture);
             }
         }
         
@@ -1041,7 +1041,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheDeviceModel", resourceCulture);
             }
         }
         
@@ -1050,7 +1050,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheFieldOfTheNewPasswordConfirmation", resourceCulture);
             }
         }
         
@@ -1059,7 +1059,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheIp", resourceCulture);
             }
         }
         
@@ -1068,7 +1068,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheNameField", resourceCulture);
             }
         }
         
@@ -1077,7 +1077,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheNewPasswordField", resourceCulture);
             }
         }
         
@@ -1086,7 +1086,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheNumber", resourceCulture);
             }
         }
         
@@ -1095,7 +1095,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheNumberField", resourceCulture);
             }
         }
         
@@ -1104,7 +1104,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheOldPasswordField", resourceCulture);
             }
         }
         
@@ -1113,7 +1113,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInThePort", resourceCulture);
             }
         }
         
@@ -1122,7 +1122,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheQuantityAndWasteFields", resourceCulture);
             }
         }
         
@@ -1131,7 +1131,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheSerialNumber", resourceCulture);
             }
         }
         
@@ -1140,7 +1140,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillTheCodeField", resourceCulture);
             }
         }
         
@@ -1149,7 +1149,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillTheNumberOfDays", resourceCulture);
             }
         }
         
@@ -1158,7 +1158,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveToSelectAtLeastOneDay", resourceCulture);
             }
         }
         
@@ -1167,7 +1167,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveXChosenServices", resourceCulture);
             }
         }
         
@@ -1176,7 +1176,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouHaveXChosenServices1", resourceCulture);
             }
         }
         
@@ -1185,7 +1185,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouMustChooseAbsencesToDelete", resourceCulture);
             }
         }
         
@@ -1194,7 +1194,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouMustChooseAFirstGroup", resourceCulture);
             }
         }
         
@@ -1203,7 +1203,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouMustChooseAnAlertType", resourceCulture);
             }
         }
         
@@ -1212,7 +1212,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouMustChooseAtLeastOneEmployee", resourceCulture);
             }
         }
         
@@ -1221,7 +1221,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouMustChooseEmployeeEditAdd", resourceCulture);
             }
         }
         
@@ -1230,7 +1230,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouMustChooseLineToEdit", resourceCulture);
             }
         }
         
@@ -1239,7 +1239,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouMustChooseOneTurn", resourceCulture);
             }
         }
         
@@ -1248,7 +1248,7 @@ namespace ObdeTor.Resources.Localization {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return ResourceManager.GetString("YouMustChooseTheAbsencesToApprove", resourceCulture);
             }
         }
     }

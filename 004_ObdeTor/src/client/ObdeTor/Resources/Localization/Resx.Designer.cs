@@ -17,7 +17,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Incomplete {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Incomplete", resourceCulture);
             }
         }
         
@@ -27,7 +27,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Inconsistencies {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Inconsistencies", resourceCulture);
             }
         }
         
@@ -37,7 +37,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InconsistentDataContactTheAdministrator {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InconsistentDataContactTheAdministrator", resourceCulture);
             }
         }
         
@@ -47,7 +47,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IncorrectCaptchaAnswer {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IncorrectCaptchaAnswer", resourceCulture);
             }
         }
         
@@ -57,7 +57,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IncorrectImageFormat {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IncorrectImageFormat", resourceCulture);
             }
         }
         
@@ -67,7 +67,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IncorrectPassword {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IncorrectPassword", resourceCulture);
             }
         }
         
@@ -77,7 +77,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IncreaseOrDecreaseThePrintOnThePercentageOfYourCurrentSize {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IncreaseOrDecreaseThePrintOnThePercentageOfYourCurrentSize", resourceCulture);
             }
         }
         
@@ -87,7 +87,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Indefinite {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Indefinite", resourceCulture);
             }
         }
         
@@ -97,7 +97,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Index {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Index", resourceCulture);
             }
         }
         
@@ -107,7 +107,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IndexValue {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IndexValue", resourceCulture);
             }
         }
         
@@ -117,7 +117,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IndicatesTheDatabaseConnectionStatus {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IndicatesTheDatabaseConnectionStatus", resourceCulture);
             }
         }
         
@@ -127,7 +127,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IndicatesTheGprsServerStatusThatSListeningTheMovementsFromTheDevices {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IndicatesTheGprsServerStatusThatSListeningTheMovementsFromTheDevices", resourceCulture);
             }
         }
         
@@ -137,7 +137,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IndicatesWhetherThisCombinationOfSensorsWillMonitorTheCapacityOfTheLocation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IndicatesWhetherThisCombinationOfSensorsWillMonitorTheCapacityOfTheLocation", resourceCulture);
             }
         }
         
@@ -147,7 +147,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Indifferent {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Indifferent", resourceCulture);
             }
         }
         
@@ -157,7 +157,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Individual {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Individual", resourceCulture);
             }
         }
         
@@ -167,7 +167,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IndividualDetails {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IndividualDetails", resourceCulture);
             }
         }
         
@@ -177,7 +177,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Info {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Info", resourceCulture);
             }
         }
         
@@ -187,7 +187,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InfoAbsence {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InfoAbsence", resourceCulture);
             }
         }
         
@@ -197,7 +197,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Information {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Information", resourceCulture);
             }
         }
         
@@ -207,7 +207,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InformationDay {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InformationDay", resourceCulture);
             }
         }
         
@@ -217,7 +217,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InformationRhv {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InformationRhv", resourceCulture);
             }
         }
         
@@ -227,7 +227,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Informations {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Informations", resourceCulture);
             }
         }
         
@@ -237,7 +237,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InformationSavedDatabase {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InformationSavedDatabase", resourceCulture);
             }
         }
         
@@ -249,7 +249,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InformationSavedDbServiceRestart {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InformationSavedDbServiceRestart", resourceCulture);
             }
         }
         
@@ -259,7 +259,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InformationSentToWebservice {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InformationSentToWebservice", resourceCulture);
             }
         }
         
@@ -269,7 +269,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InfoSavedBD {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InfoSavedBD", resourceCulture);
             }
         }
         
@@ -279,7 +279,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InfosMulti {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InfosMulti", resourceCulture);
             }
         }
         
@@ -289,7 +289,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IngecomSettings {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IngecomSettings", resourceCulture);
             }
         }
         
@@ -299,7 +299,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Iniciative {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Iniciative", resourceCulture);
             }
         }
         
@@ -309,7 +309,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InitialisingParameters {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InitialisingParameters", resourceCulture);
             }
         }
         
@@ -319,7 +319,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InitialisingSoftware {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InitialisingSoftware", resourceCulture);
             }
         }
         
@@ -329,7 +329,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Initials {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Initials", resourceCulture);
             }
         }
         
@@ -339,7 +339,7 @@ namespace ObdeTor.Resources.Localization {
         public static string initials1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("initials1", resourceCulture);
             }
         }
         
@@ -349,7 +349,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InitialStage {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InitialStage", resourceCulture);
             }
         }
         
@@ -359,7 +359,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InitialWorkYear {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InitialWorkYear", resourceCulture);
             }
         }
         
@@ -369,7 +369,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InitialWorkYearInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InitialWorkYearInfo", resourceCulture);
             }
         }
         
@@ -379,7 +379,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InitiateProcessRecalData {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InitiateProcessRecalData", resourceCulture);
             }
         }
         
@@ -389,7 +389,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InMakingThisChangeCanChangeTheHistoryOfTheApplicationWantToContinue {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InMakingThisChangeCanChangeTheHistoryOfTheApplicationWantToContinue", resourceCulture);
             }
         }
         
@@ -399,7 +399,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InMomentIsntPossibleToAddDocumentTryAgain {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InMomentIsntPossibleToAddDocumentTryAgain", resourceCulture);
             }
         }
         
@@ -409,7 +409,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InMomentIsntPossibleToDeleteDocumentTryAgain {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InMomentIsntPossibleToDeleteDocumentTryAgain", resourceCulture);
             }
         }
         
@@ -419,7 +419,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InOut {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InOut", resourceCulture);
             }
         }
         
@@ -429,7 +429,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InputAndOutputTolerances {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InputAndOutputTolerances", resourceCulture);
             }
         }
         
@@ -439,7 +439,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InputOutputExisting {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InputOutputExisting", resourceCulture);
             }
         }
         
@@ -449,7 +449,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InputPoint {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InputPoint", resourceCulture);
             }
         }
         
@@ -459,7 +459,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InputTolerance {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InputTolerance", resourceCulture);
             }
         }
         
@@ -469,7 +469,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Insert {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Insert", resourceCulture);
             }
         }
         
@@ -479,7 +479,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InsertBalance {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InsertBalance", resourceCulture);
             }
         }
         
@@ -489,7 +489,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InsertedTolerances {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InsertedTolerances", resourceCulture);
             }
         }
         
@@ -499,7 +499,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InsertService {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InsertService", resourceCulture);
             }
         }
         
@@ -509,7 +509,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Instance {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Instance", resourceCulture);
             }
         }
         
@@ -519,7 +519,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InsuranceCompany {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InsuranceCompany", resourceCulture);
             }
         }
         
@@ -529,7 +529,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InsuranceEndDate {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InsuranceEndDate", resourceCulture);
             }
         }
         
@@ -539,7 +539,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InsuranceStartDate {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InsuranceStartDate", resourceCulture);
             }
         }
         
@@ -549,7 +549,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Integration {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Integration", resourceCulture);
             }
         }
         
@@ -559,7 +559,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IntegrationDevice {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IntegrationDevice", resourceCulture);
             }
         }
         
@@ -569,7 +569,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Interlock {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Interlock", resourceCulture);
             }
         }
         
@@ -579,7 +579,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InternalCardNumberNotNegative {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InternalCardNumberNotNegative", resourceCulture);
             }
         }
         
@@ -589,7 +589,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InternalCardNumberNumeric {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InternalCardNumberNumeric", resourceCulture);
             }
         }
         
@@ -599,7 +599,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InternalNo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InternalNo", resourceCulture);
             }
         }
         
@@ -609,7 +609,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InternalNumber {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InternalNumber", resourceCulture);
             }
         }
         
@@ -619,7 +619,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InternalRef {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InternalRef", resourceCulture);
             }
         }
         
@@ -629,7 +629,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IntervalCode {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IntervalCode", resourceCulture);
             }
         }
         
@@ -639,7 +639,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InTotalThereIs {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InTotalThereIs", resourceCulture);
             }
         }
         
@@ -649,7 +649,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IntroduceAValidEMail {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IntroduceAValidEMail", resourceCulture);
             }
         }
         
@@ -659,7 +659,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IntroduceName {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IntroduceName", resourceCulture);
             }
         }
         
@@ -669,7 +669,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IntroduceNumber {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IntroduceNumber", resourceCulture);
             }
         }
         
@@ -679,7 +679,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IntroduceVisitingHours {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IntroduceVisitingHours", resourceCulture);
             }
         }
         
@@ -689,7 +689,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Invalid {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Invalid", resourceCulture);
             }
         }
         
@@ -699,7 +699,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidateAttendanceSheet {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidateAttendanceSheet", resourceCulture);
             }
         }
         
@@ -709,7 +709,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidEmail {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidEmail", resourceCulture);
             }
         }
         
@@ -719,7 +719,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidEmailAddress {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidEmailAddress", resourceCulture);
             }
         }
         
@@ -729,7 +729,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidEmailConfirmationCode {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidEmailConfirmationCode", resourceCulture);
             }
         }
         
@@ -740,7 +740,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidEmailConfirmationCode_Detail {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidEmailConfirmationCode_Detail", resourceCulture);
             }
         }
         
@@ -750,7 +750,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidFeaturesWarning {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidFeaturesWarning", resourceCulture);
             }
         }
         
@@ -760,7 +760,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidFormMessage {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidFormMessage", resourceCulture);
             }
         }
         
@@ -770,7 +770,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidPasswordResetCode {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidPasswordResetCode", resourceCulture);
             }
         }
         
@@ -781,7 +781,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidPasswordResetCode_Detail {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidPasswordResetCode_Detail", resourceCulture);
             }
         }
         
@@ -791,7 +791,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidPattern {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidPattern", resourceCulture);
             }
         }
         
@@ -801,7 +801,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidPhoneNumber {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidPhoneNumber", resourceCulture);
             }
         }
         
@@ -811,7 +811,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidRegularExpression {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidRegularExpression", resourceCulture);
             }
         }
         
@@ -821,7 +821,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidSecurityCode {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidSecurityCode", resourceCulture);
             }
         }
         
@@ -831,7 +831,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidUserImports {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidUserImports", resourceCulture);
             }
         }
         
@@ -841,7 +841,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidUserNameOrEmailAddress {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidUserNameOrEmailAddress", resourceCulture);
             }
         }
         
@@ -851,7 +851,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvalidUserNameOrPassword {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvalidUserNameOrPassword", resourceCulture);
             }
         }
         
@@ -861,7 +861,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvertBytes {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvertBytes", resourceCulture);
             }
         }
         
@@ -871,7 +871,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvlalidLanguageCode {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvlalidLanguageCode", resourceCulture);
             }
         }
         
@@ -881,7 +881,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Invoice {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Invoice", resourceCulture);
             }
         }
         
@@ -891,7 +891,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvoiceInfoIsMissingOrNotCompleted {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvoiceInfoIsMissingOrNotCompleted", resourceCulture);
             }
         }
         
@@ -901,7 +901,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvoiceInformation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvoiceInformation", resourceCulture);
             }
         }
         
@@ -911,7 +911,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvoiceNo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvoiceNo", resourceCulture);
             }
         }
         
@@ -921,7 +921,7 @@ namespace ObdeTor.Resources.Localization {
         public static string InvoiceTo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("InvoiceTo", resourceCulture);
             }
         }
         
@@ -931,7 +931,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IpAddress {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IpAddress", resourceCulture);
             }
         }
         
@@ -941,7 +941,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IpAdress {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IpAdress", resourceCulture);
             }
         }
         
@@ -951,7 +951,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IpModify {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IpModify", resourceCulture);
             }
         }
         
@@ -961,7 +961,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IpServer {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IpServer", resourceCulture);
             }
         }
         
@@ -971,7 +971,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IpServerInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IpServerInfo", resourceCulture);
             }
         }
         
@@ -981,7 +981,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IpToConnect {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IpToConnect", resourceCulture);
             }
         }
         
@@ -991,7 +991,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsBetweenGapValueNdoYouWantImportThisMovement {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsBetweenGapValueNdoYouWantImportThisMovement", resourceCulture);
             }
         }
         
@@ -1001,7 +1001,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IScheduledMyVacationPleaseConfirmTheSituation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IScheduledMyVacationPleaseConfirmTheSituation", resourceCulture);
             }
         }
         
@@ -1011,7 +1011,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsCookieConsentEnabled {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsCookieConsentEnabled", resourceCulture);
             }
         }
         
@@ -1021,7 +1021,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsDisabled {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsDisabled", resourceCulture);
             }
         }
         
@@ -1031,7 +1031,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsEmailVerificationEnabled {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsEmailVerificationEnabled", resourceCulture);
             }
         }
         
@@ -1041,7 +1041,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsEnabled {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsEnabled", resourceCulture);
             }
         }
         
@@ -1051,7 +1051,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsGoogleAuthenticatorEnabled {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsGoogleAuthenticatorEnabled", resourceCulture);
             }
         }
         
@@ -1061,7 +1061,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsHolidayOnTheSelectedDay {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsHolidayOnTheSelectedDay", resourceCulture);
             }
         }
         
@@ -1071,7 +1071,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsInTrialPeriod {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsInTrialPeriod", resourceCulture);
             }
         }
         
@@ -1081,7 +1081,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsLockoutEnabled {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsLockoutEnabled", resourceCulture);
             }
         }
         
@@ -1091,7 +1091,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsLockoutEnabled_Hint {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsLockoutEnabled_Hint", resourceCulture);
             }
         }
         
@@ -1101,7 +1101,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsNotPossibleToDeleteADeviceThatAlreadyContainsAssociatedMovementsNWeRecomendThatYouDeactivateTheDeviceInsteadOfDeletingIt {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsNotPossibleToDeleteADeviceThatAlreadyContainsAssociatedMovementsNWeRecomendThatYouDeactivateTheDeviceInsteadOfDeletingIt", resourceCulture);
             }
         }
         
@@ -1111,7 +1111,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsNotPossibleToDeleteADeviceThatAlreadyContainsAssociatedMovementsWeRecomendThatYouDeactivateTheDeviceInsteadOfDeletingIt {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsNotPossibleToDeleteADeviceThatAlreadyContainsAssociatedMovementsWeRecomendThatYouDeactivateTheDeviceInsteadOfDeletingIt", resourceCulture);
             }
         }
         
@@ -1121,7 +1121,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsPaused {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsPaused", resourceCulture);
             }
         }
         
@@ -1131,7 +1131,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsQuickThemeSelectEnabled {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsQuickThemeSelectEnabled", resourceCulture);
             }
         }
         
@@ -1141,7 +1141,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsSessionTimeOutEnabled {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsSessionTimeOutEnabled", resourceCulture);
             }
         }
         
@@ -1151,7 +1151,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsSmsVerificationEnabled {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsSmsVerificationEnabled", resourceCulture);
             }
         }
         
@@ -1161,7 +1161,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsTrialActive {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsTrialActive", resourceCulture);
             }
         }
         
@@ -1171,7 +1171,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IsTwoFactorEnabled {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IsTwoFactorEnabled", resourceCulture);
             }
         }
         
@@ -1181,7 +1181,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItAlreadyHasAMovementInThePeriodOfTolerance {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItAlreadyHasAMovementInThePeriodOfTolerance", resourceCulture);
             }
         }
         
@@ -1191,7 +1191,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Item {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Item", resourceCulture);
             }
         }
         
@@ -1201,7 +1201,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItHasNoApplicationAccessPermissions {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItHasNoApplicationAccessPermissions", resourceCulture);
             }
         }
         
@@ -1211,7 +1211,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItHasRemainingXDays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItHasRemainingXDays", resourceCulture);
             }
         }
         
@@ -1221,7 +1221,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItHasXSelectedDays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItHasXSelectedDays", resourceCulture);
             }
         }
         
@@ -1231,7 +1231,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItIsNoLongerPossibleToMakeReservationsForThisSpace {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItIsNoLongerPossibleToMakeReservationsForThisSpace", resourceCulture);
             }
         }
         
@@ -1241,7 +1241,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItIsNotPossibleToAddMoreHoursPerWeekTheLimitWasHit50TimesWeRecommendThatYouActivateAndEditOldTimesWeekly {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItIsNotPossibleToAddMoreHoursPerWeekTheLimitWasHit50TimesWeRecommendThatYouActivateAndEditOldTimesWeekly", resourceCulture);
             }
         }
         
@@ -1251,7 +1251,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItIsNotPossibleToAddTheWarningBecauseNoServiceIsNotAssociatedWithTheCreatedWarning {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItIsNotPossibleToAddTheWarningBecauseNoServiceIsNotAssociatedWithTheCreatedWarning", resourceCulture);
             }
         }
         
@@ -1261,7 +1261,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItIsNotPossibleToApplyTheNewAccessSettingsInTheTerminal {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItIsNotPossibleToApplyTheNewAccessSettingsInTheTerminal", resourceCulture);
             }
         }
         
@@ -1271,7 +1271,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItIsNotPossibleToAssociateMoreThanOneGroupToVisitorsOnlyTerminalsAreSynchronizedToTheFirstSelected {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItIsNotPossibleToAssociateMoreThanOneGroupToVisitorsOnlyTerminalsAreSynchronizedToTheFirstSelected", resourceCulture);
             }
         }
         
@@ -1281,7 +1281,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItIsNotPossibleToConnectTryAgainLater {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItIsNotPossibleToConnectTryAgainLater", resourceCulture);
             }
         }
         
@@ -1291,7 +1291,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItIsNotPossibleToDeleteAssignedTimesThroughAWeeklyScheduleEditOrCreateANewWeeklyPlanAndAssociateItWithTheGroupOrUsers {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItIsNotPossibleToDeleteAssignedTimesThroughAWeeklyScheduleEditOrCreateANewWeeklyPlanAndAssociateItWithTheGroupOrUsers", resourceCulture);
             }
         }
         
@@ -1301,7 +1301,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItIsntPossibleDeleteATerminalToWhichAreAlreadyAssociatedMovementsWeRecommendThatYouDisableTerminal {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItIsntPossibleDeleteATerminalToWhichAreAlreadyAssociatedMovementsWeRecommendThatYouDisableTerminal", resourceCulture);
             }
         }
         
@@ -1312,7 +1312,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItIsntPossibleToEraseTimesForTheCurrentDayOrPreviousDay {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItIsntPossibleToEraseTimesForTheCurrentDayOrPreviousDay", resourceCulture);
             }
         }
         
@@ -1323,7 +1323,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItIsntPossibleToRegisterPrintingProbablyTheUserNo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItIsntPossibleToRegisterPrintingProbablyTheUserNo", resourceCulture);
             }
         }
         
@@ -1333,14 +1333,14 @@ namespace ObdeTor.Resources.Localization {
         public static string ItsNotPossbileToApplyTheNewSettingToTheTerminal {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItsNotPossbileToApplyTheNewSettingToTheTerminal", resourceCulture);
             }
         }
         
         public static string ItSNotPossibleToConnectWithTheDevice {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItSNotPossibleToConnectWithTheDevice", resourceCulture);
             }
         }
         
@@ -1350,7 +1350,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItsNotPossibleToPrintTheInformationThatIsOnScreen {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItsNotPossibleToPrintTheInformationThatIsOnScreen", resourceCulture);
             }
         }
         
@@ -1360,7 +1360,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItWasNotPossibleToCommunicateWithTheEnteredDatabaseCheckDataOrConfiguration {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItWasNotPossibleToCommunicateWithTheEnteredDatabaseCheckDataOrConfiguration", resourceCulture);
             }
         }
         
@@ -1370,7 +1370,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItWasNotPossibleToOpenTheDoor0 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItWasNotPossibleToOpenTheDoor0", resourceCulture);
             }
         }
         
@@ -1380,7 +1380,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItWasntConnectPossibleToTheFollowingTerminals {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItWasntConnectPossibleToTheFollowingTerminals", resourceCulture);
             }
         }
         
@@ -1390,7 +1390,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItWasntPossibleToAssociateTheAccessScheduleToUserPleaseContactTheAdministrator {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItWasntPossibleToAssociateTheAccessScheduleToUserPleaseContactTheAdministrator", resourceCulture);
             }
         }
         
@@ -1400,7 +1400,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ItWillBeNecessaryToPresentTheRespectiveProofInTheHumanResourcesToValidateTheRequestedChanges {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ItWillBeNecessaryToPresentTheRespectiveProofInTheHumanResourcesToValidateTheRequestedChanges", resourceCulture);
             }
         }
         
@@ -1410,7 +1410,7 @@ namespace ObdeTor.Resources.Localization {
         public static string IWillChangeTheColorOfTheLine {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("IWillChangeTheColorOfTheLine", resourceCulture);
             }
         }
         
@@ -1420,7 +1420,7 @@ namespace ObdeTor.Resources.Localization {
         public static string January {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("January", resourceCulture);
             }
         }
         
@@ -1430,7 +1430,7 @@ namespace ObdeTor.Resources.Localization {
         public static string January3 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("January3", resourceCulture);
             }
         }
         
@@ -1440,7 +1440,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Job {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Job", resourceCulture);
             }
         }
     }

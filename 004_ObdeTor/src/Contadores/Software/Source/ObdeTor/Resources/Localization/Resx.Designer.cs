@@ -17,7 +17,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ServiceVehicles {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ServiceVehicles", resourceCulture);
             }
         }
         
@@ -27,7 +27,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ServiceYears {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ServiceYears", resourceCulture);
             }
         }
         
@@ -37,7 +37,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SessionExpired {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SessionExpired", resourceCulture);
             }
         }
         
@@ -47,7 +47,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SessionExpireRedirectingInXSecond {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SessionExpireRedirectingInXSecond", resourceCulture);
             }
         }
         
@@ -57,7 +57,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SessionTimeOut {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SessionTimeOut", resourceCulture);
             }
         }
         
@@ -67,7 +67,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SessionTimeOutSecond {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SessionTimeOutSecond", resourceCulture);
             }
         }
         
@@ -77,7 +77,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SetAllAsRead {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SetAllAsRead", resourceCulture);
             }
         }
         
@@ -87,7 +87,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SetAsDefaultLanguage {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SetAsDefaultLanguage", resourceCulture);
             }
         }
         
@@ -97,7 +97,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SetAsRead {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SetAsRead", resourceCulture);
             }
         }
         
@@ -107,7 +107,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SetCurrentOccupation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SetCurrentOccupation", resourceCulture);
             }
         }
         
@@ -117,7 +117,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SetMonthForExport {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SetMonthForExport", resourceCulture);
             }
         }
         
@@ -127,7 +127,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SetRandomPassword {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SetRandomPassword", resourceCulture);
             }
         }
         
@@ -137,7 +137,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Settings {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Settings", resourceCulture);
             }
         }
         
@@ -147,7 +147,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Settings1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Settings1", resourceCulture);
             }
         }
         
@@ -157,7 +157,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SettingsHeaderInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SettingsHeaderInfo", resourceCulture);
             }
         }
         
@@ -167,7 +167,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShareContacts {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShareContacts", resourceCulture);
             }
         }
         
@@ -177,7 +177,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Shift {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Shift", resourceCulture);
             }
         }
         
@@ -187,7 +187,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShiftAllowance {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShiftAllowance", resourceCulture);
             }
         }
         
@@ -197,7 +197,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShiftChange {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShiftChange", resourceCulture);
             }
         }
         
@@ -207,7 +207,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShiftExchange {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShiftExchange", resourceCulture);
             }
         }
         
@@ -217,7 +217,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Shifts {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Shifts", resourceCulture);
             }
         }
         
@@ -227,7 +227,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShiftSchedule {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShiftSchedule", resourceCulture);
             }
         }
         
@@ -237,7 +237,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShortCircuitAuxiliaryInput {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShortCircuitAuxiliaryInput", resourceCulture);
             }
         }
         
@@ -247,7 +247,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Shortcut {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Shortcut", resourceCulture);
             }
         }
         
@@ -257,7 +257,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShouldChangePasswordOnNextLogin {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShouldChangePasswordOnNextLogin", resourceCulture);
             }
         }
         
@@ -267,7 +267,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShouldSetSerialNumberOfEquipment {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShouldSetSerialNumberOfEquipment", resourceCulture);
             }
         }
         
@@ -277,7 +277,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Show {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Show", resourceCulture);
             }
         }
         
@@ -287,7 +287,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Show_details {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Show_details", resourceCulture);
             }
         }
         
@@ -297,7 +297,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowAbsences {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowAbsences", resourceCulture);
             }
         }
         
@@ -307,7 +307,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowAccessTrack {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowAccessTrack", resourceCulture);
             }
         }
         
@@ -317,7 +317,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowAdvancedFilters {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowAdvancedFilters", resourceCulture);
             }
         }
         
@@ -327,7 +327,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowAlerts {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowAlerts", resourceCulture);
             }
         }
         
@@ -337,7 +337,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowAlertWidget {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowAlertWidget", resourceCulture);
             }
         }
         
@@ -347,7 +347,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowAllMovementsRecordedByTheApplication {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowAllMovementsRecordedByTheApplication", resourceCulture);
             }
         }
         
@@ -357,7 +357,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowAllTheDailyPlans {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowAllTheDailyPlans", resourceCulture);
             }
         }
         
@@ -367,7 +367,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowBallonEditData {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowBallonEditData", resourceCulture);
             }
         }
         
@@ -377,7 +377,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowContingentWidget {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowContingentWidget", resourceCulture);
             }
         }
 
@@ -387,7 +387,7 @@ namespace ObdeTor.Resources.Localization {
         public static string showdata {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("showdata", resourceCulture);
             }
         }
         
@@ -397,7 +397,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowDataDependingOnTheOptionsSelected {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowDataDependingOnTheOptionsSelected", resourceCulture);
             }
         }
         
@@ -407,7 +407,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowDetails {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowDetails", resourceCulture);
             }
         }
         
@@ -417,7 +417,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowDetailsAbsence {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowDetailsAbsence", resourceCulture);
             }
         }
         
@@ -427,7 +427,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowEmployees {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowEmployees", resourceCulture);
             }
         }
         
@@ -437,7 +437,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowEmployeesPunch {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowEmployeesPunch", resourceCulture);
             }
         }
         
@@ -447,7 +447,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowEmployeesWithADailyPlan {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowEmployeesWithADailyPlan", resourceCulture);
             }
         }
         
@@ -457,7 +457,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowFaultColors {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowFaultColors", resourceCulture);
             }
         }
         
@@ -467,7 +467,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowHoursAccounted {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowHoursAccounted", resourceCulture);
             }
         }
         
@@ -477,7 +477,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowHoursOfTheUsersPresentAtTheLocation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowHoursOfTheUsersPresentAtTheLocation", resourceCulture);
             }
         }
         
@@ -487,7 +487,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowInactive {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowInactive", resourceCulture);
             }
         }
         
@@ -497,7 +497,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowInactiveUsers {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowInactiveUsers", resourceCulture);
             }
         }
         
@@ -507,7 +507,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowInactiveVisitors {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowInactiveVisitors", resourceCulture);
             }
         }
         
@@ -517,7 +517,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowInEffectiveHoursAllWorkTime {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowInEffectiveHoursAllWorkTime", resourceCulture);
             }
         }
         
@@ -527,7 +527,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowInEffectiveHoursAllWorkTimeInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowInEffectiveHoursAllWorkTimeInfo", resourceCulture);
             }
         }
         
@@ -537,7 +537,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowInvoice {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowInvoice", resourceCulture);
             }
         }
         
@@ -547,7 +547,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowLegend {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowLegend", resourceCulture);
             }
         }
         
@@ -557,7 +557,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowMenuSearchInput {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowMenuSearchInput", resourceCulture);
             }
         }
         
@@ -567,7 +567,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowMovimentWidget {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowMovimentWidget", resourceCulture);
             }
         }
         
@@ -577,7 +577,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowNewsWidget {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowNewsWidget", resourceCulture);
             }
         }
         
@@ -587,7 +587,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowOcupationWidget {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowOcupationWidget", resourceCulture);
             }
         }
         
@@ -597,7 +597,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowOnlyFaultsWholeDays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowOnlyFaultsWholeDays", resourceCulture);
             }
         }
         
@@ -607,7 +607,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowPackageHours {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowPackageHours", resourceCulture);
             }
         }
         
@@ -617,7 +617,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowPersonalData {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowPersonalData", resourceCulture);
             }
         }
         
@@ -627,7 +627,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowsAllTheEmployeesDetails {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowsAllTheEmployeesDetails", resourceCulture);
             }
         }
         
@@ -637,7 +637,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowScalesByEmployees {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowScalesByEmployees", resourceCulture);
             }
         }
         
@@ -647,7 +647,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowSchedule {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowSchedule", resourceCulture);
             }
         }
         
@@ -657,7 +657,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowSchedules {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowSchedules", resourceCulture);
             }
         }
         
@@ -667,7 +667,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowScreenLocationToFindTextInTheDocument {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowScreenLocationToFindTextInTheDocument", resourceCulture);
             }
         }
         
@@ -677,7 +677,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowSearchWindow {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowSearchWindow", resourceCulture);
             }
         }
         
@@ -687,7 +687,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowSplashScreen {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowSplashScreen", resourceCulture);
             }
         }
         
@@ -697,7 +697,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowsTheEmployeeAbsences {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowsTheEmployeeAbsences", resourceCulture);
             }
         }
         
@@ -707,7 +707,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowsTheEmployeesDailySummary {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowsTheEmployeesDailySummary", resourceCulture);
             }
         }
         
@@ -717,7 +717,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowsTheEmployeesGeneralDetails {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowsTheEmployeesGeneralDetails", resourceCulture);
             }
         }
         
@@ -727,7 +727,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowsTheEmployeesWeeklyWorkHours {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowsTheEmployeesWeeklyWorkHours", resourceCulture);
             }
         }
         
@@ -737,7 +737,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowsTheEmployeeWorkDays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowsTheEmployeeWorkDays", resourceCulture);
             }
         }
         
@@ -747,7 +747,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowsTheEmployeeWorkHours {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowsTheEmployeeWorkHours", resourceCulture);
             }
         }
         
@@ -757,7 +757,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowTheDataDependingOnTheOptionsSelected {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowTheDataDependingOnTheOptionsSelected", resourceCulture);
             }
         }
         
@@ -767,7 +767,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowTheEmployeesWorkSummary {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowTheEmployeesWorkSummary", resourceCulture);
             }
         }
         
@@ -777,7 +777,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowTheInformationOfTheLocationsByCostCenters {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowTheInformationOfTheLocationsByCostCenters", resourceCulture);
             }
         }
         
@@ -787,7 +787,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowTheLocationsInTheApplication {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowTheLocationsInTheApplication", resourceCulture);
             }
         }
         
@@ -797,7 +797,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowTheMousePointer {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowTheMousePointer", resourceCulture);
             }
         }
         
@@ -807,7 +807,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowThePageSetupDialog {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowThePageSetupDialog", resourceCulture);
             }
         }
         
@@ -817,7 +817,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowTime {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowTime", resourceCulture);
             }
         }
         
@@ -827,7 +827,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowTimeOutNotificationSecond {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowTimeOutNotificationSecond", resourceCulture);
             }
         }
         
@@ -837,7 +837,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowTimeScheduleSelected {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowTimeScheduleSelected", resourceCulture);
             }
         }
         
@@ -847,7 +847,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowUnhandledExceptions {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowUnhandledExceptions", resourceCulture);
             }
         }
         
@@ -857,7 +857,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowUsersDetails {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowUsersDetails", resourceCulture);
             }
         }
         
@@ -867,7 +867,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowUsersGeneralDetails {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowUsersGeneralDetails", resourceCulture);
             }
         }
         
@@ -877,7 +877,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowVacations {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowVacations", resourceCulture);
             }
         }
         
@@ -887,7 +887,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowVacationsMap {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowVacationsMap", resourceCulture);
             }
         }
         
@@ -897,7 +897,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowValueInExtraHours {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowValueInExtraHours", resourceCulture);
             }
         }
         
@@ -907,7 +907,7 @@ namespace ObdeTor.Resources.Localization {
         public static string ShowValueInExtraHoursInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ShowValueInExtraHoursInfo", resourceCulture);
             }
         }
         
@@ -917,7 +917,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Sicasal {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Sicasal", resourceCulture);
             }
         }
         
@@ -927,7 +927,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SignUp {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SignUp", resourceCulture);
             }
         }
         
@@ -937,7 +937,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SimpleEvacuation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SimpleEvacuation", resourceCulture);
             }
         }
         
@@ -947,7 +947,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SimplifiedDailySummary {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SimplifiedDailySummary", resourceCulture);
             }
         }
         
@@ -957,7 +957,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SinceWorker {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SinceWorker", resourceCulture);
             }
         }
         
@@ -967,7 +967,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Single {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Single", resourceCulture);
             }
         }
         
@@ -977,7 +977,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SingleFileWebPage {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SingleFileWebPage", resourceCulture);
             }
         }
         
@@ -987,7 +987,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SiRHus {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SiRHus", resourceCulture);
             }
         }
         
@@ -997,7 +997,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SituationInCompany {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SituationInCompany", resourceCulture);
             }
         }
         
@@ -1007,7 +1007,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SizePage {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SizePage", resourceCulture);
             }
         }
         
@@ -1017,7 +1017,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Sizes {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Sizes", resourceCulture);
             }
         }
         
@@ -1027,7 +1027,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Sms {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Sms", resourceCulture);
             }
         }
         
@@ -1037,7 +1037,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmsSecurityCodeMessage {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmsSecurityCodeMessage", resourceCulture);
             }
         }
         
@@ -1047,7 +1047,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmsVerificationEnabled {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmsVerificationEnabled", resourceCulture);
             }
         }
         
@@ -1057,7 +1057,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmsVerificationMessage {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmsVerificationMessage", resourceCulture);
             }
         }
         
@@ -1067,7 +1067,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpEmail {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpEmail", resourceCulture);
             }
         }
         
@@ -1077,7 +1077,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpHost {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpHost", resourceCulture);
             }
         }
         
@@ -1087,7 +1087,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpLogin {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpLogin", resourceCulture);
             }
         }
         
@@ -1097,7 +1097,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpName {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpName", resourceCulture);
             }
         }
         
@@ -1107,7 +1107,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpPassword {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpPassword", resourceCulture);
             }
         }
         
@@ -1117,7 +1117,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpPort {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpPort", resourceCulture);
             }
         }
         
@@ -1127,7 +1127,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpPort1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpPort1", resourceCulture);
             }
         }
         
@@ -1137,7 +1137,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpServer {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpServer", resourceCulture);
             }
         }
         
@@ -1147,7 +1147,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpSsl {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpSsl", resourceCulture);
             }
         }
         
@@ -1157,7 +1157,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpTimeout {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpTimeout", resourceCulture);
             }
         }
         
@@ -1167,7 +1167,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpUseCredentials {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpUseCredentials", resourceCulture);
             }
         }
         
@@ -1177,7 +1177,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SmtpUseCredentialsInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SmtpUseCredentialsInfo", resourceCulture);
             }
         }
         
@@ -1187,7 +1187,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Snack {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Snack", resourceCulture);
             }
         }
         
@@ -1197,7 +1197,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SocialSecurity {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SocialSecurity", resourceCulture);
             }
         }
         
@@ -1207,7 +1207,7 @@ namespace ObdeTor.Resources.Localization {
         public static string socialSecurity1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("socialSecurity1", resourceCulture);
             }
         }
         
@@ -1217,7 +1217,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SocialSecurityNo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SocialSecurityNo", resourceCulture);
             }
         }
         
@@ -1227,7 +1227,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SocialSecurityNumberAlreadyExistDuplicatedUser {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SocialSecurityNumberAlreadyExistDuplicatedUser", resourceCulture);
             }
         }
         
@@ -1237,7 +1237,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SocialSecurityNumberAlreadyExistsEmployeeDuplicated {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SocialSecurityNumberAlreadyExistsEmployeeDuplicated", resourceCulture);
             }
         }
         
@@ -1247,7 +1247,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SocialSecurityNumberExistsDuplicateUser {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SocialSecurityNumberExistsDuplicateUser", resourceCulture);
             }
         }
         
@@ -1257,7 +1257,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SocialSecurityRegime {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SocialSecurityRegime", resourceCulture);
             }
         }
         
@@ -1267,7 +1267,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Society {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Society", resourceCulture);
             }
         }
         
@@ -1277,7 +1277,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Software {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Software", resourceCulture);
             }
         }
         
@@ -1287,7 +1287,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SoftwareKey {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SoftwareKey", resourceCulture);
             }
         }
         
@@ -1297,7 +1297,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SomeDataFileWerentImport {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SomeDataFileWerentImport", resourceCulture);
             }
         }
         
@@ -1307,7 +1307,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SomeEmployeesNumberDontExistInAccessTrack {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SomeEmployeesNumberDontExistInAccessTrack", resourceCulture);
             }
         }
         
@@ -1317,7 +1317,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SomeErrorOccurredWhileGettingEmployeesInformationFromDatabase {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SomeErrorOccurredWhileGettingEmployeesInformationFromDatabase", resourceCulture);
             }
         }
         
@@ -1327,7 +1327,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SomeMovementsWereNotImportedAtSFollowingSReasonS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SomeMovementsWereNotImportedAtSFollowingSReasonS", resourceCulture);
             }
         }
         
@@ -1337,7 +1337,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SomeProblemsWithExportDailyResumesToKamaegest {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SomeProblemsWithExportDailyResumesToKamaegest", resourceCulture);
             }
         }
         
@@ -1347,7 +1347,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Sound {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Sound", resourceCulture);
             }
         }
         
@@ -1357,7 +1357,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SoundManagement {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SoundManagement", resourceCulture);
             }
         }
         
@@ -1367,7 +1367,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Source {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Source", resourceCulture);
             }
         }
         
@@ -1377,7 +1377,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Space {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Space", resourceCulture);
             }
         }
         
@@ -1387,7 +1387,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SpaceAlloc {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SpaceAlloc", resourceCulture);
             }
         }
         
@@ -1397,7 +1397,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SpaceManagement {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SpaceManagement", resourceCulture);
             }
         }
         
@@ -1407,7 +1407,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Spaces {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Spaces", resourceCulture);
             }
         }
         
@@ -1417,7 +1417,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SpaceSuccessfullyDeleted {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SpaceSuccessfullyDeleted", resourceCulture);
             }
         }
         
@@ -1427,7 +1427,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Spanish {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Spanish", resourceCulture);
             }
         }
         
@@ -1437,7 +1437,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Specials {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Specials", resourceCulture);
             }
         }
         
@@ -1447,7 +1447,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SpecifiedPathDoesNotExist {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SpecifiedPathDoesNotExist", resourceCulture);
             }
         }
         
@@ -1457,7 +1457,7 @@ namespace ObdeTor.Resources.Localization {
         public static string Sport {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Sport", resourceCulture);
             }
         }
         
@@ -1467,7 +1467,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SportRealTime {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SportRealTime", resourceCulture);
             }
         }
         
@@ -1477,7 +1477,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SportsCardChargePageView {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SportsCardChargePageView", resourceCulture);
             }
         }
         
@@ -1487,7 +1487,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SportsCustomersReportPageView {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SportsCustomersReportPageView", resourceCulture);
             }
         }
         
@@ -1497,7 +1497,7 @@ namespace ObdeTor.Resources.Localization {
         public static string SportsReturnedCardPageView {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("SportsReturnedCardPageView", resourceCulture);
             }
         }
         
@@ -1507,7 +1507,7 @@ namespace ObdeTor.Resources.Localization {
         public static string StaffScales {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("StaffScales", resourceCulture);
             }
         }
     }

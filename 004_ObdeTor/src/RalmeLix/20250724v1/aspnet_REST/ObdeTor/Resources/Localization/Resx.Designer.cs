@@ -13,7 +13,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SaveObservations {
             get {
-                return null;
+                return ResourceManager.GetString("SaveObservations", resourceCulture);
             }
         }
         
@@ -22,7 +22,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SaveSchedules {
             get {
-                return null;
+                return ResourceManager.GetString("SaveSchedules", resourceCulture);
             }
         }
         
@@ -31,7 +31,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SaveSelectedPermission {
             get {
-                return null;
+                return ResourceManager.GetString("SaveSelectedPermission", resourceCulture);
             }
         }
         
@@ -40,7 +40,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SaveTheChangesMade {
             get {
-                return null;
+                return ResourceManager.GetString("SaveTheChangesMade", resourceCulture);
             }
         }
         
@@ -49,7 +49,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SaveTheNewDailyPlan {
             get {
-                return null;
+                return ResourceManager.GetString("SaveTheNewDailyPlan", resourceCulture);
             }
         }
         
@@ -58,7 +58,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SaveTheSelectedData {
             get {
-                return null;
+                return ResourceManager.GetString("SaveTheSelectedData", resourceCulture);
             }
         }
         
@@ -67,7 +67,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SaveTheSelectedUser {
             get {
-                return null;
+                return ResourceManager.GetString("SaveTheSelectedUser", resourceCulture);
             }
         }
         
@@ -76,7 +76,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SaveViewDevices {
             get {
-                return null;
+                return ResourceManager.GetString("SaveViewDevices", resourceCulture);
             }
         }
         
@@ -85,7 +85,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SavingMovements {
             get {
-                return null;
+                return ResourceManager.GetString("SavingMovements", resourceCulture);
             }
         }
         
@@ -94,7 +94,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SavingWithThreeDot {
             get {
-                return null;
+                return ResourceManager.GetString("SavingWithThreeDot", resourceCulture);
             }
         }
         
@@ -103,7 +103,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Scale {
             get {
-                return null;
+                return ResourceManager.GetString("Scale", resourceCulture);
             }
         }
         
@@ -112,7 +112,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Scale_exchanges {
             get {
-                return null;
+                return ResourceManager.GetString("Scale_exchanges", resourceCulture);
             }
         }
         
@@ -121,7 +121,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScaleDaysNumber {
             get {
-                return null;
+                return ResourceManager.GetString("ScaleDaysNumber", resourceCulture);
             }
         }
         
@@ -130,7 +130,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScaleDeleted {
             get {
-                return null;
+                return ResourceManager.GetString("ScaleDeleted", resourceCulture);
             }
         }
         
@@ -139,7 +139,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScaleFor {
             get {
-                return null;
+                return ResourceManager.GetString("ScaleFor", resourceCulture);
             }
         }
         
@@ -148,7 +148,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScaleGeneration {
             get {
-                return null;
+                return ResourceManager.GetString("ScaleGeneration", resourceCulture);
             }
         }
         
@@ -158,7 +158,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScaleIsNotYetAvailable {
             get {
-                return null;
+                return ResourceManager.GetString("ScaleIsNotYetAvailable", resourceCulture);
             }
         }
         
@@ -167,7 +167,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScaleMonthlyUpdatedSuccessfully {
             get {
-                return null;
+                return ResourceManager.GetString("ScaleMonthlyUpdatedSuccessfully", resourceCulture);
             }
         }
         
@@ -176,7 +176,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScaleOf {
             get {
-                return null;
+                return ResourceManager.GetString("ScaleOf", resourceCulture);
             }
         }
         
@@ -185,7 +185,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScaleOfServices {
             get {
-                return null;
+                return ResourceManager.GetString("ScaleOfServices", resourceCulture);
             }
         }
         
@@ -194,7 +194,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Scales {
             get {
-                return null;
+                return ResourceManager.GetString("Scales", resourceCulture);
             }
         }
         
@@ -203,7 +203,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScalesAbove {
             get {
-                return null;
+                return ResourceManager.GetString("ScalesAbove", resourceCulture);
             }
         }
         
@@ -212,7 +212,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScalesAdministration {
             get {
-                return null;
+                return ResourceManager.GetString("ScalesAdministration", resourceCulture);
             }
         }
         
@@ -221,7 +221,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Scalesemployee {
             get {
-                return null;
+                return ResourceManager.GetString("Scalesemployee", resourceCulture);
             }
         }
         
@@ -230,7 +230,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScaleSequentialAddedSuccessfully {
             get {
-                return null;
+                return ResourceManager.GetString("ScaleSequentialAddedSuccessfully", resourceCulture);
             }
         }
         
@@ -239,7 +239,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScaleSequentialSuccessfullyDeleted {
             get {
-                return null;
+                return ResourceManager.GetString("ScaleSequentialSuccessfullyDeleted", resourceCulture);
             }
         }
         
@@ -248,7 +248,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScalesImport {
             get {
-                return null;
+                return ResourceManager.GetString("ScalesImport", resourceCulture);
             }
         }
         
@@ -257,7 +257,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScalesMicrosoftAccess {
             get {
-                return null;
+                return ResourceManager.GetString("ScalesMicrosoftAccess", resourceCulture);
             }
         }
         
@@ -266,7 +266,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScalesOfPreviousMonthsWillNotChange {
             get {
-                return null;
+                return ResourceManager.GetString("ScalesOfPreviousMonthsWillNotChange", resourceCulture);
             }
         }
         
@@ -275,7 +275,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Scalesservice {
             get {
-                return null;
+                return ResourceManager.GetString("Scalesservice", resourceCulture);
             }
         }
         
@@ -284,7 +284,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScaleToEmployee {
             get {
-                return null;
+                return ResourceManager.GetString("ScaleToEmployee", resourceCulture);
             }
         }
         
@@ -293,7 +293,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScanQrCodeWithYourMobileApp {
             get {
-                return null;
+                return ResourceManager.GetString("ScanQrCodeWithYourMobileApp", resourceCulture);
             }
         }
         
@@ -302,7 +302,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Schedule {
             get {
-                return null;
+                return ResourceManager.GetString("Schedule", resourceCulture);
             }
         }
         
@@ -311,7 +311,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleAssignPageView {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleAssignPageView", resourceCulture);
             }
         }
         
@@ -320,7 +320,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleAttribs {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleAttribs", resourceCulture);
             }
         }
         
@@ -329,7 +329,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleBreakIsntRight {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleBreakIsntRight", resourceCulture);
             }
         }
         
@@ -338,7 +338,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleChanged {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleChanged", resourceCulture);
             }
         }
         
@@ -347,7 +347,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleChangedDateEmployee {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleChangedDateEmployee", resourceCulture);
             }
         }
         
@@ -356,7 +356,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleChangedWithSuccess {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleChangedWithSuccess", resourceCulture);
             }
         }
         
@@ -365,7 +365,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleCreated {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleCreated", resourceCulture);
             }
         }
         
@@ -374,7 +374,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleDays {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleDays", resourceCulture);
             }
         }
         
@@ -383,7 +383,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleDeleted {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleDeleted", resourceCulture);
             }
         }
         
@@ -392,7 +392,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleDeviceSuccess {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleDeviceSuccess", resourceCulture);
             }
         }
         
@@ -401,7 +401,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleGroup {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleGroup", resourceCulture);
             }
         }
         
@@ -410,7 +410,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleInsertedWithSuccessfully {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleInsertedWithSuccessfully", resourceCulture);
             }
         }
         
@@ -419,7 +419,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleIntegration {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleIntegration", resourceCulture);
             }
         }
         
@@ -428,7 +428,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleOfService {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleOfService", resourceCulture);
             }
         }
         
@@ -437,7 +437,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleOfThePlan {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleOfThePlan", resourceCulture);
             }
         }
         
@@ -446,7 +446,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleRestrictionDevices {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleRestrictionDevices", resourceCulture);
             }
         }
         
@@ -455,7 +455,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Schedules {
             get {
-                return null;
+                return ResourceManager.GetString("Schedules", resourceCulture);
             }
         }
         
@@ -464,7 +464,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesAssociatedWithSuccess {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesAssociatedWithSuccess", resourceCulture);
             }
         }
         
@@ -473,7 +473,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesDevices {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesDevices", resourceCulture);
             }
         }
         
@@ -482,7 +482,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesDevicesPageView {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesDevicesPageView", resourceCulture);
             }
         }
         
@@ -491,7 +491,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleServiceChanged {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleServiceChanged", resourceCulture);
             }
         }
         
@@ -500,7 +500,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleServiceCreated {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleServiceCreated", resourceCulture);
             }
         }
         
@@ -509,7 +509,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesImport {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesImport", resourceCulture);
             }
         }
         
@@ -518,7 +518,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesInDevices {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesInDevices", resourceCulture);
             }
         }
         
@@ -527,7 +527,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesManagement {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesManagement", resourceCulture);
             }
         }
         
@@ -536,7 +536,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesPanel {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesPanel", resourceCulture);
             }
         }
         
@@ -545,7 +545,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesSavedSuccessfully {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesSavedSuccessfully", resourceCulture);
             }
         }
         
@@ -554,7 +554,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesSentDevice {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesSentDevice", resourceCulture);
             }
         }
         
@@ -563,7 +563,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesType {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesType", resourceCulture);
             }
         }
         
@@ -572,7 +572,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesUsers {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesUsers", resourceCulture);
             }
         }
         
@@ -581,7 +581,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchedulesVisitors {
             get {
-                return null;
+                return ResourceManager.GetString("SchedulesVisitors", resourceCulture);
             }
         }
         
@@ -590,7 +590,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleTasks {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleTasks", resourceCulture);
             }
         }
         
@@ -599,7 +599,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleToAssign {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleToAssign", resourceCulture);
             }
         }
         
@@ -608,7 +608,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScheduleVisit {
             get {
-                return null;
+                return ResourceManager.GetString("ScheduleVisit", resourceCulture);
             }
         }
         
@@ -617,7 +617,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Scheme {
             get {
-                return null;
+                return ResourceManager.GetString("Scheme", resourceCulture);
             }
         }
         
@@ -626,7 +626,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SchoolSchedules {
             get {
-                return null;
+                return ResourceManager.GetString("SchoolSchedules", resourceCulture);
             }
         }
         
@@ -635,7 +635,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string ScreenOfTheEmployeesMovements {
             get {
-                return null;
+                return ResourceManager.GetString("ScreenOfTheEmployeesMovements", resourceCulture);
             }
         }
         
@@ -644,7 +644,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Search {
             get {
-                return null;
+                return ResourceManager.GetString("Search", resourceCulture);
             }
         }
         
@@ -653,7 +653,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Search_department {
             get {
-                return null;
+                return ResourceManager.GetString("Search_department", resourceCulture);
             }
         }
         
@@ -662,7 +662,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Search_employees {
             get {
-                return null;
+                return ResourceManager.GetString("Search_employees", resourceCulture);
             }
         }
         
@@ -671,7 +671,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Search1 {
             get {
-                return null;
+                return ResourceManager.GetString("Search1", resourceCulture);
             }
         }
         
@@ -680,7 +680,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchAndEdit {
             get {
-                return null;
+                return ResourceManager.GetString("SearchAndEdit", resourceCulture);
             }
         }
         
@@ -689,7 +689,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchAndEditTerminals {
             get {
-                return null;
+                return ResourceManager.GetString("SearchAndEditTerminals", resourceCulture);
             }
         }
         
@@ -698,7 +698,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchAssociatedCards {
             get {
-                return null;
+                return ResourceManager.GetString("SearchAssociatedCards", resourceCulture);
             }
         }
         
@@ -707,7 +707,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchByDateOccurrence {
             get {
-                return null;
+                return ResourceManager.GetString("SearchByDateOccurrence", resourceCulture);
             }
         }
         
@@ -716,7 +716,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchCard {
             get {
-                return null;
+                return ResourceManager.GetString("SearchCard", resourceCulture);
             }
         }
         
@@ -725,7 +725,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchCustomersPageView {
             get {
-                return null;
+                return ResourceManager.GetString("SearchCustomersPageView", resourceCulture);
             }
         }
         
@@ -734,7 +734,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchDailyPlan {
             get {
-                return null;
+                return ResourceManager.GetString("SearchDailyPlan", resourceCulture);
             }
         }
         
@@ -743,7 +743,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchEditDevicesPageView {
             get {
-                return null;
+                return ResourceManager.GetString("SearchEditDevicesPageView", resourceCulture);
             }
         }
         
@@ -752,7 +752,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchFor {
             get {
-                return null;
+                return ResourceManager.GetString("SearchFor", resourceCulture);
             }
         }
         
@@ -761,7 +761,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchMasterCards {
             get {
-                return null;
+                return ResourceManager.GetString("SearchMasterCards", resourceCulture);
             }
         }
         
@@ -770,7 +770,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchResults {
             get {
-                return null;
+                return ResourceManager.GetString("SearchResults", resourceCulture);
             }
         }
         
@@ -779,7 +779,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchScale {
             get {
-                return null;
+                return ResourceManager.GetString("SearchScale", resourceCulture);
             }
         }
         
@@ -788,7 +788,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchVisitorsPageView {
             get {
-                return null;
+                return ResourceManager.GetString("SearchVisitorsPageView", resourceCulture);
             }
         }
         
@@ -797,7 +797,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SearchWithThreeDot {
             get {
-                return null;
+                return ResourceManager.GetString("SearchWithThreeDot", resourceCulture);
             }
         }
         
@@ -806,7 +806,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeatAdjustmentRange {
             get {
-                return null;
+                return ResourceManager.GetString("SeatAdjustmentRange", resourceCulture);
             }
         }
         
@@ -815,7 +815,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Seconds {
             get {
-                return null;
+                return ResourceManager.GetString("Seconds", resourceCulture);
             }
         }
         
@@ -824,7 +824,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SecondShort_0_ {
             get {
-                return null;
+                return ResourceManager.GetString("SecondShort_0_", resourceCulture);
             }
         }
         
@@ -833,7 +833,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Section {
             get {
-                return null;
+                return ResourceManager.GetString("Section", resourceCulture);
             }
         }
         
@@ -842,7 +842,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Security {
             get {
-                return null;
+                return ResourceManager.GetString("Security", resourceCulture);
             }
         }
         
@@ -851,7 +851,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string See {
             get {
-                return null;
+                return ResourceManager.GetString("See", resourceCulture);
             }
         }
         
@@ -860,7 +860,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeAll {
             get {
-                return null;
+                return ResourceManager.GetString("SeeAll", resourceCulture);
             }
         }
         
@@ -869,7 +869,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeAllNotifications {
             get {
-                return null;
+                return ResourceManager.GetString("SeeAllNotifications", resourceCulture);
             }
         }
         
@@ -878,7 +878,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeAllRecords {
             get {
-                return null;
+                return ResourceManager.GetString("SeeAllRecords", resourceCulture);
             }
         }
         
@@ -887,7 +887,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeDemo {
             get {
-                return null;
+                return ResourceManager.GetString("SeeDemo", resourceCulture);
             }
         }
         
@@ -896,7 +896,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeDepartmentContacts {
             get {
-                return null;
+                return ResourceManager.GetString("SeeDepartmentContacts", resourceCulture);
             }
         }
         
@@ -905,7 +905,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeDetails {
             get {
-                return null;
+                return ResourceManager.GetString("SeeDetails", resourceCulture);
             }
         }
         
@@ -914,7 +914,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeExchanges {
             get {
-                return null;
+                return ResourceManager.GetString("SeeExchanges", resourceCulture);
             }
         }
         
@@ -923,7 +923,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeInitialScale {
             get {
-                return null;
+                return ResourceManager.GetString("SeeInitialScale", resourceCulture);
             }
         }
         
@@ -932,7 +932,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeMovementsReport {
             get {
-                return null;
+                return ResourceManager.GetString("SeeMovementsReport", resourceCulture);
             }
         }
         
@@ -941,7 +941,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeMultiplePages {
             get {
-                return null;
+                return ResourceManager.GetString("SeeMultiplePages", resourceCulture);
             }
         }
         
@@ -950,7 +950,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeePeriodOfTime {
             get {
-                return null;
+                return ResourceManager.GetString("SeePeriodOfTime", resourceCulture);
             }
         }
         
@@ -959,7 +959,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeReport {
             get {
-                return null;
+                return ResourceManager.GetString("SeeReport", resourceCulture);
             }
         }
         
@@ -968,7 +968,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeShiftsOfOtherServices {
             get {
-                return null;
+                return ResourceManager.GetString("SeeShiftsOfOtherServices", resourceCulture);
             }
         }
         
@@ -977,7 +977,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeSummaryOfHours {
             get {
-                return null;
+                return ResourceManager.GetString("SeeSummaryOfHours", resourceCulture);
             }
         }
         
@@ -986,7 +986,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeTheDocumentStructure {
             get {
-                return null;
+                return ResourceManager.GetString("SeeTheDocumentStructure", resourceCulture);
             }
         }
         
@@ -995,7 +995,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeWeeklyReport {
             get {
-                return null;
+                return ResourceManager.GetString("SeeWeeklyReport", resourceCulture);
             }
         }
         
@@ -1004,7 +1004,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SeeYourDataOnly {
             get {
-                return null;
+                return ResourceManager.GetString("SeeYourDataOnly", resourceCulture);
             }
         }
         
@@ -1013,7 +1013,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Select {
             get {
-                return null;
+                return ResourceManager.GetString("Select", resourceCulture);
             }
         }
         
@@ -1022,7 +1022,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Select_a_value {
             get {
-                return null;
+                return ResourceManager.GetString("Select_a_value", resourceCulture);
             }
         }
         
@@ -1031,7 +1031,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Select1 {
             get {
-                return null;
+                return ResourceManager.GetString("Select1", resourceCulture);
             }
         }
         
@@ -1040,7 +1040,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectABackupFolder {
             get {
-                return null;
+                return ResourceManager.GetString("SelectABackupFolder", resourceCulture);
             }
         }
         
@@ -1049,7 +1049,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectACardToAssociate {
             get {
-                return null;
+                return ResourceManager.GetString("SelectACardToAssociate", resourceCulture);
             }
         }
         
@@ -1058,7 +1058,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectACardToCarry {
             get {
-                return null;
+                return ResourceManager.GetString("SelectACardToCarry", resourceCulture);
             }
         }
         
@@ -1067,7 +1067,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectACardToDisassociate {
             get {
-                return null;
+                return ResourceManager.GetString("SelectACardToDisassociate", resourceCulture);
             }
         }
         
@@ -1076,7 +1076,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectACardToReturn {
             get {
-                return null;
+                return ResourceManager.GetString("SelectACardToReturn", resourceCulture);
             }
         }
         
@@ -1085,7 +1085,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAccessSchedulesToRemove {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAccessSchedulesToRemove", resourceCulture);
             }
         }
         
@@ -1094,7 +1094,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectADateRangeValid {
             get {
-                return null;
+                return ResourceManager.GetString("SelectADateRangeValid", resourceCulture);
             }
         }
         
@@ -1103,7 +1103,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectADboFileToDoTheDatabaseRestore {
             get {
-                return null;
+                return ResourceManager.GetString("SelectADboFileToDoTheDatabaseRestore", resourceCulture);
             }
         }
         
@@ -1112,7 +1112,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAFile {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAFile", resourceCulture);
             }
         }
         
@@ -1121,7 +1121,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAFileToRestoreTheDatabase {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAFileToRestoreTheDatabase", resourceCulture);
             }
         }
         
@@ -1130,7 +1130,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAFinger {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAFinger", resourceCulture);
             }
         }
         
@@ -1139,7 +1139,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAFolderToThe2softIntegration {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAFolderToThe2softIntegration", resourceCulture);
             }
         }
         
@@ -1148,7 +1148,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAFolderToThePrimaveraIntegration {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAFolderToThePrimaveraIntegration", resourceCulture);
             }
         }
         
@@ -1157,7 +1157,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAll {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAll", resourceCulture);
             }
         }
         
@@ -1166,7 +1166,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectANewImage {
             get {
-                return null;
+                return ResourceManager.GetString("SelectANewImage", resourceCulture);
             }
         }
         
@@ -1175,7 +1175,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAnItem {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAnItem", resourceCulture);
             }
         }
         
@@ -1184,7 +1184,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAnItem1 {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAnItem1", resourceCulture);
             }
         }
         
@@ -1193,7 +1193,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAnOrganizationUnitToSeeMembers {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAnOrganizationUnitToSeeMembers", resourceCulture);
             }
         }
         
@@ -1202,7 +1202,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAnOrganizationUnitToSeeRoles {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAnOrganizationUnitToSeeRoles", resourceCulture);
             }
         }
         
@@ -1211,7 +1211,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectARecordToBeDelete {
             get {
-                return null;
+                return ResourceManager.GetString("SelectARecordToBeDelete", resourceCulture);
             }
         }
         
@@ -1220,7 +1220,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectATheme {
             get {
-                return null;
+                return ResourceManager.GetString("SelectATheme", resourceCulture);
             }
         }
         
@@ -1229,7 +1229,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAtLeastOneCardToReturn {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAtLeastOneCardToReturn", resourceCulture);
             }
         }
         
@@ -1238,7 +1238,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAtLeastOneExceptionToIgnore {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAtLeastOneExceptionToIgnore", resourceCulture);
             }
         }
         
@@ -1247,7 +1247,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAtLeastOneTerminal {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAtLeastOneTerminal", resourceCulture);
             }
         }
         
@@ -1256,7 +1256,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAtLeastOneTime {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAtLeastOneTime", resourceCulture);
             }
         }
         
@@ -1265,7 +1265,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAtLeastOneUserToImport {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAtLeastOneUserToImport", resourceCulture);
             }
         }
         
@@ -1274,7 +1274,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectAUser {
             get {
-                return null;
+                return ResourceManager.GetString("SelectAUser", resourceCulture);
             }
         }
         
@@ -1283,7 +1283,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectBackgroundImage {
             get {
-                return null;
+                return ResourceManager.GetString("SelectBackgroundImage", resourceCulture);
             }
         }
         
@@ -1292,7 +1292,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectCalendar {
             get {
-                return null;
+                return ResourceManager.GetString("SelectCalendar", resourceCulture);
             }
         }
         
@@ -1301,7 +1301,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectClassEdit {
             get {
-                return null;
+                return ResourceManager.GetString("SelectClassEdit", resourceCulture);
             }
         }
         
@@ -1310,7 +1310,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectClearAll {
             get {
-                return null;
+                return ResourceManager.GetString("SelectClearAll", resourceCulture);
             }
         }
         
@@ -1319,7 +1319,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectClients {
             get {
-                return null;
+                return ResourceManager.GetString("SelectClients", resourceCulture);
             }
         }
         
@@ -1328,7 +1328,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectCompetence {
             get {
-                return null;
+                return ResourceManager.GetString("SelectCompetence", resourceCulture);
             }
         }
         
@@ -1337,7 +1337,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectDate {
             get {
-                return null;
+                return ResourceManager.GetString("SelectDate", resourceCulture);
             }
         }
         
@@ -1346,7 +1346,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectDays {
             get {
-                return null;
+                return ResourceManager.GetString("SelectDays", resourceCulture);
             }
         }
         
@@ -1355,7 +1355,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string Selected {
             get {
-                return null;
+                return ResourceManager.GetString("Selected", resourceCulture);
             }
         }
         
@@ -1364,7 +1364,7 @@ namespace ObdeTor.Resources.Localization {
         /// </summary>
         public static string SelectedAllMovements {
             get {
-                return null;
+                return ResourceManager.GetString("SelectedAllMovements", resourceCulture);
             }
         }
     }
