@@ -1665,5 +1665,148 @@ namespace ObdeTor.Resources.Localization {
                 return ResourceManager.GetString("Adress", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Abbreviation of the scale.
+        /// </summary>
+        public static string AbbreviationOfTheScale {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("AbbreviationOfTheScale", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Available to all departments.
+        /// </summary>
+        public static string availableToAllDepartments {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("availableToAllDepartments", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Back.
+        /// </summary>
+        public static string Back {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("Back", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Daily plan.
+        /// </summary>
+        public static string DailyPlan {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("DailyPlan", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Daily plan changed successfully.
+        /// </summary>
+        public static string DailyPlanChangedSuccessfully {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("DailyPlanChangedSuccessfully", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Daily plan successfully added.
+        /// </summary>
+        public static string DailyPlanSuccessfullyAdded {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("DailyPlanSuccessfullyAdded", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Error adding plan diary.
+        /// </summary>
+        public static string ErrorAddingPlanDiary {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("ErrorAddingPlanDiary", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Error changing plan diary.
+        /// </summary>
+        public static string ErrorChangingPlanDiary {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("ErrorChangingPlanDiary", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Ignore break hours.
+        /// </summary>
+        public static string IgnoreBreakHours {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("IgnoreBreakHours", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Monthly exempt tolerance.
+        /// </summary>
+        public static string MonthlyExemptTolerance {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("MonthlyExemptTolerance", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Monthly time free.
+        /// </summary>
+        public static string MonthlyTimeFree {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("MonthlyTimeFree", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Monthly working hours.
+        /// </summary>
+        public static string MonthlyWorkingHours {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("MonthlyWorkingHours", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Please enter the name of the plan time.
+        /// </summary>
+        public static string PleaseEnterTheNameOfThePlanTime {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            get {
+                return ResourceManager.GetString("PleaseEnterTheNameOfThePlanTime", resourceCulture);
+            }
+        }
     }
 }

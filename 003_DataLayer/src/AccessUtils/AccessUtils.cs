@@ -40,5 +40,23 @@ namespace AccessUtils
 
             return LogManager.GetLogger(typeof(AccessUtils));
         }
+
+        /// <summary>
+        /// An empty table of the users of a device, with their card and their fingerprint, face and palm templates.
+        /// </summary>
+        public static System.Data.DataTable GenerateUserInformationTable()
+        {
+            System.Data.DataTable table = new System.Data.DataTable("UserInformation");
+            table.Columns.Add("EnrollNumber", typeof(int));
+            table.Columns.Add("Name", typeof(string));
+            table.Columns.Add("Password", typeof(string));
+            table.Columns.Add("Privilege", typeof(int));
+            table.Columns.Add("Enabled", typeof(bool));
+            table.Columns.Add("RFIDCardnumber", typeof(string));
+            table.Columns.Add("FingerPrints", typeof(byte[]));
+            table.Columns.Add("Faces", typeof(byte[]));
+            table.Columns.Add("Palm", typeof(byte[]));
+            return table;
+        }
     }
 }

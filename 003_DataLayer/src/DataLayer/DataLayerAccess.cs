@@ -116,8 +116,8 @@ namespace DataLayer
                 PathToExe = assembly.Location;
 
                 RootFolder = Path.GetDirectoryName(PathToExe);
-                ParentFolder = Directory.GetParent(RootFolder) + "\\";
-                RootFolder += "\\";
+                ParentFolder = Directory.GetParent(RootFolder) + Path.DirectorySeparatorChar.ToString();
+                RootFolder += Path.DirectorySeparatorChar;
             }
             else
             {
@@ -126,8 +126,8 @@ namespace DataLayer
                 PathToExe = AppDomain.CurrentDomain.BaseDirectory;
 
                 RootFolder = Directory.GetParent(PathToExe).ToString();
-                ParentFolder = Directory.GetParent(RootFolder) + "\\";
-                RootFolder += "\\";
+                ParentFolder = Directory.GetParent(RootFolder) + Path.DirectorySeparatorChar.ToString();
+                RootFolder += Path.DirectorySeparatorChar;
             }
 
 
@@ -317,7 +317,7 @@ namespace DataLayer
                     TicketingAccessZone = splitedDecod.Length > 22 ? splitedDecod[22] : "00000000-0000-0000-0000-000000000000";
                     ShowCardConvertRemoveLast4AndAdd1 = splitedDecod.Length > 23 ? Convert.ToBoolean(splitedDecod[23]) : false;
 
-                    if (splitedDecod.Length < 23)
+                    if (splitedDecod.Length < 24)
                     {
                         SaveAppParameters();
                     }
@@ -818,6 +818,8 @@ namespace DataLayer
 
             try
             {
+                fi = new FileInfo(fi.ToString().Replace('\\', Path.DirectorySeparatorChar));
+
                 using (StreamReader reader = new StreamReader(fi.FullName, System.Text.Encoding.GetEncoding(1252)))
                 {
                     sql = reader.ReadToEnd();
@@ -1143,7 +1145,7 @@ namespace DataLayer
                 Directory.CreateDirectory(picturesLocation);
             }
 
-            string file = picturesLocation + "\\" + strFileName;
+            string file = picturesLocation + Path.DirectorySeparatorChar + strFileName;
             Bitmap bmp = Bytes2Bitmap(picture);
             bmp.Save(file);
 

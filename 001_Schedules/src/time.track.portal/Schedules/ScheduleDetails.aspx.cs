@@ -7,7 +7,7 @@ using System.Web;
 using System.Web.UI;
 using time.track.logic;
 using time.track.logic.Dtos;
-using time.track.logic.Resources.Localization;
+using ObdeTor.Resources.Localization;
 using time.track.portal.logic;
 using time.track.utils.Logic;
 
@@ -49,6 +49,8 @@ public partial class Schedules_ScheduleDetails : BasePageExtended
 
             AddViewPageAudit("DailyPlan");
 
+            LoadAllAuxiliarItems();
+
             if (!newMode)
             {
                 Guid idSchedule;
@@ -70,8 +72,6 @@ public partial class Schedules_ScheduleDetails : BasePageExtended
             }
 
             HasError = false;
-
-            LoadAllAuxiliarItems();
 
         }
 
@@ -161,9 +161,9 @@ public partial class Schedules_ScheduleDetails : BasePageExtended
             ASPxCheckBoxRestWeek.Checked = schedule.WeeklyComplementaryBreak;
             ASPxCheckBoxRestRequired.Checked = schedule.WeeklyRequiredBreak;
             ASPxCheckBoxCountAsNightHours.Checked = schedule.CountAsNightHours;
-            ASPxSpinEditWeekWorkHours.Value = (int)schedule.MinWeekWorkHours.TimeOfDay.TotalHours;
+            ASPxSpinEditWeekWorkHours.Value = (int)(schedule.MinWeekWorkHours - SharedUtils.GetMinimunDate()).TotalHours;
             ASPxCheckBoxMonthIsento.Checked = schedule.MonthIsento;
-            ASPxSpinEditMinMonthWorkHours.Value = (int)schedule.MinMonthWorkHours.TimeOfDay.TotalHours;
+            ASPxSpinEditMinMonthWorkHours.Value = (int)(schedule.MinMonthWorkHours - SharedUtils.GetMinimunDate()).TotalHours;
             ASPxTimeEditToleranceMonthIsento.DateTime = schedule.ToleranceMonthIsento;
             ASPxTimeEditPauseTime.DateTime = schedule.IsentoBreakTime;
             ASPxTimeEditToleranceWeekIsento.DateTime = schedule.ToleranceWeekIsento;
@@ -426,7 +426,7 @@ public partial class Schedules_ScheduleDetails : BasePageExtended
         {
             foreach (BreakDto breakItem in ScheduleBreaksList)
             {
-                if (breakItem.IsNew)
+                if (breakItem.IsNew && !breakItem.IsDeleted)
                 {
                     breakItem.IdSchedules = schedule.IdSchedules;
                     TimeTrackLogic.Logic.Database.AddBreakDto(breakItem);
@@ -497,7 +497,7 @@ public partial class Schedules_ScheduleDetails : BasePageExtended
         var stop = SharedUtils.GetMinimunDate().Add(SharedUtils.GetDateTime(e.NewValues["EntryHour"]).TimeOfDay);
         if (stop < start) stop = stop.AddDays(1);
         var type = e.NewValues["BreakType"] == null ? Oids.idBreakType : Guid.Parse(e.NewValues["BreakType"].ToString());
-        var duration = e.NewValues["Duration"] != null ? SharedUtils.GetDateTime(e.NewValues["StartEntryHour"]).TimeOfDay : stop - start;
+        var duration = e.NewValues["Duration"] != null ? SharedUtils.GetDateTime(e.NewValues["Duration"]).TimeOfDay : stop - start;
         var tolerance = e.NewValues["StartEntryHour"] != null ? SharedUtils.GetMinimunDate().Add(SharedUtils.GetDateTime(e.NewValues["StartEntryHour"]).TimeOfDay) : SharedUtils.GetMinimunDate();
         var countToRemoveLunchHour = e.NewValues["CountToRemoveLunchHour"] == null || SharedUtils.GetBool(e.NewValues["CountToRemoveLunchHour"]);
         var proccessTimeAndMovs = e.NewValues["ProccessTimeAndMovs"] == null || SharedUtils.GetBool(e.NewValues["ProccessTimeAndMovs"]);
@@ -506,8 +506,8 @@ public partial class Schedules_ScheduleDetails : BasePageExtended
         {
             BreakType = type,
             Duration = SharedUtils.GetMinimunDate().Add(duration),
-            EntryHour = start,
-            ExitHour = stop,
+            EntryHour = stop,
+            ExitHour = start,
             StartEntryHour = tolerance,
             StopEntryHour = tolerance,
             StartExitHour = tolerance,
@@ -545,15 +545,15 @@ public partial class Schedules_ScheduleDetails : BasePageExtended
             var stop = SharedUtils.GetMinimunDate().Add(SharedUtils.GetDateTime(e.NewValues["EntryHour"]).TimeOfDay);
             if (stop < start) stop = stop.AddDays(1);
             var type = e.NewValues["BreakType"] == null ? Oids.idBreakType : Guid.Parse(e.NewValues["BreakType"].ToString());
-            var duration = e.NewValues["Duration"] != null ? SharedUtils.GetDateTime(e.NewValues["StartEntryHour"]).TimeOfDay : stop - start;
+            var duration = e.NewValues["Duration"] != null ? SharedUtils.GetDateTime(e.NewValues["Duration"]).TimeOfDay : stop - start;
             var tolerance = e.NewValues["StartEntryHour"] != null ? SharedUtils.GetMinimunDate().Add(SharedUtils.GetDateTime(e.NewValues["StartEntryHour"]).TimeOfDay) : SharedUtils.GetMinimunDate();
             var countToRemoveLunchHour = e.NewValues["CountToRemoveLunchHour"] == null || SharedUtils.GetBool(e.NewValues["CountToRemoveLunchHour"]);
             var proccessTimeAndMovs = e.NewValues["ProccessTimeAndMovs"] == null || SharedUtils.GetBool(e.NewValues["ProccessTimeAndMovs"]);
 
             br.BreakType = type;
             br.Duration = SharedUtils.GetMinimunDate().Add(duration);
-            br.EntryHour = start;
-            br.ExitHour = stop;
+            br.EntryHour = stop;
+            br.ExitHour = start;
             br.StartEntryHour = tolerance;
             br.StopEntryHour = tolerance;
             br.StartExitHour = tolerance;

@@ -13,987 +13,987 @@ namespace ObdeTor.Resources.Localization {
         public static string ThisCardHasAssociatedcardsYouMustRemoveThemFirst {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisCardHasAssociatedcardsYouMustRemoveThemFirst", resourceCulture);
             }
         }
 
         public static string ThisCardIsAssociatedToOtherCardMakeTheDisassociationFirst {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisCardIsAssociatedToOtherCardMakeTheDisassociationFirst", resourceCulture);
             }
         }
 
         public static string ThisCardIsMasterItWasToBecomeANormalCardFirst {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisCardIsMasterItWasToBecomeANormalCardFirst", resourceCulture);
             }
         }
 
         public static string ThisCardIsMasterSoItCantBeAssociatedWithOtherCard {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisCardIsMasterSoItCantBeAssociatedWithOtherCard", resourceCulture);
             }
         }
 
         public static string ThisDayIsNotAssociatedWithTheServiceYouReallyWantToMarkAShift {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisDayIsNotAssociatedWithTheServiceYouReallyWantToMarkAShift", resourceCulture);
             }
         }
 
         public static string ThisEditionIsUsedAsAnExpiringEdition {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisEditionIsUsedAsAnExpiringEdition", resourceCulture);
             }
         }
 
         public static string ThisFieldIsRequired {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisFieldIsRequired", resourceCulture);
             }
         }
 
         public static string ThisInvoiceIsNotYours {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisInvoiceIsNotYours", resourceCulture);
             }
         }
 
         public static string ThisLanguageAlreadyExists {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisLanguageAlreadyExists", resourceCulture);
             }
         }
 
         public static string ThisLicenseHasReachedTheLimitOfAllowedMovesCanNotAddMore {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisLicenseHasReachedTheLimitOfAllowedMovesCanNotAddMore", resourceCulture);
             }
         }
 
         public static string ThisMayNotHaveSetHoursForTheSDaySInQuestion {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisMayNotHaveSetHoursForTheSDaySInQuestion", resourceCulture);
             }
         }
 
         public static string ThisMayNotHaveSetSchedulesForDaySInQuestion {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisMayNotHaveSetSchedulesForDaySInQuestion", resourceCulture);
             }
         }
 
         public static string ThisMonth {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisMonth", resourceCulture);
             }
         }
 
         public static string ThisMonthHas {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisMonthHas", resourceCulture);
             }
         }
 
         public static string ThisNotificationDoesntBelongToYou {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisNotificationDoesntBelongToYou", resourceCulture);
             }
         }
 
         public static string ThisOptionAllowsYouToExportTheAbsenceForAMonthToChooseFromTheseWillBePlacedSequentiallyInTheMonthsSetInDays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisOptionAllowsYouToExportTheAbsenceForAMonthToChooseFromTheseWillBePlacedSequentiallyInTheMonthsSetInDays", resourceCulture);
             }
         }
 
         public static string ThisOptionDefinesIfInImportOfUsersFromTheTerminalToTheApplicationFingerprintsUsersAreImported {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisOptionDefinesIfInImportOfUsersFromTheTerminalToTheApplicationFingerprintsUsersAreImported", resourceCulture);
             }
         }
 
         public static string ThisOptionDefinesSofwareMovementsIsProcessingForGiveOrDenyAccessIfOptionIsntSelectedTheTerminalWillDefineIfItHaveAccessOrNot {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisOptionDefinesSofwareMovementsIsProcessingForGiveOrDenyAccessIfOptionIsntSelectedTheTerminalWillDefineIfItHaveAccessOrNot", resourceCulture);
             }
         }
 
         public static string ThisOptionDefinesTheProcessingSofwareMovementsOrToGiveOrDenyAccess {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisOptionDefinesTheProcessingSofwareMovementsOrToGiveOrDenyAccess", resourceCulture);
             }
         }
 
         public static string ThisOptionWillDeleteEmployeesDataFromTheDeviceBeforeDoingTheSynchronizationOfTheNewDataIfYouHaveRegisterAnUserThroughTheDeviceYouMayLooseTheData {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisOptionWillDeleteEmployeesDataFromTheDeviceBeforeDoingTheSynchronizationOfTheNewDataIfYouHaveRegisterAnUserThroughTheDeviceYouMayLooseTheData", resourceCulture);
             }
         }
 
         public static string ThisReportShowsInputsAndOutputsHoursEffectiveHoursAndOvertime {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisReportShowsInputsAndOutputsHoursEffectiveHoursAndOvertime", resourceCulture);
             }
         }
 
         public static string ThisTaskRequiresTheApplicationToCloseDoYouWantToContinue {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisTaskRequiresTheApplicationToCloseDoYouWantToContinue", resourceCulture);
             }
         }
 
         public static string ThisTransactionWillChangeAllConfigurationParametersDoYouWantContinue {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisTransactionWillChangeAllConfigurationParametersDoYouWantContinue", resourceCulture);
             }
         }
 
         public static string ThisUserDoesnTHavePermissionsToAccessThisSoftware {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisUserDoesnTHavePermissionsToAccessThisSoftware", resourceCulture);
             }
         }
 
         public static string ThisUserHasNoApplicationAccessPermissions {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisUserHasNoApplicationAccessPermissions", resourceCulture);
             }
         }
 
         public static string ThisValueHisGreaterThanTheDailyLimit {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisValueHisGreaterThanTheDailyLimit", resourceCulture);
             }
         }
 
         public static string ThisValueHisGreaterThanTheMonthlyLimit {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisValueHisGreaterThanTheMonthlyLimit", resourceCulture);
             }
         }
 
         public static string ThisWebSiteRootAddress {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisWebSiteRootAddress", resourceCulture);
             }
         }
 
         public static string ThisWebSiteRootAddress_Hint {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisWebSiteRootAddress_Hint", resourceCulture);
             }
         }
 
         public static string ThisWindowWillAppearWhenTheAccessTrackIsRegistered {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisWindowWillAppearWhenTheAccessTrackIsRegistered", resourceCulture);
             }
         }
 
         public static string ThisWindowWillAppearWhenTheTimeTrackIsRegistered {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThisWindowWillAppearWhenTheTimeTrackIsRegistered", resourceCulture);
             }
         }
 
         public static string ThreeBirthday {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThreeBirthday", resourceCulture);
             }
         }
 
         public static string ThreePort {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThreePort", resourceCulture);
             }
         }
 
         public static string ThroughThisFormHasThePossibilityToRegisterAccessTrackTheEnteredDataWillBeConfidentialAndNotReleasedToThirdPartiesForAdvertisingPurposes {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThroughThisFormHasThePossibilityToRegisterAccessTrackTheEnteredDataWillBeConfidentialAndNotReleasedToThirdPartiesForAdvertisingPurposes", resourceCulture);
             }
         }
 
         public static string ThroughThisFormYouHasPossibilityToRegisterTimeTrackInputDataWillBeConfidentialAndNotReleasedToThirdPartiesForAdvertisingPurposes {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ThroughThisFormYouHasPossibilityToRegisterTimeTrackInputDataWillBeConfidentialAndNotReleasedToThirdPartiesForAdvertisingPurposes", resourceCulture);
             }
         }
 
         public static string Thursday {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Thursday", resourceCulture);
             }
         }
 
         public static string Thursday2 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Thursday2", resourceCulture);
             }
         }
 
         public static string Thursday3 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Thursday3", resourceCulture);
             }
         }
 
         public static string Ticket0AddedSuccessfully {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Ticket0AddedSuccessfully", resourceCulture);
             }
         }
 
         public static string Ticket0UpdatedSuccessfully {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Ticket0UpdatedSuccessfully", resourceCulture);
             }
         }
 
         public static string TicketAccess {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TicketAccess", resourceCulture);
             }
         }
 
         public static string TicketControl {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TicketControl", resourceCulture);
             }
         }
 
         public static string TicketImpress {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TicketImpress", resourceCulture);
             }
         }
 
         public static string Ticketing {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Ticketing", resourceCulture);
             }
         }
 
         public static string TicketNumber {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TicketNumber", resourceCulture);
             }
         }
 
         public static string TicketPrintReportPageView {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TicketPrintReportPageView", resourceCulture);
             }
         }
 
         public static string Tickets {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Tickets", resourceCulture);
             }
         }
 
         public static string TicketSalesAppPageView {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TicketSalesAppPageView", resourceCulture);
             }
         }
 
         public static string TicketsNotUsed {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TicketsNotUsed", resourceCulture);
             }
         }
 
         public static string TicketsPrintedTerminals {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TicketsPrintedTerminals", resourceCulture);
             }
         }
 
         public static string TicketSuccessfullyDeleted {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TicketSuccessfullyDeleted", resourceCulture);
             }
         }
 
         public static string Time {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Time", resourceCulture);
             }
         }
 
         public static string Time1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Time1", resourceCulture);
             }
         }
 
         public static string TimeAlertWillBeSent {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeAlertWillBeSent", resourceCulture);
             }
         }
 
         public static string TimeAlertWillBeSentInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeAlertWillBeSentInfo", resourceCulture);
             }
         }
 
         public static string TimeApprovedBy {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeApprovedBy", resourceCulture);
             }
         }
 
         public static string TimeApprovedIn {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeApprovedIn", resourceCulture);
             }
         }
 
         public static string TimeAuth {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeAuth", resourceCulture);
             }
         }
 
         public static string TimeBetweenPassages {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeBetweenPassages", resourceCulture);
             }
         }
 
         public static string TimeBetweenPassagesTooShort {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeBetweenPassagesTooShort", resourceCulture);
             }
         }
 
         public static string TimeColor {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeColor", resourceCulture);
             }
         }
 
         public static string TimeDevice {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeDevice", resourceCulture);
             }
         }
 
         public static string TimeEntry1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeEntry1", resourceCulture);
             }
         }
 
         public static string TimeEntry2 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeEntry2", resourceCulture);
             }
         }
 
         public static string TimeExtraTime {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeExtraTime", resourceCulture);
             }
         }
 
         public static string TimeExtraTimeInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeExtraTimeInfo", resourceCulture);
             }
         }
 
         public static string TimeFaults {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeFaults", resourceCulture);
             }
         }
 
         public static string TimeForAccessMovimentsClassification {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeForAccessMovimentsClassification", resourceCulture);
             }
         }
 
         public static string TimeForAccessMovimentsClassificationInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeForAccessMovimentsClassificationInfo", resourceCulture);
             }
         }
 
         public static string Timeframe {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Timeframe", resourceCulture);
             }
         }
 
         public static string TimeInterval {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeInterval", resourceCulture);
             }
         }
 
         public static string TimeMinToCountPerDayMinutes {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeMinToCountPerDayMinutes", resourceCulture);
             }
         }
 
         public static string TimeMinToCountPerDayMinutesInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeMinToCountPerDayMinutesInfo", resourceCulture);
             }
         }
 
         public static string TimeMovementsClassifiedWithWorkCode {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeMovementsClassifiedWithWorkCode", resourceCulture);
             }
         }
 
         public static string TimeMovementsClassifiedWithWorkCodeInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeMovementsClassifiedWithWorkCodeInfo", resourceCulture);
             }
         }
 
         public static string TimeOut1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeOut1", resourceCulture);
             }
         }
 
         public static string TimeOut2 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeOut2", resourceCulture);
             }
         }
 
         public static string TimeOutAtDoorOpening {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeOutAtDoorOpening", resourceCulture);
             }
         }
 
         public static string TimeoutPleaseTryAgain {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeoutPleaseTryAgain", resourceCulture);
             }
         }
 
         public static string TimePreferenceLimit {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimePreferenceLimit", resourceCulture);
             }
         }
 
         public static string TimePrefLimit {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimePrefLimit", resourceCulture);
             }
         }
 
         public static string TimePrevTask {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimePrevTask", resourceCulture);
             }
         }
 
         public static string TimeReports {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeReports", resourceCulture);
             }
         }
 
         public static string TimeRestrictDevice {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeRestrictDevice", resourceCulture);
             }
         }
 
         public static string Times {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Times", resourceCulture);
             }
         }
 
         public static string TimeScaleServiceMapHoursExchanges {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeScaleServiceMapHoursExchanges", resourceCulture);
             }
         }
 
         public static string TimesChosen {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimesChosen", resourceCulture);
             }
         }
 
         public static string TimeSkipTasksMovements {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeSkipTasksMovements", resourceCulture);
             }
         }
 
         public static string TimeSkipTasksMovementsInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeSkipTasksMovementsInfo", resourceCulture);
             }
         }
 
         public static string TimetablesUsersPageView {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimetablesUsersPageView", resourceCulture);
             }
         }
 
         public static string TimeToResendEmail {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeToResendEmail", resourceCulture);
             }
         }
 
         public static string TimeTrackAttendanceControlSoftware {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeTrackAttendanceControlSoftware", resourceCulture);
             }
         }
 
         public static string TimeTrackItsADalbeviaProduct {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeTrackItsADalbeviaProduct", resourceCulture);
             }
         }
 
         public static string TimeTrackLoading {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeTrackLoading", resourceCulture);
             }
         }
 
         public static string TimeTrackReports {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeTrackReports", resourceCulture);
             }
         }
 
         public static string TimeZone {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeZone", resourceCulture);
             }
         }
 
         public static string Timezone1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Timezone1", resourceCulture);
             }
         }
 
         public static string TimeZoneInfo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeZoneInfo", resourceCulture);
             }
         }
 
         public static string TimeZoneSettingChangedRefreshPageNotification {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TimeZoneSettingChangedRefreshPageNotification", resourceCulture);
             }
         }
 
         public static string Tin {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Tin", resourceCulture);
             }
         }
 
         public static string Title {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Title", resourceCulture);
             }
         }
 
         public static string To {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("To", resourceCulture);
             }
         }
 
         public static string ToAddTaskMovesYouHaveToEnterTheirCodeOtherThan0Zero {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToAddTaskMovesYouHaveToEnterTheirCodeOtherThan0Zero", resourceCulture);
             }
         }
 
         public static string ToApplySpecificMarginsClickOnSpecificMargins {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToApplySpecificMarginsClickOnSpecificMargins", resourceCulture);
             }
         }
 
         public static string ToAValidInemNumber {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToAValidInemNumber", resourceCulture);
             }
         }
 
         public static string ToAValidTerminalNumber {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToAValidTerminalNumber", resourceCulture);
             }
         }
 
         public static string Today {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Today", resourceCulture);
             }
         }
 
         public static string Toggle {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Toggle", resourceCulture);
             }
         }
 
         public static string Tolerance {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Tolerance", resourceCulture);
             }
         }
 
         public static string ToleranceAfterIn {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToleranceAfterIn", resourceCulture);
             }
         }
 
         public static string ToleranceAfterOut {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToleranceAfterOut", resourceCulture);
             }
         }
 
         public static string ToleranceBeforeIn {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToleranceBeforeIn", resourceCulture);
             }
         }
 
         public static string ToleranceBeforeOut {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToleranceBeforeOut", resourceCulture);
             }
         }
 
         public static string TolerancePoint {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TolerancePoint", resourceCulture);
             }
         }
 
         public static string ToleranceSuccessfullyAdded {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToleranceSuccessfullyAdded", resourceCulture);
             }
         }
 
         public static string ToleranceWeekIsento {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToleranceWeekIsento", resourceCulture);
             }
         }
 
         public static string ToMakeThisExchangeYouShouldContactYourCoordinator {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToMakeThisExchangeYouShouldContactYourCoordinator", resourceCulture);
             }
         }
 
         public static string ToOpenDeviceNeedWasConnected {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToOpenDeviceNeedWasConnected", resourceCulture);
             }
         }
 
         public static string ToOpenTheTerminal {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToOpenTheTerminal", resourceCulture);
             }
         }
 
         public static string TopMenu {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TopMenu", resourceCulture);
             }
         }
 
         public static string ToRemoveTimePause {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToRemoveTimePause", resourceCulture);
             }
         }
 
         public static string ToSaveTheseChangesYouCanChangeValuesInTheDataAlreadyEnteredDoYouWantContinue {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToSaveTheseChangesYouCanChangeValuesInTheDataAlreadyEnteredDoYouWantContinue", resourceCulture);
             }
         }
 
         public static string ToSynchronizeScheduleTryAgainLater {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToSynchronizeScheduleTryAgainLater", resourceCulture);
             }
         }
 
         public static string ToSynchronizeTheGroupVisitorTryAgainLater {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("ToSynchronizeTheGroupVisitorTryAgainLater", resourceCulture);
             }
         }
 
         public static string Total {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Total", resourceCulture);
             }
         }
 
         public static string Total1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("Total1", resourceCulture);
             }
         }
 
         public static string TotalAccessesOfDepartments {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalAccessesOfDepartments", resourceCulture);
             }
         }
 
         public static string TotalAccessTerminals {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalAccessTerminals", resourceCulture);
             }
         }
 
         public static string TotalAccum {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalAccum", resourceCulture);
             }
         }
 
         public static string TotalAmount {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalAmount", resourceCulture);
             }
         }
 
         public static string TotalApproved {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalApproved", resourceCulture);
             }
         }
 
         public static string TotalApprovedVacationsAbsencesDueToCurrentYear {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalApprovedVacationsAbsencesDueToCurrentYear", resourceCulture);
             }
         }
 
         public static string TotalBalance {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalBalance", resourceCulture);
             }
         }
 
         public static string TotalDay {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalDay", resourceCulture);
             }
         }
 
         public static string TotalDays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalDays", resourceCulture);
             }
         }
 
         public static string TotalDiscounts {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalDiscounts", resourceCulture);
             }
         }
 
         public static string TotalEntries {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalEntries", resourceCulture);
             }
         }
 
         public static string TotalExtraHoursInDo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalExtraHoursInDo", resourceCulture);
             }
         }
 
         public static string TotalForApproving {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalForApproving", resourceCulture);
             }
         }
 
         public static string TotalGross {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalGross", resourceCulture);
             }
         }
 
         public static string TotalHours {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return ResourceManager.GetString("TotalHours", resourceCulture);
             }
         }
     }

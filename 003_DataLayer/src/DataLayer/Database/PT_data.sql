@@ -1,0 +1,2 @@
+-- ObdeTor database: country data of Portuguese installations, run after data.sql on a new database.
+-- None of the product's jobs reads country data, so this script has no rows.

@@ -1,0 +1,2 @@
+-- ObdeTor database: upgrades of an existing database whose DBVersion is older than the application.
+-- Batches are separated by lines holding only GO; each upgrade must leave an up-to-date database unchanged.
