@@ -25,6 +25,8 @@ namespace Example
             {
                 Console.WriteLine("AppsVersion: " + row["app"] + " " + row["version"] + " on " + row["hardwareID"]);
             }
+            Push(connection);
+            Zones();
 
             // The client's settings: written to AppSettings.txt in the program's folder, read back by a new instance.
             DataLayerAccess client = new DataLayerAccess("");

@@ -21,6 +21,10 @@ namespace DataLayer
 
         private static bool AlreadyCheckDatabase = false;
         private static bool SendToCloud = false;
+        // The DataLayerAccess the product created last: the static stored procedure calls run on its connection.
+        public static DataLayerAccess Current { get; private set; }
+        // Value of the parameter of an Add* procedure that receives the new id, which the call then returns.
+        public static readonly object idType = SqlDbType.UniqueIdentifier;
 
         public bool BrandConfig { get; set; }
         public string PathBrandHelp { get; set; }
@@ -105,6 +109,7 @@ namespace DataLayer
         public int CheckDevicesOpenInterval { get; set; }
         public DataLayerAccess(string clientId)
         {
+            Current = this;
             HasAppDatabase = false;
             ClientId = clientId;
 
@@ -495,6 +500,7 @@ namespace DataLayer
 
         public DataLayerAccess(string sqlConnection, bool ignoreCheckDatabase, string appVersion, string path, bool useCloud, string clientId)
         {
+            Current = this;
             if (useCloud)
             {
                 CloudConnectionString = sqlConnection;
@@ -1008,6 +1014,7 @@ namespace DataLayer
 
         public DataLayerAccess()
         {
+            Current = this;
             try
             {
                 SqlConnectionString = ConfigurationManager.ConnectionStrings["MyDbConnSQLServer"].ToString();
@@ -1568,6 +1575,76 @@ namespace DataLayer
             }
 
             return re;
+        }
+
+        /***************************************************************************/
+        /*          STORED PROCEDURES: (procedure, "@name", value, ...)            */
+        /***************************************************************************/
+        private static object ExecuteProcedure(string procedure, object[] nameValue, Func<SqlCommand, object> run)
+        {
+            try
+            {
+                using (SqlConnection conn = new SqlConnection(Current.SqlConnectionString))
+                {
+                    SqlCommand command = new SqlCommand(procedure, conn) { CommandType = CommandType.StoredProcedure };
+                    for (int i = 0; i + 1 < nameValue.Length; i += 2)
+                    {
+                        if (nameValue[i + 1] == idType)
+                            command.Parameters.Add((string)nameValue[i], (SqlDbType)idType).Direction = ParameterDirection.Output;
+                        else
+                            command.Parameters.AddWithValue((string)nameValue[i], nameValue[i + 1] ?? DBNull.Value);
+                    }
+
+                    conn.Open();
+                    return run(command);
+                }
+            }
+            catch (Exception e)
+            {
+                AccessUtils.AccessUtils.Log.Error("Error executing procedure " + procedure + ": " + e.Message, e);
+                return null;
+            }
+        }
+
+        public static int ExecuteNonQuery(string procedure, params object[] nameValue)
+        {
+            object re = ExecuteProcedure(procedure, nameValue, command => command.ExecuteNonQuery());
+            return re == null ? (int)QueryResult.ERROR : (int)re;
+        }
+
+        public static DataTable ExecuteReaderDT(string procedure, params object[] nameValue)
+        {
+            DataTable dt = new DataTable();
+            ExecuteProcedure(procedure, nameValue, command => new SqlDataAdapter(command).Fill(dt));
+            return dt;
+        }
+
+        // The scalar as text, or the new id when a parameter has idType; null if there is none.
+        public static string ExecuteScalarNull(string procedure, params object[] nameValue)
+        {
+            object re = ExecuteProcedure(procedure, nameValue, command =>
+            {
+                object scalar = command.ExecuteScalar();
+                foreach (SqlParameter parameter in command.Parameters)
+                {
+                    if (parameter.Direction == ParameterDirection.Output)
+                        return parameter.Value;
+                }
+                return scalar;
+            });
+            return re == null || re is DBNull ? null : re.ToString();
+        }
+
+        public static long ExecuteScalarLong(string procedure, params object[] nameValue)
+        {
+            object re = ExecuteProcedure(procedure, nameValue, command => command.ExecuteScalar());
+            return re == null || re is DBNull ? 0 : Convert.ToInt64(re);
+        }
+
+        public static bool ExecuteScalarBool(string procedure, params object[] nameValue)
+        {
+            object re = ExecuteProcedure(procedure, nameValue, command => command.ExecuteScalar());
+            return re != null && !(re is DBNull) && Convert.ToBoolean(re);
         }
 
         protected void sendToCloud(string strSql, string connectionString)

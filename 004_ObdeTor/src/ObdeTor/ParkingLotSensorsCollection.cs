@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Data;
 using ObdeTor.AccessDevices;
 
 namespace ObdeTor
@@ -7,7 +8,7 @@ namespace ObdeTor
 
     public class ParkingLotSensorsCollection:IList ,ICollection,IEnumerable
     {
-        private ArrayList arrList;
+        private ArrayList arrList = new ArrayList();
         #region *** Dinamicaly get and set element of array by index****
         public bool IsReadOnly
         {
@@ -27,7 +28,7 @@ namespace ObdeTor
         {
             get
             {
-                return null;
+                return (ParkingLotSensors)arrList[index];
             }
             set
             {
@@ -105,7 +106,16 @@ namespace ObdeTor
         }
         public int Add(ParkingLotSensors value)
         {
-            return 0;
+            return arrList.Add(value);
+        }
+
+        /// <summary>
+        /// Adds the parking lot sensors of the first table of a data set
+        /// </summary>
+        public void Load(DataSet dataSet)
+        {
+            foreach (ParkingLotSensors sensors in new ParkingLotSensors().BuildParkingLotSensorsCollection(dataSet.Tables[0]))
+                Add(sensors);
         }
         #endregion
         #region *** Gets the status of the fixed size array ***
@@ -138,7 +148,7 @@ namespace ObdeTor
         {
             get
             {
-                return 0;
+                return arrList.Count;
             }
         }
         #endregion
@@ -159,7 +169,7 @@ namespace ObdeTor
         #region *** Gets the Enumerator ***
         public IEnumerator GetEnumerator()
         {
-            return null;
+            return arrList.GetEnumerator();
         }
         #endregion
     }

@@ -43,7 +43,77 @@ CREATE TABLE Accounts (
 CREATE TABLE Employees (
     idEmployees uniqueidentifier NOT NULL PRIMARY KEY DEFAULT (NEWID()),
     number int NOT NULL,
-    name nvarchar(200) NULL
+    name nvarchar(200) NULL,
+    gender int NULL,
+    dateBirth nvarchar(100) NULL,
+    idDepartment uniqueidentifier NULL,
+    idProfile uniqueidentifier NULL,
+    fiscalNumber nvarchar(100) NULL,
+    identityTicket nvarchar(100) NULL,
+    identityTicketDate nvarchar(100) NULL,
+    identityTicketCity uniqueidentifier NULL,
+    passportNumber nvarchar(100) NULL,
+    passportCountry uniqueidentifier NULL,
+    joinDate nvarchar(100) NULL,
+    nationality uniqueidentifier NULL,
+    address nvarchar(500) NULL,
+    postalCode nvarchar(100) NULL,
+    companyMobilePhone nvarchar(100) NULL,
+    city uniqueidentifier NULL,
+    country uniqueidentifier NULL,
+    personalHousePhone nvarchar(100) NULL,
+    personalMobilePhone nvarchar(100) NULL,
+    personalEmail nvarchar(200) NULL,
+    companyPhone nvarchar(100) NULL,
+    companyEmail nvarchar(200) NULL,
+    password nvarchar(100) NULL,
+    photo nvarchar(255) NULL,
+    emergencyName1 nvarchar(200) NULL,
+    emergencyPhone1 nvarchar(100) NULL,
+    emergencyName2 nvarchar(200) NULL,
+    emergencyPhone2 nvarchar(100) NULL,
+    bloodType nvarchar(100) NULL,
+    enable bit NULL,
+    oldEmployee bit NULL,
+    notes nvarchar(max) NULL,
+    socialSecurity nvarchar(100) NULL,
+    idAcademicDegree uniqueidentifier NULL,
+    workType nvarchar(50) NULL,
+    deviceName nvarchar(200) NULL,
+    devicePrivilege int NULL,
+    minWeekHours int NULL,
+    rhEmployeeNumber nvarchar(50) NULL,
+    activeDirName nvarchar(200) NULL,
+    hoursPackage int NULL,
+    workCity uniqueidentifier NULL,
+    maritalStatus int NULL,
+    vigilantNumber nvarchar(50) NULL,
+    nib nvarchar(100) NULL,
+    typeID1 nvarchar(100) NULL,
+    typeID2 nvarchar(100) NULL,
+    dependenceNumber nvarchar(100) NULL,
+    initials nvarchar(20) NULL,
+    removeLunchHour bit NULL,
+    createdAt datetime NULL,
+    price int NULL,
+    deficiency int NULL,
+    removeLunchHourWithoutMoviments bit NULL,
+    deleted bit NULL,
+    hasAccess bit NULL,
+    nib2 nvarchar(100) NULL,
+    nib3 nvarchar(100) NULL,
+    nib4 nvarchar(100) NULL,
+    ignoreHolidays bit NULL,
+    publicFunctionJoinDate nvarchar(100) NULL,
+    professionalSituation nvarchar(100) NULL,
+    numberProfessionalSituation nvarchar(100) NULL,
+    ignoreExtraHours bit NULL,
+    taskManagementDifferentValue bit NULL,
+    taskManagementIndexType int NULL,
+    taskManagementIndexValue int NULL,
+    typeOfApproval int NULL,
+    paymentDate nvarchar(100) NULL,
+    updatedAt datetime NULL
 )
  GO 
 CREATE TABLE EmployeesPicture (
@@ -178,3 +248,415 @@ CREATE TABLE Audits (
     auditDate datetime NOT NULL,
     pageName nvarchar(100) NOT NULL
 )
+ GO 
+CREATE TABLE RfidCards (
+    idRfidCards uniqueidentifier NOT NULL PRIMARY KEY,
+    number nvarchar(50) NOT NULL,
+    active bit NOT NULL,
+    customID bit NULL,
+    idDevicesType uniqueidentifier NULL,
+    createdAt datetime NULL,
+    updatedAt datetime NULL
+)
+ GO 
+CREATE TABLE EmployeesRfidCards (
+    idEmployees uniqueidentifier NOT NULL,
+    idRfidCards uniqueidentifier NOT NULL,
+    createdAt datetime NULL,
+    PRIMARY KEY (idEmployees, idRfidCards)
+)
+ GO 
+CREATE TABLE Devices (
+    idDevices uniqueidentifier NOT NULL PRIMARY KEY,
+    name nvarchar(100) NULL,
+    serialNumber nvarchar(50) NULL,
+    ipAddress nvarchar(50) NULL,
+    lastCommunication datetime NULL,
+    updatedAt datetime NULL
+)
+ GO 
+CREATE TABLE EmployeesGPRS (
+    idDevices uniqueidentifier NOT NULL,
+    deletedAt datetime NULL
+)
+ GO 
+CREATE TABLE CHECKINOUT (
+    USERID nvarchar(50) NOT NULL,
+    CHECKTIME datetime NOT NULL,
+    CHECKTYPE nvarchar(10) NULL,
+    VERIFYCODE nvarchar(10) NULL,
+    MACHINE nvarchar(50) NULL
+)
+ GO 
+CREATE TABLE CommandsGRPS (
+    idCommandsGRPS int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    COMMAND nvarchar(max) NOT NULL,
+    STATE int NOT NULL,
+    serialNumber nvarchar(50) NULL,
+    createdAt datetime NULL,
+    updatedAt datetime NULL,
+    deletedAt datetime NULL,
+    ExecutedDate datetime NULL,
+    Result nvarchar(max) NULL
+)
+ GO 
+CREATE TABLE AccessZones (
+    idAccessZones uniqueidentifier NOT NULL PRIMARY KEY,
+    code nvarchar(50) NULL,
+    name nvarchar(100) NULL,
+    description nvarchar(255) NULL,
+    enable bit NOT NULL DEFAULT ((1)),
+    maxCapacity int NOT NULL DEFAULT ((0)),
+    idDevicesRelayControl uniqueidentifier NULL,
+    relayNumber int NOT NULL DEFAULT ((0)),
+    ignoreAutomaticClose bit NOT NULL DEFAULT ((0)),
+    idTimeZones uniqueidentifier NULL,
+    inverse bit NOT NULL DEFAULT ((0)),
+    idDevicesRelayControl2 uniqueidentifier NULL,
+    relayNumber2 int NOT NULL DEFAULT ((0)),
+    inverse2 bit NOT NULL DEFAULT ((0)),
+    lastOpenCloseStatus int NULL
+)
+ GO 
+CREATE TABLE AccessZonesDevices (
+    idAccessZonesDevices uniqueidentifier NOT NULL PRIMARY KEY,
+    idAccessZones uniqueidentifier NOT NULL,
+    idDevices uniqueidentifier NOT NULL
+)
+ GO 
+CREATE TABLE AccessZonesGroups (
+    idAccessZonesGroups uniqueidentifier NOT NULL PRIMARY KEY,
+    idAccessZones uniqueidentifier NOT NULL,
+    idGroups uniqueidentifier NOT NULL
+)
+ GO 
+CREATE TABLE AccessZonesEmployees (
+    idAccessZonesEmployees uniqueidentifier NOT NULL PRIMARY KEY,
+    idAccessZones uniqueidentifier NOT NULL,
+    idEmployees uniqueidentifier NOT NULL
+)
+ GO 
+CREATE TABLE DevicesInbioAuthorizations (
+    idDevicesInbioAuthorizations uniqueidentifier NOT NULL PRIMARY KEY,
+    idDevices uniqueidentifier NOT NULL,
+    strData nvarchar(max) NULL
+)
+ GO 
+CREATE TABLE DevicesRestrictTimezones (
+    idDevices uniqueidentifier NOT NULL,
+    idTimezones uniqueidentifier NOT NULL,
+    PRIMARY KEY (idDevices, idTimezones)
+)
+ GO 
+CREATE TABLE DevicesSchedules (
+    idDevicesSchedules uniqueidentifier NOT NULL PRIMARY KEY DEFAULT (NEWID()),
+    idDevices uniqueidentifier NOT NULL,
+    startTime datetime NOT NULL,
+    stopTime datetime NOT NULL
+)
+ GO 
+CREATE TABLE PrintLog (
+    idPrintLog uniqueidentifier NOT NULL PRIMARY KEY,
+    [date] datetime NOT NULL,
+    value float NOT NULL,
+    number bigint NOT NULL
+)
+ GO 
+CREATE TABLE Panels (
+    idPanels uniqueidentifier NOT NULL PRIMARY KEY DEFAULT (NEWID()),
+    name nvarchar(100) NULL,
+    ipAdress nvarchar(50) NULL,
+    port int NOT NULL DEFAULT ((0))
+)
+ GO 
+CREATE PROCEDURE AddAccessZone @idAccessZones uniqueidentifier OUTPUT, @code nvarchar(50), @name nvarchar(100), @description nvarchar(255), @enable bit, @maxCapacity int, @idDevicesRelayControl uniqueidentifier, @relayNumber int, @ignoreAutomaticClose bit, @idTimeZones uniqueidentifier, @inverse bit, @idDevicesRelayControl2 uniqueidentifier, @relayNumber2 int, @inverse2 bit AS
+SET @idAccessZones = NEWID()
+INSERT INTO AccessZones (idAccessZones, code, name, description, enable, maxCapacity, idDevicesRelayControl, relayNumber, ignoreAutomaticClose, idTimeZones, inverse, idDevicesRelayControl2, relayNumber2, inverse2)
+VALUES (@idAccessZones, @code, @name, @description, @enable, @maxCapacity, @idDevicesRelayControl, @relayNumber, @ignoreAutomaticClose, @idTimeZones, @inverse, @idDevicesRelayControl2, @relayNumber2, @inverse2)
+ GO 
+CREATE PROCEDURE UpdateAccessZone @idAccessZones uniqueidentifier, @code nvarchar(50), @name nvarchar(100), @description nvarchar(255), @enable bit, @maxCapacity int, @idDevicesRelayControl uniqueidentifier, @relayNumber int, @ignoreAutomaticClose bit, @idTimeZones uniqueidentifier, @inverse bit, @idDevicesRelayControl2 uniqueidentifier, @relayNumber2 int, @inverse2 bit AS
+UPDATE AccessZones SET code = @code, name = @name, description = @description, enable = @enable, maxCapacity = @maxCapacity, idDevicesRelayControl = @idDevicesRelayControl, relayNumber = @relayNumber, ignoreAutomaticClose = @ignoreAutomaticClose, idTimeZones = @idTimeZones, inverse = @inverse, idDevicesRelayControl2 = @idDevicesRelayControl2, relayNumber2 = @relayNumber2, inverse2 = @inverse2
+WHERE idAccessZones = @idAccessZones
+ GO 
+CREATE PROCEDURE UpdateAccessZoneLastOpenCloseStatus @idAccessZones uniqueidentifier, @lastOpenCloseStatus int AS
+UPDATE AccessZones SET lastOpenCloseStatus = @lastOpenCloseStatus WHERE idAccessZones = @idAccessZones
+ GO 
+CREATE PROCEDURE DeleteAccessZone @idAccessZones uniqueidentifier AS
+DELETE FROM AccessZonesDevices WHERE idAccessZones = @idAccessZones
+DELETE FROM AccessZonesGroups WHERE idAccessZones = @idAccessZones
+DELETE FROM AccessZonesEmployees WHERE idAccessZones = @idAccessZones
+DELETE FROM AccessZones WHERE idAccessZones = @idAccessZones
+ GO 
+CREATE PROCEDURE GetAccessZone @idAccessZones uniqueidentifier AS
+SELECT * FROM AccessZones WHERE idAccessZones = @idAccessZones
+ GO 
+CREATE PROCEDURE GetAccessZoneID @code nvarchar(50) AS
+SELECT TOP 1 idAccessZones FROM AccessZones WHERE code = @code
+ GO 
+CREATE PROCEDURE getAccessZonesByCode @code nvarchar(50) AS
+SELECT * FROM AccessZones WHERE code = @code
+ GO 
+CREATE PROCEDURE GetAllAccessZones AS
+SELECT * FROM AccessZones ORDER BY name
+ GO 
+CREATE PROCEDURE GetAllAccessZonesEnabled @enabled bit AS
+SELECT * FROM AccessZones WHERE enable = @enabled ORDER BY name
+ GO 
+CREATE PROCEDURE AddAccessZoneDevice @idAccessZonesDevices uniqueidentifier OUTPUT, @idAccessZones uniqueidentifier, @idDevices uniqueidentifier AS
+SET @idAccessZonesDevices = NEWID()
+INSERT INTO AccessZonesDevices (idAccessZonesDevices, idAccessZones, idDevices) VALUES (@idAccessZonesDevices, @idAccessZones, @idDevices)
+ GO 
+CREATE PROCEDURE UpdateAccessZoneDevice @idAccessZonesDevices uniqueidentifier, @idAccessZones uniqueidentifier, @idDevices uniqueidentifier AS
+UPDATE AccessZonesDevices SET idAccessZones = @idAccessZones, idDevices = @idDevices WHERE idAccessZonesDevices = @idAccessZonesDevices
+ GO 
+CREATE PROCEDURE DeleteAccessZoneDevices @idAccessZonesDevices uniqueidentifier = NULL, @idAccessZones uniqueidentifier = NULL, @idDevices uniqueidentifier = NULL AS
+IF @idAccessZonesDevices IS NOT NULL
+    DELETE FROM AccessZonesDevices WHERE idAccessZonesDevices = @idAccessZonesDevices
+ELSE
+    DELETE FROM AccessZonesDevices WHERE idAccessZones = @idAccessZones AND idDevices = @idDevices
+ GO 
+CREATE PROCEDURE DeleteAccessZoneDevicesFromAccessZone @idAccessZones uniqueidentifier AS
+DELETE FROM AccessZonesDevices WHERE idAccessZones = @idAccessZones
+ GO 
+CREATE PROCEDURE GetAccessZonesDevicesID @idAccessZones uniqueidentifier, @idDevices uniqueidentifier AS
+SELECT TOP 1 idAccessZonesDevices FROM AccessZonesDevices WHERE idAccessZones = @idAccessZones AND idDevices = @idDevices
+ GO 
+CREATE PROCEDURE GetAccessZonesDevices @idAccessZones uniqueidentifier AS
+SELECT * FROM AccessZonesDevices WHERE idAccessZones = @idAccessZones
+ GO 
+CREATE PROCEDURE AddAccessZoneGroup @idAccessZonesGroups uniqueidentifier OUTPUT, @idAccessZones uniqueidentifier, @idGroups uniqueidentifier AS
+SET @idAccessZonesGroups = NEWID()
+INSERT INTO AccessZonesGroups (idAccessZonesGroups, idAccessZones, idGroups) VALUES (@idAccessZonesGroups, @idAccessZones, @idGroups)
+ GO 
+CREATE PROCEDURE UpdateAccessZoneGroup @idAccessZonesGroups uniqueidentifier, @idAccessZones uniqueidentifier, @idGroups uniqueidentifier AS
+UPDATE AccessZonesGroups SET idAccessZones = @idAccessZones, idGroups = @idGroups WHERE idAccessZonesGroups = @idAccessZonesGroups
+ GO 
+CREATE PROCEDURE DeleteAccessZoneGroup @idAccessZonesGroups uniqueidentifier = NULL, @idAccessZones uniqueidentifier = NULL, @idGroups uniqueidentifier = NULL AS
+IF @idAccessZonesGroups IS NOT NULL
+    DELETE FROM AccessZonesGroups WHERE idAccessZonesGroups = @idAccessZonesGroups
+ELSE
+    DELETE FROM AccessZonesGroups WHERE idAccessZones = @idAccessZones AND idGroups = @idGroups
+ GO 
+CREATE PROCEDURE DeleteAccessZoneGroupFromAccessZone @idAccessZones uniqueidentifier AS
+DELETE FROM AccessZonesGroups WHERE idAccessZones = @idAccessZones
+ GO 
+CREATE PROCEDURE GetAccessZonesGroupsID @idAccessZones uniqueidentifier, @idGroups uniqueidentifier AS
+SELECT TOP 1 idAccessZonesGroups FROM AccessZonesGroups WHERE idAccessZones = @idAccessZones AND idGroups = @idGroups
+ GO 
+CREATE PROCEDURE GetAccessZonesGroups @idAccessZones uniqueidentifier AS
+SELECT * FROM AccessZonesGroups WHERE idAccessZones = @idAccessZones
+ GO 
+CREATE PROCEDURE AddAccessZoneEmployee @idAccessZonesEmployees uniqueidentifier OUTPUT, @idAccessZones uniqueidentifier, @idEmployees uniqueidentifier AS
+SET @idAccessZonesEmployees = NEWID()
+INSERT INTO AccessZonesEmployees (idAccessZonesEmployees, idAccessZones, idEmployees) VALUES (@idAccessZonesEmployees, @idAccessZones, @idEmployees)
+ GO 
+CREATE PROCEDURE UpdateAccessZoneEmployee @idAccessZonesEmployees uniqueidentifier, @idAccessZones uniqueidentifier, @idEmployees uniqueidentifier AS
+UPDATE AccessZonesEmployees SET idAccessZones = @idAccessZones, idEmployees = @idEmployees WHERE idAccessZonesEmployees = @idAccessZonesEmployees
+ GO 
+CREATE PROCEDURE DeleteAccessZoneEmployee @idAccessZonesEmployees uniqueidentifier = NULL, @idAccessZones uniqueidentifier = NULL, @idEmployees uniqueidentifier = NULL AS
+IF @idAccessZonesEmployees IS NOT NULL
+    DELETE FROM AccessZonesEmployees WHERE idAccessZonesEmployees = @idAccessZonesEmployees
+ELSE
+    DELETE FROM AccessZonesEmployees WHERE idAccessZones = @idAccessZones AND idEmployees = @idEmployees
+ GO 
+CREATE PROCEDURE DeleteAccessZoneEmployeeFromAccessZone @idAccessZones uniqueidentifier AS
+DELETE FROM AccessZonesEmployees WHERE idAccessZones = @idAccessZones
+ GO 
+CREATE PROCEDURE GetAccessZonesEmployeesID @idAccessZones uniqueidentifier, @idEmployees uniqueidentifier AS
+SELECT TOP 1 idAccessZonesEmployees FROM AccessZonesEmployees WHERE idAccessZones = @idAccessZones AND idEmployees = @idEmployees
+ GO 
+CREATE PROCEDURE GetAccessZonesEmployees @idAccessZones uniqueidentifier AS
+SELECT * FROM AccessZonesEmployees WHERE idAccessZones = @idAccessZones
+ GO 
+CREATE PROCEDURE getAccessZonesByUsers @idUsers uniqueidentifier AS
+SELECT azd.* FROM AccessZonesDevices azd INNER JOIN AccessZonesEmployees aze ON aze.idAccessZones = azd.idAccessZones WHERE aze.idEmployees = @idUsers
+ GO 
+CREATE PROCEDURE getAccessZonesByDevice @idDevices uniqueidentifier AS
+SELECT * FROM AccessZonesDevices WHERE idDevices = @idDevices
+ GO 
+CREATE PROCEDURE GetDevicesInbioAuthorizations @idDevices uniqueidentifier AS
+SELECT * FROM DevicesInbioAuthorizations WHERE idDevices = @idDevices
+ GO 
+CREATE PROCEDURE DeleteDevicesInbioAuthorizations @idDevicesInbioAuthorizations uniqueidentifier AS
+DELETE FROM DevicesInbioAuthorizations WHERE idDevicesInbioAuthorizations = @idDevicesInbioAuthorizations
+ GO 
+CREATE PROCEDURE AddDevicesInbioAuthorizations @idDevicesInbioAuthorizations uniqueidentifier OUTPUT, @idDevices uniqueidentifier, @strData nvarchar(max) AS
+SET @idDevicesInbioAuthorizations = NEWID()
+INSERT INTO DevicesInbioAuthorizations (idDevicesInbioAuthorizations, idDevices, strData) VALUES (@idDevicesInbioAuthorizations, @idDevices, @strData)
+ GO 
+CREATE PROCEDURE GetAllDeviceRestrictTimezones AS
+SELECT * FROM DevicesRestrictTimezones
+ GO 
+CREATE PROCEDURE GetDeviceRestrictTimezone @idDevices uniqueidentifier AS
+SELECT * FROM DevicesRestrictTimezones WHERE idDevices = @idDevices
+ GO 
+CREATE PROCEDURE GetFirstDeviceRestrictTimezone @idDevices uniqueidentifier AS
+SELECT TOP 1 idTimezones FROM DevicesRestrictTimezones WHERE idDevices = @idDevices
+ GO 
+CREATE PROCEDURE AddDeviceRestrictTimezone @idDevices uniqueidentifier, @idTimezones uniqueidentifier AS
+INSERT INTO DevicesRestrictTimezones (idDevices, idTimezones) VALUES (@idDevices, @idTimezones)
+ GO 
+CREATE PROCEDURE DeviceRestrictTimezone_Exists @idDevices uniqueidentifier, @idTimezones uniqueidentifier AS
+SELECT COUNT(*) FROM DevicesRestrictTimezones WHERE idDevices = @idDevices AND idTimezones = @idTimezones
+ GO 
+CREATE PROCEDURE DeleteDeviceRestrictTimezone @idDevices uniqueidentifier, @idTimezones uniqueidentifier = NULL AS
+DELETE FROM DevicesRestrictTimezones WHERE idDevices = @idDevices AND (@idTimezones IS NULL OR idTimezones = @idTimezones)
+ GO 
+CREATE PROCEDURE AddDeviceSchedule @idDevices uniqueidentifier, @startTime datetime, @stopTime datetime AS
+INSERT INTO DevicesSchedules (idDevices, startTime, stopTime) VALUES (@idDevices, @startTime, @stopTime)
+ GO 
+CREATE PROCEDURE GetDeviceScheduleByIdDevices @idDevices uniqueidentifier AS
+SELECT CAST(idDevicesSchedules AS nvarchar(36)) AS idDevicesSchedules, CAST(idDevices AS nvarchar(36)) AS idDevices, startTime, stopTime
+FROM DevicesSchedules WHERE idDevices = @idDevices ORDER BY startTime
+ GO 
+CREATE PROCEDURE DeleteDeviceSchedules @idDevices uniqueidentifier AS
+DELETE FROM DevicesSchedules WHERE idDevices = @idDevices
+ GO 
+CREATE PROCEDURE AddPrintLog @idPrintLog uniqueidentifier OUTPUT, @date datetime, @value float, @number bigint AS
+SET @idPrintLog = NEWID()
+INSERT INTO PrintLog (idPrintLog, [date], value, number) VALUES (@idPrintLog, @date, @value, @number)
+ GO 
+CREATE PROCEDURE GetLastPrintLogNumber AS
+SELECT ISNULL(MAX(number), 0) FROM PrintLog
+ GO 
+CREATE PROCEDURE DelPrintLog @idPrintLog uniqueidentifier AS
+DELETE FROM PrintLog WHERE idPrintLog = @idPrintLog
+ GO 
+CREATE PROCEDURE GetAllPanels AS
+SELECT * FROM Panels ORDER BY name
+ GO 
+ALTER TABLE Devices ADD IDDevice uniqueidentifier NULL, DeviceName nvarchar(100) NULL
+ GO 
+ALTER TABLE Users ADD IDEmployee uniqueidentifier NULL, Name nvarchar(100) NULL, Surname nvarchar(100) NULL, Identifier nvarchar(50) NULL, Deleted bit NOT NULL DEFAULT ((0)), IDDepartment uniqueidentifier NULL, IDZone int NULL
+ GO 
+CREATE TABLE DoorTypes (
+    IDDoorType int NOT NULL PRIMARY KEY,
+    DoorType nvarchar(50) NOT NULL,
+    Description nvarchar(255) NULL,
+    DoorTypeNumber int NOT NULL
+)
+ GO 
+CREATE TABLE MovementTypes (
+    IDMovType int NOT NULL PRIMARY KEY,
+    MDescription nvarchar(50) NOT NULL
+)
+ GO 
+CREATE TABLE Readers (
+    IDReader int NOT NULL PRIMARY KEY,
+    RName nvarchar(50) NOT NULL,
+    Number int NOT NULL,
+    Description nvarchar(255) NULL
+)
+ GO 
+CREATE TABLE Relays (
+    IDRelay int NOT NULL PRIMARY KEY,
+    RName nvarchar(50) NOT NULL,
+    Number int NOT NULL,
+    Description nvarchar(255) NULL,
+    DenyAccessNumber int NOT NULL DEFAULT ((0))
+)
+ GO 
+CREATE TABLE Doors (
+    IDDoor int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IDDevices uniqueidentifier NOT NULL,
+    IDDoorType int NOT NULL,
+    IDReader int NOT NULL,
+    IDRelay int NOT NULL,
+    IDRelayDeny int NULL,
+    IDMovType int NOT NULL,
+    ReleaseTime int NOT NULL DEFAULT ((0)),
+    Active bit NOT NULL DEFAULT ((1)),
+    DoorName nvarchar(100) NULL,
+    DoorNumber int NOT NULL DEFAULT ((0)),
+    IOBlocks int NOT NULL DEFAULT ((0)),
+    IOIndex int NOT NULL DEFAULT ((0)),
+    IONumIN int NOT NULL DEFAULT ((0)),
+    IONumOUT int NOT NULL DEFAULT ((0)),
+    PortA int NOT NULL DEFAULT ((0)),
+    PortB int NOT NULL DEFAULT ((0)),
+    PortC int NOT NULL DEFAULT ((0))
+)
+ GO 
+CREATE TABLE UsersInDoors (
+    IDUser uniqueidentifier NOT NULL,
+    IDDoor int NOT NULL,
+    PRIMARY KEY (IDUser, IDDoor)
+)
+ GO 
+CREATE TABLE UsersInDoorsVisitors (
+    IDDoor int NOT NULL,
+    IDVisitor uniqueidentifier NOT NULL,
+    PRIMARY KEY (IDDoor, IDVisitor)
+)
+ GO 
+CREATE TABLE ParkingLotVisitors (
+    IDVisitor uniqueidentifier NOT NULL PRIMARY KEY,
+    Name nvarchar(100) NULL
+)
+ GO 
+CREATE TABLE SoundsDev (
+    IDSound int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FileName nvarchar(255) NOT NULL
+)
+ GO 
+CREATE TABLE DoorSounds (
+    IDDoorSounds int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IDDoor int NOT NULL,
+    IDSound int NOT NULL,
+    IDDevices uniqueidentifier NULL
+)
+ GO 
+CREATE TABLE Sensors (
+    idSensors uniqueidentifier NOT NULL PRIMARY KEY,
+    code nvarchar(50) NOT NULL,
+    idInput nvarchar(50) NOT NULL,
+    value int NOT NULL DEFAULT ((0))
+)
+ GO 
+CREATE TABLE ParkingLotSensors (
+    idParkingLotSensors uniqueidentifier NOT NULL PRIMARY KEY,
+    idParkingLots uniqueidentifier NOT NULL,
+    idSensor1 uniqueidentifier NOT NULL,
+    idSensor2 uniqueidentifier NOT NULL,
+    movDirection int NOT NULL,
+    sensorsInterval int NOT NULL,
+    isOcupationCounter bit NOT NULL,
+    idDoors int NOT NULL,
+    idDevice uniqueidentifier NULL
+)
+ GO 
+CREATE VIEW ParkingLotDoorsInExitSensors AS
+SELECT CAST(p.idParkingLotSensors AS nvarchar(36)) AS idParkingLotSensors, CAST(p.idParkingLots AS nvarchar(36)) AS idParkingLots,
+    CAST(p.idSensor1 AS nvarchar(36)) AS idSensor1, s1.code AS sensor1Code, s1.idInput AS idInput1, s1.value AS sensor1Value,
+    CAST(p.idSensor2 AS nvarchar(36)) AS idSensor2, s2.code AS sensor2Code, s2.idInput AS idInput2, s2.value AS sensor2Value,
+    p.movDirection, p.sensorsInterval, p.isOcupationCounter, CAST(p.idDevice AS nvarchar(36)) AS idDevice,
+    d.IDDoor, CAST(d.IDDoor AS nvarchar(36)) AS idDoors, d.DoorName AS idDoorName, d.DoorNumber AS doorNumber,
+    d.IOBlocks, d.IOIndex, d.IONumIN, d.IONumOUT, d.PortA AS portA, d.PortB AS portB, d.PortC AS portC
+FROM ParkingLotSensors p
+    INNER JOIN Sensors s1 ON s1.idSensors = p.idSensor1
+    INNER JOIN Sensors s2 ON s2.idSensors = p.idSensor2
+    INNER JOIN Doors d ON d.IDDoor = p.idDoors
+ GO 
+CREATE PROCEDURE GetAllParkingLotSensors AS
+SELECT * FROM ParkingLotDoorsInExitSensors
+ GO 
+CREATE PROCEDURE GetParkingLotSensorsByIdParkingLot @idParkingLots uniqueidentifier AS
+SELECT * FROM ParkingLotDoorsInExitSensors WHERE idParkingLots = CAST(@idParkingLots AS nvarchar(36))
+ GO 
+CREATE PROCEDURE GetParkingLotSensorsByIdDoor @idDoors int AS
+SELECT * FROM ParkingLotDoorsInExitSensors WHERE IDDoor = @idDoors
+ GO 
+CREATE PROCEDURE DB_GetOcupationParkingSensors @idDevice uniqueidentifier AS
+SELECT * FROM ParkingLotDoorsInExitSensors WHERE idDevice = CAST(@idDevice AS nvarchar(36)) AND isOcupationCounter = 1
+ GO 
+CREATE PROCEDURE DeleteParkingLotSensors @idParkingLotSensors uniqueidentifier AS
+DELETE FROM ParkingLotSensors WHERE idParkingLotSensors = @idParkingLotSensors
+ GO 
+CREATE PROCEDURE AddParkingLotSensors @idParkingLotSensors uniqueidentifier OUTPUT, @idParkingLots uniqueidentifier, @idSensor1 uniqueidentifier, @idSensor2 uniqueidentifier, @idMovimentsDirection int, @sensorsInterval int, @isOcupationCounter bit, @idDoors int, @idDevice uniqueidentifier AS
+SET @idParkingLotSensors = NEWID()
+INSERT INTO ParkingLotSensors (idParkingLotSensors, idParkingLots, idSensor1, idSensor2, movDirection, sensorsInterval, isOcupationCounter, idDoors, idDevice)
+VALUES (@idParkingLotSensors, @idParkingLots, @idSensor1, @idSensor2, @idMovimentsDirection, @sensorsInterval, @isOcupationCounter, @idDoors, @idDevice)
+ GO 
+CREATE PROCEDURE UpdateParkingLotSensor @idParkingLotSensors uniqueidentifier, @idParkingLots uniqueidentifier, @movDirectionType int, @sensorsInterval int, @isOcupationCounter bit, @idDevice uniqueidentifier, @idDoors int AS
+UPDATE ParkingLotSensors SET idParkingLots = @idParkingLots, movDirection = @movDirectionType, sensorsInterval = @sensorsInterval, isOcupationCounter = @isOcupationCounter, idDevice = @idDevice, idDoors = @idDoors
+WHERE idParkingLotSensors = @idParkingLotSensors

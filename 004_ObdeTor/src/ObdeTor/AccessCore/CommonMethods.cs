@@ -20,7 +20,7 @@ namespace ObdeTor.AccessCore
                        query += " AND (" + asTable + @".IDDepartment IN (";
                        for (int i = 0; i < idDepartments.Rows.Count; i++)
                                query += "'" + idDepartments.Rows[i]["IDDepartment"] + "',";
-                       query = query.Substring(0, query.Length - 1);
+                       query = idDepartments.Rows.Count > 0 ? query.Substring(0, query.Length - 1) : query + "NULL";
 
                     if (AccessCore.Configs.Settings.CurrentUser.AllowedSites == 0)
                         query += ") AND " + asTable + @".IDZone = " + AccessCore.Configs.Settings.CurrentUser.AllowedZone + ")";

@@ -10,7 +10,6 @@ using ObdeTor.AccessCore;
 using ObdeTor.AccessDevices;
 
 using AccessUtils;
-using DevExpress.XtraReports.UI;
 using System.Xml.Serialization;
 
 

@@ -79,7 +79,7 @@ namespace ObdeTor.AccessDevices
 
         public bool Active
         {
-            get { return true; }
+            get { return _active; }
             set { _active = value; }
         }
 
@@ -266,6 +266,33 @@ namespace ObdeTor.AccessDevices
         #endregion
 
         #region code
+        /// <summary>
+        /// Door with its class variables reset
+        /// </summary>
+        public Doors()
+        {
+            InitializeThisClassVariables();
+        }
+
+        /// <summary>
+        /// Door of a parking lot sensor pair. Its input/output settings are not kept by this class.
+        /// </summary>
+        /// <param name="idDoorName">door name</param>
+        /// <param name="idDoors">Id of Door</param>
+        /// <param name="doorNumber">door number in the device</param>
+        /// <param name="IOBlocks">input/output blocks</param>
+        /// <param name="IOIndex">input/output index</param>
+        /// <param name="IONumIN">number of inputs</param>
+        /// <param name="IONumOUT">number of outputs</param>
+        /// <param name="portA">port A</param>
+        /// <param name="portB">port B</param>
+        /// <param name="portC">port C</param>
+        public Doors(string idDoorName, string idDoors, int doorNumber, int IOBlocks, int IOIndex, int IONumIN, int IONumOUT, int portA, int portB, int portC) : this()
+        {
+            _doorName = idDoorName;
+            _idDoor = idDoors;
+        }
+
         /// <summary>
         /// Method to reset all class variables
         /// </summary>

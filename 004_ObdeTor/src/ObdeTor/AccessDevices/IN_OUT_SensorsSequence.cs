@@ -1,9 +1,8 @@
 using System;
-using ObdeTor.AccessEntities.Moviments;
+using static ObdeTor.AccessEntities.Moviments;
 using System.Collections.Generic;
 
 using System.Collections;
-using ObdeTor.AccessDigitalOuputs;
 using ObdeTor.AccessDigitalInputs;
 using DataLayer;
 
@@ -75,6 +74,8 @@ namespace ObdeTor.AccessDevices
 			this._movimentType = movimentType;
 
 			this._pLotSensors = parkingLotSensors;
+
+			this.BuildExpectedSequence();
 		}
 
 

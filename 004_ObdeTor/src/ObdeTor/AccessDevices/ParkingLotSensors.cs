@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using ObdeTor.AccessEntities.Moviments;
+using static ObdeTor.AccessEntities.Moviments;
 using DataLayer;
 using System.Data;
 
@@ -114,7 +114,7 @@ namespace ObdeTor.AccessDevices
 					
 				auxParkingLotSensors._sensorsInterval = (int)dr["sensorsInterval"];
 				auxParkingLotSensors._isOcupationCounter = (bool)dr["isOcupationCounter"];
-				auxParkingLotSensors._idDevice = (string)dr["idDevicesParking"];
+				auxParkingLotSensors._idDevice = (string)dr["idDevice"];
 
                 auxParkingLotSensors._door = new Doors
                                             ((string)dr["idDoorName"],
@@ -174,8 +174,8 @@ namespace ObdeTor.AccessDevices
 		public string AddParkingLotSensor()
 		{
 			
-			string idNewParkingLotSensors = this.DB_AddParkingLotSensors(this.IdParkingLots,this.Sensor1.IdSensors, this.Sensor2.IdSensors,
-																((int)this.MovDirection).ToString(), this.SensorsInterval, this.IsOcupationCounter, this.IdDevice, this.Door.IdDoors);
+			string idNewParkingLotSensors = this.DB_AddParkingLotSensors(this.IdParkingLots,this.Sensor1.IdSensor, this.Sensor2.IdSensor,
+																((int)this.MovDirection).ToString(), this.SensorsInterval, this.IsOcupationCounter, this.IdDevice, this.Door.IdDoor);
 			return idNewParkingLotSensors;
 		}
 
@@ -192,7 +192,7 @@ namespace ObdeTor.AccessDevices
 		public bool UpdateParkingLotSensor()
 		{
 			int upParkLotSens = this.DB_UpdateParkingLotSensors(this.IdParkingLotSensors, this.IdParkingLots,(int)this.MovDirection, 
-				this.SensorsInterval, this.IsOcupationCounter, this.IdDevice, this.Door.IdDoors);
+				this.SensorsInterval, this.IsOcupationCounter, this.IdDevice, this.Door.IdDoor);
 
             return upParkLotSens > 0;
 		}
@@ -321,28 +321,28 @@ namespace ObdeTor.AccessDevices
 			parkingSensors.Columns.Add("idSensor1");
 			parkingSensors.Columns.Add("idSensor2");
 			parkingSensors.Columns.Add("movDirection");
-			parkingSensors.Columns.Add("sensorsInterval");
-			parkingSensors.Columns.Add("isOcupationCounter");
+			parkingSensors.Columns.Add("sensorsInterval", typeof(int));
+			parkingSensors.Columns.Add("isOcupationCounter", typeof(bool));
 			parkingSensors.Columns.Add("idDevice");
 
 			parkingSensors.Columns.Add("sensor1Code");
 			parkingSensors.Columns.Add("sensor2Code");
-			parkingSensors.Columns.Add("doorNumber");
+			parkingSensors.Columns.Add("doorNumber", typeof(int));
 			parkingSensors.Columns.Add("idDoors");
 			parkingSensors.Columns.Add("idDevicesIO");
-			parkingSensors.Columns.Add("IOBlocks");
-			parkingSensors.Columns.Add("IOIndex");
-			parkingSensors.Columns.Add("IONumIN");
-			parkingSensors.Columns.Add("IONumOUT");
+			parkingSensors.Columns.Add("IOBlocks", typeof(int));
+			parkingSensors.Columns.Add("IOIndex", typeof(int));
+			parkingSensors.Columns.Add("IONumIN", typeof(int));
+			parkingSensors.Columns.Add("IONumOUT", typeof(int));
 
 			parkingSensors.Columns.Add("idInput1");
 			parkingSensors.Columns.Add("idInput2");
-			parkingSensors.Columns.Add("sensor1Value");
-			parkingSensors.Columns.Add("sensor2Value");
+			parkingSensors.Columns.Add("sensor1Value", typeof(int));
+			parkingSensors.Columns.Add("sensor2Value", typeof(int));
 
-			parkingSensors.Columns.Add("portA");
-			parkingSensors.Columns.Add("portB");
-			parkingSensors.Columns.Add("portC");
+			parkingSensors.Columns.Add("portA", typeof(int));
+			parkingSensors.Columns.Add("portB", typeof(int));
+			parkingSensors.Columns.Add("portC", typeof(int));
 			parkingSensors.Columns.Add("idDoorName");
 
 			return parkingSensors;

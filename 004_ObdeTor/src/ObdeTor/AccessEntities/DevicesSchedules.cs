@@ -18,15 +18,16 @@ namespace ObdeTor.AccessDevices
 		private DateTime _startTime;
 		private DateTime _stopTime;
 
-		private bool _saveToDB;
+		private bool _saveToDB = true;
 		public bool SaveToDB
 		{
 			get
 			{
-				return true;
+				return _saveToDB;
 			}
 			set
 			{
+				_saveToDB = value;
 			}
 		}
 		
@@ -39,6 +40,7 @@ namespace ObdeTor.AccessDevices
 			}
 			set
 			{
+				_startTime = value;
 			}
 		}
 
@@ -50,6 +52,7 @@ namespace ObdeTor.AccessDevices
 			}
 			set
 			{
+				_stopTime = value;
 			}
 		}
 
@@ -89,7 +92,7 @@ namespace ObdeTor.AccessDevices
 				
 				if((dateMov >=dateMin) && (dateMov <=dateMax))
 				{
-					devScheduleForMov=this;
+					devScheduleForMov = new DevicesSchedules { _idDevicesSchedules = auxId, _idDevices = (string)dr["idDevices"], StartTime = dateMin, StopTime = dateMax };
 					return true;
 				
 				}
@@ -266,7 +269,7 @@ namespace ObdeTor.AccessDevices
 			string[] stop2  = new string[3];
 			string[] start3  = new string[3];
 			string[] stop3  = new string[3];
-			string[] times = buildedString.Split(';');
+			string[] times = buildedString.Replace(" AM", ":AM").Replace(" PM", ":PM").Split(';');
 			
 			start1 = times[0].Trim().Split(':');
 			stop1 = times[1].Trim().Split(':');
@@ -292,7 +295,7 @@ namespace ObdeTor.AccessDevices
 		//-------------------------------------------------------------------------
 		private static DateTime GetTime(string[] time1)
 		{
-			if(time1.Length == 3 && !time1[0].Equals("PM") && !time1[0].Equals("AM")) // viene hora en fromato 24, tiene 3 miembro
+			if(time1.Length == 3 && !time1[2].Equals("PM") && !time1[2].Equals("AM")) // viene hora en fromato 24, tiene 3 miembro
 			{
 				return new DateTime( 1977, 12, 21, int.Parse (time1[0]), int.Parse (time1[1]), int.Parse (time1[2]) );
 			}
@@ -308,10 +311,10 @@ namespace ObdeTor.AccessDevices
 					{
 						if (time1[0].Equals("12"))
 							time1[0] = "0";
-						return new DateTime (1977, 12, 21, int.Parse (time1[0]), int.Parse (time1[1]), int.Parse (time1[2]) );
+						return new DateTime (1977, 12, 21, int.Parse (time1[0]) + 12, int.Parse (time1[1]), int.Parse (time1[2]) );
 					}
 					else //AM
-						return new DateTime (1977, 12, 21, int.Parse(time1[0]), int.Parse(time1[1]), int.Parse(time1[2]) );
+						return new DateTime (1977, 12, 21, int.Parse(time1[0]) % 12, int.Parse(time1[1]), int.Parse(time1[2]) );
 				}
 						
 			}
@@ -331,10 +334,10 @@ namespace ObdeTor.AccessDevices
 					{
 						if (time1[0].Equals("12"))
 							time1[0] = "0";
-						return new DateTime (1977, 12, 21, int.Parse (time1[0]), int.Parse (time1[1]), 0 );
+						return new DateTime (1977, 12, 21, int.Parse (time1[0]) + 12, int.Parse (time1[1]), 0 );
 					}
 					else //AM
-						return new DateTime (1977, 12, 21, int.Parse(time1[0]), int.Parse(time1[1]), 0 );
+						return new DateTime (1977, 12, 21, int.Parse(time1[0]) % 12, int.Parse(time1[1]), 0 );
 				}
 						
 			}

@@ -157,7 +157,7 @@ namespace PushServer
                 string cmd = string.Format(@"SET DATEFORMAT ymd UPDATE Employees SET password = @password, updatedAt = '{0}' WHERE idEmployees = @idEmployee ", CommonDBMethods.DateTimeNowToString());
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 {
-                    SqlHelper.ExecuteNonQuery(connection, CommandType.Text, cmd, CreateParameter("@password", password), CreateParameter("@idEmployee", idEmployee));
+                    updateOut = SqlHelper.ExecuteNonQuery(connection, CommandType.Text, cmd, CreateParameter("@password", password), CreateParameter("@idEmployee", idEmployee));
                 }
 
             }
@@ -179,7 +179,7 @@ namespace PushServer
                 AccessUtils.AccessUtils.Log.Debug(cmd);
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 {
-                    SqlHelper.ExecuteNonQuery(connection, CommandType.Text, cmd, CreateParameter("@number", number), CreateParameter("@idRfidCards", idRfidCards));
+                    updateOut = SqlHelper.ExecuteNonQuery(connection, CommandType.Text, cmd, CreateParameter("@number", number), CreateParameter("@idRfidCards", idRfidCards));
                 }
 
             }
@@ -205,7 +205,7 @@ namespace PushServer
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 {
                     SqlHelper.ExecuteNonQuery(connection, CommandType.Text, cmd, CreateParameter("@number", number));
-                    SqlHelper.ExecuteNonQuery(connection, CommandType.Text, cmd2, CreateParameter("@idEmployees", idEmployees));
+                    updateOut = SqlHelper.ExecuteNonQuery(connection, CommandType.Text, cmd2, CreateParameter("@idEmployees", idEmployees));
                 }
 
             }
@@ -410,7 +410,7 @@ namespace PushServer
                 string cmd2 = string.Format(cmd, DateTime.Now.ToUniversalTime());
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 {
-                    SqlHelper.ExecuteNonQuery(connection, CommandType.Text, cmd2, CreateParameter("@state", state), CreateParameter("@result", Result), CreateParameter("@tmpID", tmpID));
+                    updateOut = SqlHelper.ExecuteNonQuery(connection, CommandType.Text, cmd2, CreateParameter("@state", state), CreateParameter("@result", Result), CreateParameter("@tmpID", tmpID));
                 }
 
             }

@@ -1,0 +1,10 @@
+namespace ObdeTor.AccessDigitalInputs
+{
+	/// <summary>
+	/// States of a digital input of a device.
+	/// </summary>
+	public enum AccessDigitalInput
+	{
+		INPUT_ON = 1
+	}
+}
