@@ -82,5 +82,134 @@ namespace ObdeTor
 			using (SqlConnection connection = new SqlConnection(DataLayerAccess.Current.SqlConnectionString))
 				return SqlHelper.ExecuteNonQuery(connection, commandType, commandText, Array.ConvertAll(parameters, p => (SqlParameter)p));
 		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Results of the commands: an error, one row, no row; the name of the
+		/// tables that the entities fill.
+		/// </summary>
+		//-------------------------------------------------------------------------
+		public const int ERROR = (int)DataLayerAccess.QueryResult.ERROR;
+		public const int OK = 1;
+		public const int NO_AFFECTED = 0;
+		public const string TA_GATE = "Gates";
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Rows affected by the last command, and whether the last command failed.
+		/// </summary>
+		//-------------------------------------------------------------------------
+		protected int _linesAffected;
+		public bool HasError { get; protected set; }
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Writes "@" before the names of (name, value) pairs that lack it.
+		/// </summary>
+		/// <param name="nameValue">name, value, name, value...</param>
+		/// <returns>the pairs with "@name"</returns>
+		//-------------------------------------------------------------------------
+		private static object[] SqlNames(object[] nameValue)
+		{
+			object[] named = (object[])nameValue.Clone();
+			for (int i = 0; i < named.Length; i += 2)
+				named[i] = "@" + ((string)named[i]).TrimStart('@');
+			return named;
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Runs a stored procedure and gets its rows.
+		/// </summary>
+		/// <param name="storeProcedure">name of the procedure</param>
+		/// <param name="nameValue">its parameters: name, value, ...</param>
+		/// <returns>the rows (empty on error)</returns>
+		//-------------------------------------------------------------------------
+		protected DataTable ExecuteDataTableStoreProcedure(string storeProcedure, params object[] nameValue)
+		{
+			return DataLayerAccess.ExecuteReaderDT(storeProcedure, SqlNames(nameValue));
+		}
+
+		protected DataTable ExecuteDataTableStoreProcedure(StoreProcedure storeProcedure)
+		{
+			return ExecuteDataTableStoreProcedure(storeProcedure.Name, storeProcedure.NameValue.ToArray());
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Runs a stored procedure that changes rows.
+		/// </summary>
+		/// <param name="storeProcedure">name of the procedure</param>
+		/// <param name="nameValue">its parameters: name, value, ...</param>
+		/// <returns>rows affected, or ERROR</returns>
+		//-------------------------------------------------------------------------
+		protected int ExecuteNonQueryStoreProcedure(string storeProcedure, params object[] nameValue)
+		{
+			_linesAffected = DataLayerAccess.ExecuteNonQuery(storeProcedure, SqlNames(nameValue));
+			HasError = _linesAffected == ERROR;
+			return _linesAffected;
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Runs a stored procedure and gets its first value (the new id).
+		/// </summary>
+		/// <param name="storeProcedure">name of the procedure</param>
+		/// <param name="nameValue">its parameters: name, value, ...</param>
+		/// <returns>the value as text, or null</returns>
+		//-------------------------------------------------------------------------
+		protected string ExecuteScalarStoreProcedure(string storeProcedure, params object[] nameValue)
+		{
+			return DataLayerAccess.ExecuteScalarNull(storeProcedure, SqlNames(nameValue));
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Runs a text query and gets its rows.
+		/// </summary>
+		/// <param name="sql">the query</param>
+		/// <returns>the rows, or null on error</returns>
+		//-------------------------------------------------------------------------
+		protected DataTable ExecuteDataTable(string sql)
+		{
+			DataTable table = DataLayerAccess.Current.SelectQuery(sql);
+			HasError = table == null;
+			return table;
+		}
+
+		protected DataTable ExecuteDataTable(SQLCommand command)
+		{
+			DataTable table = new DataTable();
+			try
+			{
+				using (SqlConnection connection = new SqlConnection(DataLayerAccess.Current.SqlConnectionString))
+				{
+					command.Command.Connection = connection;
+					new SqlDataAdapter(command.Command).Fill(table);
+				}
+				HasError = false;
+				return table;
+			}
+			catch (Exception e)
+			{
+				AccessUtils.AccessUtils.Log.Error("ExecuteDataTable: " + e.Message, e);
+				HasError = true;
+				return null;
+			}
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Runs a text command that changes rows.
+		/// </summary>
+		/// <param name="command">the command and its parameters</param>
+		/// <returns>rows affected, or ERROR</returns>
+		//-------------------------------------------------------------------------
+		protected int ExecuteNonQuery(SQLCommand command)
+		{
+			_linesAffected = DataLayerAccess.Current.ExecuteNonQuery(command.Command);
+			HasError = _linesAffected == ERROR;
+			return _linesAffected;
+		}
 	}
 }
