@@ -926,6 +926,7 @@ namespace ObdeTor.AccessDevices
             PCboxTV = 52,
             Raspberry = 53,
             Melnonex = 54,
+            Matrix = 55,
         }
     }
 }

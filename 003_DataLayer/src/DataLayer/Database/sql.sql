@@ -660,3 +660,331 @@ VALUES (@idParkingLotSensors, @idParkingLots, @idSensor1, @idSensor2, @idMovimen
 CREATE PROCEDURE UpdateParkingLotSensor @idParkingLotSensors uniqueidentifier, @idParkingLots uniqueidentifier, @movDirectionType int, @sensorsInterval int, @isOcupationCounter bit, @idDevice uniqueidentifier, @idDoors int AS
 UPDATE ParkingLotSensors SET idParkingLots = @idParkingLots, movDirection = @movDirectionType, sensorsInterval = @sensorsInterval, isOcupationCounter = @isOcupationCounter, idDevice = @idDevice, idDoors = @idDoors
 WHERE idParkingLotSensors = @idParkingLotSensors
+ GO 
+ALTER TABLE Departments ADD idFather uniqueidentifier NULL, description nvarchar(255) NULL
+ GO 
+CREATE TABLE UsersDepartments (
+    idUsersDepartment nvarchar(36) NOT NULL PRIMARY KEY DEFAULT (NEWID()),
+    idUsers nvarchar(36) NOT NULL,
+    idDepartments nvarchar(36) NULL
+)
+ GO 
+CREATE PROCEDURE AddDepartments @idFather nvarchar(36), @name nvarchar(100), @description nvarchar(255), @id nvarchar(36) AS
+IF @idFather = '' SET @idFather = NULL
+IF @id IS NULL OR @id = '' SET @id = NEWID()
+INSERT INTO Departments (idDepartments, idFather, name, description) VALUES (@id, @idFather, @name, @description)
+SELECT CAST(idDepartments AS nvarchar(36)) AS idDepartments FROM Departments WHERE idDepartments = @id
+ GO 
+CREATE PROCEDURE ChangeDepartments @idDepartments uniqueidentifier, @idFather nvarchar(36), @name nvarchar(100), @description nvarchar(255) AS
+IF @idFather = '' SET @idFather = NULL
+UPDATE Departments SET idFather = @idFather, name = @name, description = @description WHERE idDepartments = @idDepartments
+ GO 
+CREATE PROCEDURE DelDepartments @idDepartments uniqueidentifier AS
+DELETE FROM Departments WHERE idDepartments = @idDepartments
+ GO 
+CREATE PROCEDURE GetDepartamentName @idDepartments uniqueidentifier AS
+SELECT name FROM Departments WHERE idDepartments = @idDepartments
+ GO 
+CREATE PROCEDURE GetDepartamentByName @name nvarchar(100) AS
+SELECT TOP 1 CAST(idDepartments AS nvarchar(36)) AS idDepartments, CAST(idFather AS nvarchar(36)) AS idFather, name, description FROM Departments WHERE name = @name
+ GO 
+CREATE PROCEDURE GetAllDepartments @idDepartments uniqueidentifier AS
+SELECT CAST(idDepartments AS nvarchar(36)) AS idDepartments, CAST(idFather AS nvarchar(36)) AS idFather, name, description FROM Departments
+WHERE @idDepartments IS NULL OR idDepartments = @idDepartments ORDER BY name
+ GO 
+CREATE PROCEDURE GetUsersDepartmentsBy @idUsers nvarchar(36) AS
+SELECT ud.idUsersDepartment, ud.idUsers, ud.idDepartments, d.name FROM UsersDepartments ud INNER JOIN Departments d ON d.idDepartments = ud.idDepartments
+WHERE ud.idUsers = @idUsers ORDER BY d.name
+ GO 
+CREATE PROCEDURE AddUsersDepartment @idUsers nvarchar(36), @idDepartments nvarchar(36) AS
+INSERT INTO UsersDepartments (idUsers, idDepartments) VALUES (@idUsers, @idDepartments)
+ GO 
+CREATE PROCEDURE ChangeUsersDepartment @idUsersDepartment nvarchar(36), @idUsers nvarchar(36), @idDepartments nvarchar(36) AS
+UPDATE UsersDepartments SET idUsers = @idUsers, idDepartments = @idDepartments WHERE idUsersDepartment = @idUsersDepartment
+ GO 
+CREATE PROCEDURE DelUsersDepartment @idUsers nvarchar(36) AS
+DELETE FROM UsersDepartments WHERE idUsers = @idUsers
+ GO 
+CREATE TABLE Holidays (
+    idHolidays nvarchar(36) NOT NULL PRIMARY KEY DEFAULT (NEWID()),
+    day int NOT NULL,
+    month int NOT NULL,
+    year int NOT NULL,
+    fixe bit NOT NULL,
+    name nvarchar(100) NOT NULL,
+    description nvarchar(255) NULL
+)
+ GO 
+CREATE PROCEDURE GetHoliday @idHolidays nvarchar(36) AS
+SELECT * FROM Holidays WHERE idHolidays = @idHolidays
+ GO 
+CREATE PROCEDURE AddHoliday @day int, @month int, @year int, @fixe bit, @name nvarchar(100), @description nvarchar(255) AS
+INSERT INTO Holidays (day, month, year, fixe, name, description) VALUES (@day, @month, @year, @fixe, @name, @description)
+ GO 
+CREATE PROCEDURE ChangeHoliday @idHolidays nvarchar(36), @day int, @month int, @year int, @fixe bit, @name nvarchar(100), @description nvarchar(255) AS
+UPDATE Holidays SET day = @day, month = @month, year = @year, fixe = @fixe, name = @name, description = @description WHERE idHolidays = @idHolidays
+ GO 
+CREATE PROCEDURE DelHoliday @idHolidays nvarchar(36) AS
+DELETE FROM Holidays WHERE idHolidays = @idHolidays
+ GO 
+CREATE TABLE Functions (
+    idFunctions nvarchar(36) NOT NULL PRIMARY KEY DEFAULT (NEWID()),
+    name nvarchar(100) NOT NULL
+)
+ GO 
+CREATE TABLE Gates (
+    idGates nvarchar(36) NOT NULL PRIMARY KEY,
+    name nvarchar(100) NOT NULL,
+    openMonday bit NOT NULL, openGateTimeMonday datetime NULL, closeGateTimeMonday datetime NULL,
+    openTuesday bit NOT NULL, openGateTimeTuesday datetime NULL, closeGateTimeTuesday datetime NULL,
+    openWednesday bit NOT NULL, openGateTimeWednesday datetime NULL, closeGateTimeWednesday datetime NULL,
+    openThursday bit NOT NULL, openGateTimeThursday datetime NULL, closeGateTimeThursday datetime NULL,
+    openFriday bit NOT NULL, openGateTimeFriday datetime NULL, closeGateTimeFriday datetime NULL,
+    openSaturday bit NOT NULL, openGateTimeSaturday datetime NULL, closeGateTimeSaturday datetime NULL,
+    openSunday bit NOT NULL, openGateTimeSunday datetime NULL, closeGateTimeSunday datetime NULL,
+    idDeviceOpen nvarchar(36) NULL,
+    relayOpen nvarchar(50) NULL,
+    idDeviceClose nvarchar(36) NULL,
+    relayClose nvarchar(50) NULL,
+    openHolidays bit NOT NULL,
+    openTime int NOT NULL,
+    entryMinutes int NOT NULL,
+    exitMinutes int NOT NULL,
+    numberEntries int NOT NULL,
+    numberExits int NOT NULL,
+    idTimeZones nvarchar(36) NULL,
+    lastOpen datetime NULL,
+    lastClose datetime NULL
+)
+ GO 
+CREATE TABLE GatesReaders (
+    idGatesReaders nvarchar(36) NOT NULL PRIMARY KEY DEFAULT (NEWID()),
+    idGates nvarchar(36) NOT NULL,
+    idDevices nvarchar(36) NOT NULL,
+    idMovimentsDirection int NOT NULL
+)
+ GO 
+CREATE PROCEDURE GetGates AS
+SELECT * FROM Gates ORDER BY name
+ GO 
+CREATE PROCEDURE GetGatesById @idGates nvarchar(36) AS
+SELECT * FROM Gates WHERE idGates = @idGates
+ GO 
+CREATE PROCEDURE GetGatesReadersByGates @idGates nvarchar(36) AS
+SELECT * FROM GatesReaders WHERE idGates = @idGates
+ GO 
+CREATE PROCEDURE GetGatesByDevice @idDevices nvarchar(36) AS
+SELECT * FROM Gates WHERE idDeviceOpen = @idDevices OR idDeviceClose = @idDevices OR idGates IN (SELECT idGates FROM GatesReaders WHERE idDevices = @idDevices)
+ GO 
+CREATE PROCEDURE GetGatesDetailsByDevice @idDevices nvarchar(36) AS
+SELECT g.*, r.idDevices, r.idMovimentsDirection FROM Gates g INNER JOIN GatesReaders r ON r.idGates = g.idGates WHERE r.idDevices = @idDevices
+ GO 
+CREATE PROCEDURE AddGate @name nvarchar(100),
+    @openMonday bit, @openGateTimeMonday datetime, @closeGateTimeMonday datetime, @openTuesday bit, @openGateTimeTuesday datetime, @closeGateTimeTuesday datetime,
+    @openWednesday bit, @openGateTimeWednesday datetime, @closeGateTimeWednesday datetime, @openThursday bit, @openGateTimeThursday datetime, @closeGateTimeThursday datetime,
+    @openFriday bit, @openGateTimeFriday datetime, @closeGateTimeFriday datetime, @openSaturday bit, @openGateTimeSaturday datetime, @closeGateTimeSaturday datetime,
+    @openSunday bit, @openGateTimeSunday datetime, @closeGateTimeSunday datetime,
+    @idDeviceOpen nvarchar(36), @relayOpen nvarchar(50), @idDeviceClose nvarchar(36), @relayClose nvarchar(50), @openHolidays bit, @openTime int,
+    @entryMinutes int, @exitMinutes int, @numberEntries int, @numberExits int, @idTimeZones nvarchar(36) AS
+DECLARE @idGates nvarchar(36)
+SET @idGates = NEWID()
+INSERT INTO Gates (idGates, name, openMonday, openGateTimeMonday, closeGateTimeMonday, openTuesday, openGateTimeTuesday, closeGateTimeTuesday,
+    openWednesday, openGateTimeWednesday, closeGateTimeWednesday, openThursday, openGateTimeThursday, closeGateTimeThursday,
+    openFriday, openGateTimeFriday, closeGateTimeFriday, openSaturday, openGateTimeSaturday, closeGateTimeSaturday, openSunday, openGateTimeSunday, closeGateTimeSunday,
+    idDeviceOpen, relayOpen, idDeviceClose, relayClose, openHolidays, openTime, entryMinutes, exitMinutes, numberEntries, numberExits, idTimeZones)
+VALUES (@idGates, @name, @openMonday, @openGateTimeMonday, @closeGateTimeMonday, @openTuesday, @openGateTimeTuesday, @closeGateTimeTuesday,
+    @openWednesday, @openGateTimeWednesday, @closeGateTimeWednesday, @openThursday, @openGateTimeThursday, @closeGateTimeThursday,
+    @openFriday, @openGateTimeFriday, @closeGateTimeFriday, @openSaturday, @openGateTimeSaturday, @closeGateTimeSaturday, @openSunday, @openGateTimeSunday, @closeGateTimeSunday,
+    @idDeviceOpen, @relayOpen, @idDeviceClose, @relayClose, @openHolidays, @openTime, @entryMinutes, @exitMinutes, @numberEntries, @numberExits, @idTimeZones)
+SELECT @idGates
+ GO 
+CREATE PROCEDURE UpdateGate @idGates nvarchar(36), @name nvarchar(100),
+    @openMonday bit, @openGateTimeMonday datetime, @closeGateTimeMonday datetime, @openTuesday bit, @openGateTimeTuesday datetime, @closeGateTimeTuesday datetime,
+    @openWednesday bit, @openGateTimeWednesday datetime, @closeGateTimeWednesday datetime, @openThursday bit, @openGateTimeThursday datetime, @closeGateTimeThursday datetime,
+    @openFriday bit, @openGateTimeFriday datetime, @closeGateTimeFriday datetime, @openSaturday bit, @openGateTimeSaturday datetime, @closeGateTimeSaturday datetime,
+    @openSunday bit, @openGateTimeSunday datetime, @closeGateTimeSunday datetime,
+    @idDeviceOpen nvarchar(36), @relayOpen nvarchar(50), @idDeviceClose nvarchar(36), @relayClose nvarchar(50), @openHolidays bit, @openTime int,
+    @entryMinutes int, @exitMinutes int, @numberEntries int, @numberExits int, @idTimeZones nvarchar(36) AS
+UPDATE Gates SET name = @name, openMonday = @openMonday, openGateTimeMonday = @openGateTimeMonday, closeGateTimeMonday = @closeGateTimeMonday,
+    openTuesday = @openTuesday, openGateTimeTuesday = @openGateTimeTuesday, closeGateTimeTuesday = @closeGateTimeTuesday,
+    openWednesday = @openWednesday, openGateTimeWednesday = @openGateTimeWednesday, closeGateTimeWednesday = @closeGateTimeWednesday,
+    openThursday = @openThursday, openGateTimeThursday = @openGateTimeThursday, closeGateTimeThursday = @closeGateTimeThursday,
+    openFriday = @openFriday, openGateTimeFriday = @openGateTimeFriday, closeGateTimeFriday = @closeGateTimeFriday,
+    openSaturday = @openSaturday, openGateTimeSaturday = @openGateTimeSaturday, closeGateTimeSaturday = @closeGateTimeSaturday,
+    openSunday = @openSunday, openGateTimeSunday = @openGateTimeSunday, closeGateTimeSunday = @closeGateTimeSunday,
+    idDeviceOpen = @idDeviceOpen, relayOpen = @relayOpen, idDeviceClose = @idDeviceClose, relayClose = @relayClose, openHolidays = @openHolidays, openTime = @openTime,
+    entryMinutes = @entryMinutes, exitMinutes = @exitMinutes, numberEntries = @numberEntries, numberExits = @numberExits, idTimeZones = @idTimeZones
+WHERE idGates = @idGates
+ GO 
+CREATE PROCEDURE DelGates @idGates nvarchar(36) AS
+DELETE FROM Gates WHERE idGates = @idGates
+ GO 
+CREATE PROCEDURE AddGateReader @idGates nvarchar(36), @idDevices nvarchar(36), @idMovimentsDirection int AS
+INSERT INTO GatesReaders (idGates, idDevices, idMovimentsDirection) VALUES (@idGates, @idDevices, @idMovimentsDirection)
+ GO 
+CREATE PROCEDURE DelGateReader @idGates nvarchar(36) AS
+DELETE FROM GatesReaders WHERE idGates = @idGates
+ GO 
+CREATE PROCEDURE UpdateGateLastOpen @idGates nvarchar(36), @lastOpen datetime AS
+UPDATE Gates SET lastOpen = @lastOpen WHERE idGates = @idGates
+ GO 
+CREATE PROCEDURE UpdateGateLastClose @idGates nvarchar(36), @lastOpen datetime AS
+UPDATE Gates SET lastClose = @lastOpen WHERE idGates = @idGates
+ GO 
+ALTER TABLE LprInfoReceived ADD idEmployees uniqueidentifier NULL, idVisitors uniqueidentifier NULL, idMoviments nvarchar(36) NULL
+ GO 
+CREATE PROCEDURE AddLprInfoReceived @filename nvarchar(255), @picture varbinary(max), @plate nvarchar(50), @idDevices uniqueidentifier AS
+DECLARE @idLprInfoReceived uniqueidentifier
+SET @idLprInfoReceived = NEWID()
+INSERT INTO LprInfoReceived (idLprInfoReceived, [date], plate, imageName, imageBytes, idDevices, createdAt)
+VALUES (@idLprInfoReceived, GETDATE(), @plate, @filename, @picture, @idDevices, GETDATE())
+SELECT @idLprInfoReceived
+ GO 
+CREATE PROCEDURE UpdateLprInfoReceived @idLprInfoReceived uniqueidentifier, @idEmployees uniqueidentifier, @idVisitors uniqueidentifier, @idMoviments nvarchar(36) AS
+UPDATE LprInfoReceived SET idEmployees = @idEmployees, idVisitors = @idVisitors, idMoviments = @idMoviments, plateProcessed = 1 WHERE idLprInfoReceived = @idLprInfoReceived
+ GO 
+CREATE PROCEDURE GetLprInfoReceived @startDate datetime, @endDate datetime, @topMovements int, @option int AS
+SELECT TOP (@topMovements) * FROM LprInfoReceived WHERE [date] BETWEEN @startDate AND @endDate
+    AND (@option = 1 OR (@option = 2 AND idEmployees IS NOT NULL) OR (@option = 3 AND idVisitors IS NOT NULL) OR (@option = 4 AND idEmployees IS NULL AND idVisitors IS NULL))
+ORDER BY [date] DESC
+ GO 
+CREATE PROCEDURE GetLprInfoReceivedEmployees @startDate datetime, @endDate datetime, @topMovements int AS
+SELECT TOP (@topMovements) * FROM LprInfoReceived WHERE [date] BETWEEN @startDate AND @endDate AND idEmployees IS NOT NULL ORDER BY [date] DESC
+ GO 
+CREATE PROCEDURE GetLprInfoReceivedVisitors @startDate datetime, @endDate datetime, @topMovements int AS
+SELECT TOP (@topMovements) * FROM LprInfoReceived WHERE [date] BETWEEN @startDate AND @endDate AND idVisitors IS NOT NULL ORDER BY [date] DESC
+ GO 
+CREATE PROCEDURE GetLprInfoReceivedUnknown @startDate datetime, @endDate datetime, @topMovements int AS
+SELECT TOP (@topMovements) * FROM LprInfoReceived WHERE [date] BETWEEN @startDate AND @endDate AND idEmployees IS NULL AND idVisitors IS NULL ORDER BY [date] DESC
+ GO 
+CREATE PROCEDURE GetLprInfoReceivedTotal @startDate datetime, @endDate datetime, @option int AS
+SELECT COUNT(*) FROM LprInfoReceived WHERE [date] BETWEEN @startDate AND @endDate
+    AND (@option = 1 OR (@option = 2 AND idEmployees IS NOT NULL) OR (@option = 3 AND idVisitors IS NOT NULL) OR (@option = 4 AND idEmployees IS NULL AND idVisitors IS NULL))
+ GO 
+CREATE PROCEDURE GetEmployeeLprInfoReceived @idEmployees uniqueidentifier, @startDate datetime, @endDate datetime AS
+SELECT * FROM LprInfoReceived WHERE idEmployees = @idEmployees AND [date] BETWEEN @startDate AND @endDate ORDER BY [date] DESC
+ GO 
+CREATE PROCEDURE GetVisitorLprInfoReceived @idVisitors uniqueidentifier, @startDate datetime, @endDate datetime AS
+SELECT * FROM LprInfoReceived WHERE idVisitors = @idVisitors AND [date] BETWEEN @startDate AND @endDate ORDER BY [date] DESC
+ GO 
+CREATE TABLE Faces (
+    idFaces nvarchar(36) NOT NULL PRIMARY KEY DEFAULT (NEWID()),
+    idEmployees nvarchar(36) NOT NULL,
+    [Index] int NOT NULL,
+    Template varbinary(max) NULL,
+    Active bit NOT NULL,
+    TemplateBytes varbinary(max) NULL,
+    NumOfTemplate int NULL,
+    Flag int NULL,
+    ImageLen int NULL,
+    ImageData varbinary(max) NULL
+)
+ GO 
+CREATE TABLE VisitorsFaces (
+    idVisitorsFaces nvarchar(36) NOT NULL PRIMARY KEY DEFAULT (NEWID()),
+    idVisitors nvarchar(36) NOT NULL,
+    [Index] int NOT NULL,
+    Template varbinary(max) NULL,
+    Active bit NOT NULL
+)
+ GO 
+CREATE PROCEDURE AddFacesFromSoftware @idEmployees nvarchar(36), @Index int, @Template nvarchar(max), @Active bit, @TemplateBytes varbinary(max), @NumOfTemplate int, @Flag int, @ImageLen int, @ImageData varbinary(max) AS
+INSERT INTO Faces (idEmployees, [Index], Template, Active, TemplateBytes, NumOfTemplate, Flag, ImageLen, ImageData)
+VALUES (@idEmployees, @Index, CONVERT(varbinary(max), @Template), @Active, @TemplateBytes, @NumOfTemplate, @Flag, @ImageLen, @ImageData)
+ GO 
+CREATE PROCEDURE UpdateFaceFromSoftware @idFaces nvarchar(36), @Index int, @Template nvarchar(max), @Active bit, @TemplateBytes varbinary(max), @NumOfTemplate int, @Flag int, @ImageLen int, @ImageData varbinary(max) AS
+UPDATE Faces SET [Index] = @Index, Template = CONVERT(varbinary(max), @Template), Active = @Active, TemplateBytes = @TemplateBytes, NumOfTemplate = @NumOfTemplate, Flag = @Flag, ImageLen = @ImageLen, ImageData = @ImageData
+WHERE idFaces = @idFaces
+ GO 
+CREATE PROCEDURE AddFace @idEmployees nvarchar(36), @Index int, @Template nvarchar(max), @Active bit AS
+INSERT INTO Faces (idEmployees, [Index], Template, Active) VALUES (@idEmployees, @Index, CONVERT(varbinary(max), @Template), @Active)
+ GO 
+CREATE PROCEDURE UpdateFace @idFaces nvarchar(36), @Index int, @Template nvarchar(max), @Active bit AS
+UPDATE Faces SET [Index] = @Index, Template = CONVERT(varbinary(max), @Template), Active = @Active WHERE idFaces = @idFaces
+ GO 
+CREATE PROCEDURE DelAllEmployeeFaceFromSoftware @idEmployees nvarchar(36) AS
+DELETE FROM Faces WHERE idEmployees = @idEmployees
+ GO 
+CREATE PROCEDURE GetRelationShipEmployeesFaceFromSoftware @idEmployees nvarchar(36) AS
+SELECT idFaces, idEmployees FROM Faces WHERE idEmployees = @idEmployees
+ GO 
+CREATE PROCEDURE DelEmployeeFaceFromSoftware @idEmployees nvarchar(36), @idFaces nvarchar(36) AS
+DELETE FROM Faces WHERE idEmployees = @idEmployees AND idFaces = @idFaces
+ GO 
+CREATE PROCEDURE DelFaceFromSoftware @idFaces nvarchar(36) AS
+DELETE FROM Faces WHERE idFaces = @idFaces
+ GO 
+CREATE PROCEDURE GetEmployeeFaceFromSoftware @idEmployees nvarchar(36) AS
+SELECT * FROM Faces WHERE idEmployees = @idEmployees ORDER BY [Index]
+ GO 
+CREATE PROCEDURE GetFaceFromSoftware @idFaces nvarchar(36) AS
+SELECT * FROM Faces WHERE idFaces = @idFaces
+ GO 
+CREATE PROCEDURE AddVisitorsFace @idVisitors nvarchar(36), @Index int, @Template nvarchar(max), @Active bit AS
+INSERT INTO VisitorsFaces (idVisitors, [Index], Template, Active) VALUES (@idVisitors, @Index, CONVERT(varbinary(max), @Template), @Active)
+ GO 
+CREATE PROCEDURE AddVisitorFace @idVisitors nvarchar(36), @Index int, @Template nvarchar(max), @Active bit AS
+INSERT INTO VisitorsFaces (idVisitors, [Index], Template, Active) VALUES (@idVisitors, @Index, CONVERT(varbinary(max), @Template), @Active)
+ GO 
+CREATE PROCEDURE UpdateVisitorsFace @idVisitorsFaces nvarchar(36), @Index int, @Template nvarchar(max), @Active bit AS
+UPDATE VisitorsFaces SET [Index] = @Index, Template = CONVERT(varbinary(max), @Template), Active = @Active WHERE idVisitorsFaces = @idVisitorsFaces
+ GO 
+CREATE PROCEDURE UpdateVisitorFace @idVisitorsFaces nvarchar(36), @Index int, @Template nvarchar(max), @Active bit AS
+UPDATE VisitorsFaces SET [Index] = @Index, Template = CONVERT(varbinary(max), @Template), Active = @Active WHERE idVisitorsFaces = @idVisitorsFaces
+ GO 
+CREATE PROCEDURE DelVisitorsFace @idVisitorsFaces nvarchar(36) AS
+DELETE FROM VisitorsFaces WHERE idVisitorsFaces = @idVisitorsFaces
+ GO 
+CREATE PROCEDURE GetVisitorFace @idVisitors nvarchar(36) AS
+SELECT * FROM VisitorsFaces WHERE idVisitors = @idVisitors ORDER BY [Index]
+ GO 
+CREATE PROCEDURE DelAllVisitorsFaces @idVisitors nvarchar(36) AS
+DELETE FROM VisitorsFaces WHERE idVisitors = @idVisitors
+ GO 
+CREATE TABLE ParkingLots (
+    idParkingLots nvarchar(36) NOT NULL PRIMARY KEY,
+    name nvarchar(100) NOT NULL,
+    description nvarchar(255) NOT NULL,
+    maxCapacity int NOT NULL,
+    actualOcupation int NOT NULL,
+    active bit NOT NULL
+)
+ GO 
+CREATE TABLE ParkingLotsSensors (
+    idParkingLotsSensors nvarchar(36) NOT NULL PRIMARY KEY DEFAULT (NEWID()),
+    idParkingLots nvarchar(36) NOT NULL,
+    idDevices nvarchar(36) NULL,
+    sensorDescription nvarchar(255) NULL,
+    idDIns nvarchar(36) NULL,
+    identifyStatus bit NOT NULL,
+    status bit NOT NULL,
+    active bit NOT NULL,
+    passesCount bigint NOT NULL DEFAULT ((0))
+)
+ GO 
+CREATE PROCEDURE GetParkingLot @idParkingLots nvarchar(36) AS
+SELECT * FROM ParkingLots WHERE idParkingLots = @idParkingLots
+ GO 
+CREATE PROCEDURE GetParkingsLots @showInactive bit AS
+SELECT * FROM ParkingLots WHERE active = 1 OR @showInactive = 1 ORDER BY name
+ GO 
+CREATE PROCEDURE AddParkingLot @name nvarchar(100), @description nvarchar(255), @maxCapacity int, @actualOcupation int, @active bit AS
+DECLARE @idParkingLots nvarchar(36)
+SET @idParkingLots = NEWID()
+INSERT INTO ParkingLots (idParkingLots, name, description, maxCapacity, actualOcupation, active) VALUES (@idParkingLots, @name, @description, @maxCapacity, @actualOcupation, @active)
+SELECT @idParkingLots
+ GO 
+CREATE PROCEDURE UpdateParkingLot @idParkingLots nvarchar(36), @name nvarchar(100), @description nvarchar(255), @maxCapacity int, @actualOcupation int = NULL, @active bit AS
+UPDATE ParkingLots SET name = @name, description = @description, maxCapacity = @maxCapacity, actualOcupation = ISNULL(@actualOcupation, actualOcupation), active = @active
+WHERE idParkingLots = @idParkingLots
+ GO 
+CREATE PROCEDURE UpdateParkingLotOccupation @idParkingLots nvarchar(36), @actualOcupation int AS
+UPDATE ParkingLots SET actualOcupation = @actualOcupation WHERE idParkingLots = @idParkingLots
+ GO 
+CREATE PROCEDURE GetParkingLotByDevice @idDevices nvarchar(36) AS
+SELECT TOP 1 p.* FROM ParkingLots p INNER JOIN ParkingLotsSensors s ON s.idParkingLots = p.idParkingLots WHERE s.idDevices = @idDevices
+ GO 
+CREATE PROCEDURE GetParkingLotBySensorId @idParkingLotsSensors nvarchar(36) AS
+SELECT p.idParkingLots, p.name, p.description, p.maxCapacity, p.actualOcupation, s.idParkingLotsSensors, s.idDevices, s.sensorDescription, s.idDIns, s.identifyStatus, s.status, s.active, s.passesCount
+FROM ParkingLots p INNER JOIN ParkingLotsSensors s ON s.idParkingLots = p.idParkingLots
+WHERE s.idParkingLotsSensors = @idParkingLotsSensors OR s.idParkingLots = @idParkingLotsSensors

@@ -20,6 +20,9 @@ namespace ObdeTor.AccessDevices
 		private MovDirectionType _movDirection;
 		private int _sensorsInterval;
 		private bool _isOcupationCounter;
+		private bool _identifyStatus;
+		private bool _status;
+		private bool _active;
 
 		private Doors _door;
 		public Doors Door
@@ -470,6 +473,43 @@ namespace ObdeTor.AccessDevices
 				"@isOcupationCounter",isOcupationCounter,
 				"@idDevice", idDevice,
                 "@idDoors", idDoor);
+		}
+
+		public ParkingLotSensors()
+		{
+		}
+
+		//-------------------------------------------------------------------
+		/// <summary>
+		/// An occupation sensor of a parking lot: a digital input of a device
+		/// that reads a car on its place (the parking lots count their places
+		/// with it).
+		/// </summary>
+		//-------------------------------------------------------------------
+		public ParkingLotSensors(string idParkingLots, string idParkingLotSensors, string idDevice, string description,
+			string idDIns, bool identifyStatus, bool status, bool active, long passesCount)
+		{
+			this._idParkingLots = idParkingLots;
+			this._idParkingLotSensors = idParkingLotSensors;
+			this._idDevice = idDevice;
+			this._identifyStatus = identifyStatus;
+			this._status = status;
+			this._active = active;
+		}
+
+		//-------------------------------------------------------------------
+		/// <summary>
+		/// What the sensor reads (true: taken), and whether the place counts as
+		/// taken (an active sensor that identifies the status and reads a car).
+		/// </summary>
+		//-------------------------------------------------------------------
+		public bool Status
+		{
+			get { return this._status; }
+		}
+		public bool Ocupation
+		{
+			get { return this._active && this._identifyStatus && this._status; }
 		}
 	}
 }

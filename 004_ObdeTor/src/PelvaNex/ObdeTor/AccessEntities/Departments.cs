@@ -1,9 +1,8 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using AccessData;
 using DataLayer;
-using ObdeTor.AccessDevices.Devices;
+using static ObdeTor.AccessDevices.Devices;
 
 namespace ObdeTor.AccessEntities
 {
@@ -12,6 +11,9 @@ namespace ObdeTor.AccessEntities
     /// </summary>
     public class Departments : AccessTrack
     {
+        // The filter of the departments' movement counts (Moviments.GetCountAccessMovsFilterOption).
+        public enum DepartFilterOption { }
+
         //SQL's
         private string SQL_GET_UserDepartments = "Select * from dbo.GetUserDepartments(@idUser) ORDER BY [order]";
         private string SQL_GET_ALL_DepartmentsAccessZones = "SELECT top 500 * FROM dbo.Departments de inner join UsersDepartments ud on ud.idDepartments = de.idDepartments Where [ACTIVE] = 1 and idUsers = @idUser ORDER BY [order]";

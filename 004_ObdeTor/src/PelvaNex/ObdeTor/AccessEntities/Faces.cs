@@ -3,8 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using DataLayer;
-using AccessData;
-using ObdeTor.AccessDevices.Devices;
+using static ObdeTor.AccessDevices.Devices;
 using System.Security.Cryptography;
 
 namespace ObdeTor.AccessEntities

@@ -1,10 +1,10 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Data.SqlClient;
 using Microsoft.ApplicationBlocks.Data;
-using AccessData;
 using DataLayer;
-using VisitorManager;
+using ParkingLotSensor = ObdeTor.AccessDevices.ParkingLotSensors;
 using System.ComponentModel;
 
 namespace ObdeTor.AccessEntities
@@ -89,7 +89,7 @@ namespace ObdeTor.AccessEntities
             if (dataRow == null)
             {
                 // Loads the default parking record
-                dataRow = DB_GetAllParkingLots(true).Rows[0];
+                dataRow = DB_GetAllParkingLots(true).Select().FirstOrDefault();
 
                 if (dataRow == null)
                     return false;
@@ -126,7 +126,7 @@ namespace ObdeTor.AccessEntities
             if (idParkingLots == "")
             {
                 // Loads the default parking record
-                dataRow = DB_GetAllParkingLots(true).Rows[0];
+                dataRow = DB_GetAllParkingLots(true).Select().FirstOrDefault();
                 if (dataRow == null)
                     return false;
             }
