@@ -46,8 +46,12 @@ namespace Tests
             Assert.True(departments.HasDepartment(north, "Retail"));
             Assert.False(departments.HasDepartment(sales, "Retail"));
 
-            // Deleting the father leaves the child at the root.
+            Sql(db, $"INSERT INTO Employees (number, name, idDepartment) VALUES (7, 'Ann', '{sales}')");
+            Assert.Equal("Ann", departments.HasEmployees(sales));
+
+            // Deleting the father leaves the child at the root and its employees without department.
             Assert.Equal(1, departments.DelDepartment(sales));
+            Assert.Equal("", departments.HasEmployees(sales));
             Assert.Empty(departments.GetDepartmentsDetails(sales).Rows);
             Assert.Equal(DBNull.Value, departments.GetDepartmentsDetails(north).Rows[0]["idFather"]);
             Assert.Equal(1, departments.DelDepartment(north));

@@ -76,7 +76,7 @@ namespace ObdeTor.AccessEntities
                 foreach (DataRow row in dtReaders.Rows)
                 {
                     EmpleadosDepartment = EmpleadosDepartment + 
-                        string.Format("'{0}',", ((string)row["idEmployees"]).Trim().Replace("'", "''"));
+                        string.Format("'{0}',", row["idEmployees"].ToString().Trim().Replace("'", "''"));
                 }
                 EmpleadosDepartment = EmpleadosDepartment.Substring(0, EmpleadosDepartment.Length - 1);
                 resultado = UnboundEmployees(EmpleadosDepartment);
@@ -97,7 +97,7 @@ namespace ObdeTor.AccessEntities
 
         private DataTable GetEmployeesOnDepartment(string idDep)
         {
-            string SQL_String = "select * from Employees where idDepartments = @idDepartments";
+            string SQL_String = "select * from Employees where idDepartment = @idDepartments";
             SQLCommand cmd = new SQLCommand(SQL_String);
             cmd.AddInputParameter("@idDepartments", SqlDbType.NVarChar, idDep);
             return this.ExecuteDataTable(cmd);
@@ -106,7 +106,7 @@ namespace ObdeTor.AccessEntities
         private int UnboundEmployees(string Employees)
         {
             int _affected = ERROR;
-            string SQL_String = "update Employees set idDepartments = NULL where idEmployees in (" + Employees + ")";
+            string SQL_String = "update Employees set idDepartment = NULL where idEmployees in (" + Employees + ")";
             SQLCommand cmd = new SQLCommand(SQL_String);
             _affected = this.ExecuteNonQuery(cmd);
             return _affected;
@@ -174,7 +174,7 @@ namespace ObdeTor.AccessEntities
         /// <returns>vacio si no hay empleados sino la lista</returns>
         public string HasEmployees(string idDepartment)
         {
-            string sqlString = "select * from dbo.Employees where idDepartments=@idDepartment";
+            string sqlString = "select * from dbo.Employees where idDepartment=@idDepartment";
             SQLCommand cmd = new SQLCommand(sqlString);
             cmd.AddInputParameter("@idDepartment", SqlDbType.NVarChar, idDepartment);
             DataTable _dt = ExecuteDataTable(cmd);
