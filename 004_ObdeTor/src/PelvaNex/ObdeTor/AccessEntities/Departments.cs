@@ -1,9 +1,8 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using AccessData;
 using DataLayer;
-using ObdeTor.AccessDevices.Devices;
+using static ObdeTor.AccessDevices.Devices;
 
 namespace ObdeTor.AccessEntities
 {
@@ -12,6 +11,9 @@ namespace ObdeTor.AccessEntities
     /// </summary>
     public class Departments : AccessTrack
     {
+        // The filter of the departments' movement counts (Moviments.GetCountAccessMovsFilterOption).
+        public enum DepartFilterOption { }
+
         //SQL's
         private string SQL_GET_UserDepartments = "Select * from dbo.GetUserDepartments(@idUser) ORDER BY [order]";
         private string SQL_GET_ALL_DepartmentsAccessZones = "SELECT top 500 * FROM dbo.Departments de inner join UsersDepartments ud on ud.idDepartments = de.idDepartments Where [ACTIVE] = 1 and idUsers = @idUser ORDER BY [order]";
@@ -74,7 +76,7 @@ namespace ObdeTor.AccessEntities
                 foreach (DataRow row in dtReaders.Rows)
                 {
                     EmpleadosDepartment = EmpleadosDepartment + 
-                        string.Format("'{0}',", ((string)row["idEmployees"]).Trim().Replace("'", "''"));
+                        string.Format("'{0}',", row["idEmployees"].ToString().Trim().Replace("'", "''"));
                 }
                 EmpleadosDepartment = EmpleadosDepartment.Substring(0, EmpleadosDepartment.Length - 1);
                 resultado = UnboundEmployees(EmpleadosDepartment);
@@ -95,7 +97,7 @@ namespace ObdeTor.AccessEntities
 
         private DataTable GetEmployeesOnDepartment(string idDep)
         {
-            string SQL_String = "select * from Employees where idDepartments = @idDepartments";
+            string SQL_String = "select * from Employees where idDepartment = @idDepartments";
             SQLCommand cmd = new SQLCommand(SQL_String);
             cmd.AddInputParameter("@idDepartments", SqlDbType.NVarChar, idDep);
             return this.ExecuteDataTable(cmd);
@@ -104,7 +106,7 @@ namespace ObdeTor.AccessEntities
         private int UnboundEmployees(string Employees)
         {
             int _affected = ERROR;
-            string SQL_String = "update Employees set idDepartments = NULL where idEmployees in (" + Employees + ")";
+            string SQL_String = "update Employees set idDepartment = NULL where idEmployees in (" + Employees + ")";
             SQLCommand cmd = new SQLCommand(SQL_String);
             _affected = this.ExecuteNonQuery(cmd);
             return _affected;
@@ -172,7 +174,7 @@ namespace ObdeTor.AccessEntities
         /// <returns>vacio si no hay empleados sino la lista</returns>
         public string HasEmployees(string idDepartment)
         {
-            string sqlString = "select * from dbo.Employees where idDepartments=@idDepartment";
+            string sqlString = "select * from dbo.Employees where idDepartment=@idDepartment";
             SQLCommand cmd = new SQLCommand(sqlString);
             cmd.AddInputParameter("@idDepartment", SqlDbType.NVarChar, idDepartment);
             DataTable _dt = ExecuteDataTable(cmd);
