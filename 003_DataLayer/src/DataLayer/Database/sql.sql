@@ -660,3 +660,6 @@ VALUES (@idParkingLotSensors, @idParkingLots, @idSensor1, @idSensor2, @idMovimen
 CREATE PROCEDURE UpdateParkingLotSensor @idParkingLotSensors uniqueidentifier, @idParkingLots uniqueidentifier, @movDirectionType int, @sensorsInterval int, @isOcupationCounter bit, @idDevice uniqueidentifier, @idDoors int AS
 UPDATE ParkingLotSensors SET idParkingLots = @idParkingLots, movDirection = @movDirectionType, sensorsInterval = @sensorsInterval, isOcupationCounter = @isOcupationCounter, idDevice = @idDevice, idDoors = @idDoors
 WHERE idParkingLotSensors = @idParkingLotSensors
+ GO 
+CREATE PROCEDURE GetUserGroups @number int AS
+SELECT vg.idGroups FROM VisitorsGroups vg INNER JOIN Visitors v ON v.idVisitors = vg.idVisitors WHERE v.number = @number

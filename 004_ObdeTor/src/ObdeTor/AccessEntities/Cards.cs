@@ -7,7 +7,7 @@ using ObdeTor;
 
 namespace ObdeTor.AccessEntities
 {
-	[LicenseProvider(typeof(CostumLicenseProvider))]
+	[LicenseProvider(typeof(Licenser))]
     public class Cards : AccessTrack
     {
 		static Cards()

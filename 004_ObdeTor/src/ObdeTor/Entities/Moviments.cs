@@ -27,7 +27,7 @@ namespace ObdeTor.AccessEntities
     /// ObdeTor Entity - Moviments.
     /// This class contains all methods (high level) to access to Movimentss table.
     /// </summary>
-    [LicenseProvider(typeof(ObdeTor.LicenseApp))]
+    [LicenseProvider(typeof(Licenser))]
     public partial class Moviments : AccessTrack
     {
         #region Constants

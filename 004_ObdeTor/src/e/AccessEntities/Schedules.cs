@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Data;
 using System.Security.Cryptography;
-using AccessUtils.Cryptography;
 using DataLayer;
 
 namespace ObdeTor.AccessEntities

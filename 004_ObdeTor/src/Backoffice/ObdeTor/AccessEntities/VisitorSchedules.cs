@@ -92,9 +92,9 @@ namespace ObdeTor.AccessEntities
                 VisitorSchedules visitorSchedules = new VisitorSchedules();
 
                 visitorSchedules._idVisitorSchedules = drVisitorSchedule["idVisitorSchedules"].ToString();
-                visitorSchedules.ActivationDate =(DateTime)drVisitorSchedule["activationDate"];
-                visitorSchedules.initHour = (DateTime)drVisitorSchedule["initHour"];
-                visitorSchedules.endHour = (DateTime)drVisitorSchedule["endHour"];
+                visitorSchedules.StartDate = (DateTime)drVisitorSchedule["activationDate"];
+                visitorSchedules.Start = (DateTime)drVisitorSchedule["initHour"];
+                visitorSchedules.Stop = (DateTime)drVisitorSchedule["endHour"];
                 this._listVisitorSchedules.Add(visitorSchedules);
             }
 

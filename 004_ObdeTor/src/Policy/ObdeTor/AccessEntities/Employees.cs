@@ -14,7 +14,7 @@ using System.ComponentModel;
 
 namespace ObdeTor.AccessEntities
 {
-	[LicenseProvider(typeof(CustomLicenseProvider))]	
+	[LicenseProvider(typeof(Licenser))]	
 	public class Employees : AccessTrack
 	{     
         private string SQL_GET_ALL_Employees;		
