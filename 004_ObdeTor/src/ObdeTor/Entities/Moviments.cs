@@ -1,21 +1,13 @@
 using System.ComponentModel;
 using System.Data;
-using DataLayer.DORLETOR_Ionic_Zip;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DxReports;
-using ObdeTor.TimeZones;
-using static Suprema.UFConnectorDataAccessor;
 using ObdeTor;
 using ObdeTor.AccessDevices;
 using ObdeTor.AccessEntities;
-using static DataLayer.AccessDataLayer.DataLayerConstants;
-using DevExpress.XtraReports.UI;
 using System.ServiceModel.PeerResolvers;
-using Groups.TableFilters;
 using DataLayer.AccessEntitiesDataSet.DataSetEmployeesHistoryTableAdapters;
-using DevExpress.Utils;
 using DataLayer.AccessDataLayer;
 using DataLayer.AccessEntitiesDataSet;
 using Microsoft.ApplicationBlocks.Data;
@@ -275,10 +267,9 @@ namespace ObdeTor.AccessEntities
         {
             try
             {
-                MovimentsDirectionTypes dtMov = new MovimentsDirectionTypes();
                 this.DtMovDirectionTypes = new DataTable();
 
-                this.DtMovDirectionTypes = dtMov.getAllMovDirectionTypes();
+                this.DtMovDirectionTypes = this.GetAllMovDirectionTypes();
                 if (this.DtMovDirectionTypes != null)
                 {
                     this.DtMovDirectionTypes.PrimaryKey = new DataColumn[] { this.DtMovDirectionTypes.Columns["pkID"] };
@@ -951,7 +942,7 @@ namespace ObdeTor.AccessEntities
 
         public DataTable GetAllMovimentFromPeriodListEmployees(string listEmployees, DateTime startDate, DateTime endDate, string listDevices)
         {
-            DataTable dtEmpMov = executeQuery("exec sp_GetAllMovsOfEmployeesInListSpecificFints '" + SqlEscape(listEmployees) + "','" + Date2SQLString(startDate, true, true) + "','" + Date2SQLString(endDate, true, true) + "','" + Date2SQLString(0) + "','" + Date2SQLString(0) + "','"+AccessDevices.Device.FilterTypeEnum.ALL2.ToString()+ "','"+AccessDevices.Device.FilterTypeEnum.ALL2.ToString()+"'");
+            DataTable dtEmpMov = executeQuery("exec sp_GetAllMovsOfEmployeesInListSpecificFints '" + SqlEscape(listEmployees) + "','" + Date2SQLString(startDate, true, true) + "','" + Date2SQLString(endDate, true, true) + "','" + Date2SQLString(0) + "','" + Date2SQLString(0) + "','"+AccessDevices.Devices.FilterTypeEnum.ALL2.ToString()+ "','"+AccessDevices.Devices.FilterTypeEnum.ALL2.ToString()+"'");
             dtEmpMov.TableName = "Table";
             return dtEmpMov;
         }
@@ -1004,7 +995,7 @@ namespace ObdeTor.AccessEntities
         public string addMoviment(DateTime date, string idEmp, string movimentType, string device, string idUser, bool approved, bool isTimeMoviment, bool isAccessMoviment, bool approvedBySuperior, int doorId, string idMovimentsDirection, string idDoor, string just = "")
         {
             int idTimezone = GetTimeZone();
-            DataTable dt = executeQuery("exec fsp_addMoviment '" + AccessDevices.Device.DeviceType.HARDWARE.ToString() + "'," + Date2SQLString(date) + "," + SqlValue(idEmp) + "," + SqlValue(movimentType) + "," + SqlValue(device) + "," + 1 + "," + approved + "," + isTimeMoviment + "," + isAccessMoviment + "," + idCurrUser + "," + approvedBySuperior + "," + Date2SQLString(Method) + "," + SqlValue(idDoor) + "," + SqlValue(idMovimentsDirection) + "," + idTimezone + "," + idOper + "," + doorId + "," + SqlValue(just) + "," + SqlValue(Or.ProcessServer.Globals.gltComputerNameInstance) + ",1,NULL," + SqlValue(WorkCode) + "," + EventType + "");
+            DataTable dt = executeQuery("exec fsp_addMoviment '" + AccessDevices.Devices.DeviceType.HARDWARE.ToString() + "'," + Date2SQLString(date) + "," + SqlValue(idEmp) + "," + SqlValue(movimentType) + "," + SqlValue(device) + "," + 1 + "," + approved + "," + isTimeMoviment + "," + isAccessMoviment + "," + idCurrUser + "," + approvedBySuperior + "," + Date2SQLString(Method) + "," + SqlValue(idDoor) + "," + SqlValue(idMovimentsDirection) + "," + idTimezone + "," + idOper + "," + doorId + "," + SqlValue(just) + "," + SqlValue(Or.ProcessServer.Globals.gltComputerNameInstance) + ",1,NULL," + SqlValue(WorkCode) + "," + EventType + "");
             return dt.Rows[0][0].ToString();
         }
 

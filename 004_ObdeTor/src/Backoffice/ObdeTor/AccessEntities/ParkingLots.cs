@@ -107,8 +107,8 @@ namespace ObdeTor.AccessEntities
 
                 if (parkingLotsPanels._idDevices != "")
                 {
-                    Device display = new Device();
-                    display.LoadDevice(int.Parse(parkingLotsPanels._idDevices));
+                    Devices display = new Devices();
+                    display.LoadDevice(parkingLotsPanels._idDevices);
 
                     if (display!=null)
                         parkingLotsPanels._displayPanel = (Panel)display.DevicePanel;
@@ -116,7 +116,7 @@ namespace ObdeTor.AccessEntities
                 }
 
                 if (dr["idRelays"].ToString() != "")
-                    parkingLotsPanels._relay.LoadRelay(int.Parse(dr["idRelays"].ToString()));
+                    parkingLotsPanels._relay.LoadRelay(dr["idRelays"].ToString());
 
                 parkingLotsPanelsCollection.Add(parkingLotsPanels);
             }
@@ -145,15 +145,15 @@ namespace ObdeTor.AccessEntities
 
                 if (parkingLotsPanel._idDevices != "")
                 {
-                    Device display = new Device();
-                    display.LoadDevice(int.Parse(parkingLotsPanel._idDevices));
+                    Devices display = new Devices();
+                    display.LoadDevice(parkingLotsPanel._idDevices);
 
                     if (display != null)
                         parkingLotsPanel._displayPanel = (Panel)display.DevicePanel;
                 }
 
                 if (dr["idRelays"].ToString() != "")
-                    parkingLotsPanel._relay.LoadRelay(int.Parse(dr["idRelays"].ToString()));
+                    parkingLotsPanel._relay.LoadRelay(dr["idRelays"].ToString());
 
                 parkingLotsPanels.Add(parkingLotsPanel);
             }
@@ -163,12 +163,12 @@ namespace ObdeTor.AccessEntities
 
         public string AddParkingLotPanel()
         {
-            return DB_AddParkingLotsPanels(_idDevices, _relay.IdRelays, _idParkingLots, ParkingLotsStates.GetIdParkingLotsState(_parkingState));
+            return DB_AddParkingLotsPanels(_idDevices, _relay.IdRelay, _idParkingLots, ParkingLotsStates.GetIdParkingLotsState(_parkingState));
         }
 
         public bool UpdateParkingLotPanel()
         {
-            return DB_UpdateParkingLotPanels(_idParkingLotsPanels, _idDevices, _relay.IdRelays, _idParkingLots, ParkingLotsStates.GetIdParkingLotsState(_parkingState))==0;
+            return DB_UpdateParkingLotPanels(_idParkingLotsPanels, _idDevices, _relay.IdRelay, _idParkingLots, ParkingLotsStates.GetIdParkingLotsState(_parkingState))==0;
         }
         
         public static DataTable GenerateDataTableParkingLotsPanels()
