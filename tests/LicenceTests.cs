@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The licensed classes, with no licence of the product available.</summary>
+    /// <summary>The eleven licensed classes, with no licence of the product available: the provider (Licenser) refuses each.</summary>
     public class LicenceTests
     {
         [Fact]
@@ -13,7 +13,9 @@ namespace Tests
         {
             Func<object>[] creations =
             {
-                () => new VisitorSchedules(),
+                () => new Employees(), () => new Cards(), () => new Moviments(),
+                () => new ParkingLotsPanels(), () => new ParkingLotsStates(), () => new Spaces(), () => new POS(),
+                () => new Reasons(), () => new Roles(), () => new VisitorAssociation(), () => new VisitorSchedules(),
             };
 
             foreach (Func<object> create in creations)

@@ -926,6 +926,16 @@ namespace ObdeTor.AccessDevices
             PCboxTV = 52,
             Raspberry = 53,
             Melnonex = 54,
+            HARDWARE = 55,
         }
+
+        // The devices that a moviments report takes
+        public enum FilterTypeEnum
+        {
+            ALL2
+        }
+
+        // The display panel of the device
+        public Panel DevicePanel { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Globalization;
 using DataLayer;
@@ -210,6 +211,185 @@ namespace ObdeTor
 			_linesAffected = DataLayerAccess.Current.ExecuteNonQuery(command.Command);
 			HasError = _linesAffected == ERROR;
 			return _linesAffected;
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// The session of the entity: the record it works on, its kind (EMPLOYEE,
+		/// VISITOR), the web service user, the current user and operator, the
+		/// verify method, and whether the ids it gets come encrypted.
+		/// </summary>
+		//-------------------------------------------------------------------------
+		public string ID { get; set; }
+		public string Entity { get; set; }
+		public string WSUser { get; set; }
+		protected int idCurrUser;
+		protected int idOper;
+		public int Method { get; set; }
+		public bool IdCrypt { get; set; }
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// What the entity last read: its result sets.
+		/// </summary>
+		//-------------------------------------------------------------------------
+		protected DataLayer.DataBaseObjects.ConectionManager _ConectionManager = new DataLayer.DataBaseObjects.ConectionManager();
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// The product's log.
+		/// </summary>
+		//-------------------------------------------------------------------------
+		protected static log4net.ILog log
+		{
+			get { return AccessUtils.AccessUtils.Log; }
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Runs a text query, its values bound to @p0, @p1...
+		/// </summary>
+		/// <param name="sql">the query</param>
+		/// <param name="values">its values</param>
+		/// <returns>the rows, or null on error</returns>
+		//-------------------------------------------------------------------------
+		protected DataTable executeQuery(string sql, params object[] values)
+		{
+			SQLCommand command = new SQLCommand(sql);
+			for (int i = 0; i < values.Length; i++)
+				command.Command.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+			return ExecuteDataTable(command);
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Runs a text command that changes rows.
+		/// </summary>
+		/// <param name="sql">the command</param>
+		/// <returns>rows affected, or ERROR</returns>
+		//-------------------------------------------------------------------------
+		protected int executeNonQuery(string sql)
+		{
+			return ExecuteNonQuery(new SQLCommand(sql));
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Writes a date as a SQL literal ('yyyyMMdd HH:mm:ss').
+		/// </summary>
+		//-------------------------------------------------------------------------
+		protected string Date2SQLString(DateTime date)
+		{
+			return Date2SQLString(date, true, false);
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Writes a date as SQL text.
+		/// </summary>
+		/// <param name="date">the date</param>
+		/// <param name="withHour">with its hour</param>
+		/// <param name="withoutQuotes">without the quotes (the caller writes them)</param>
+		//-------------------------------------------------------------------------
+		protected string Date2SQLString(DateTime date, bool withHour, bool withoutQuotes)
+		{
+			string text = date.ToString(withHour ? "yyyyMMdd HH:mm:ss" : "yyyyMMdd", CultureInfo.InvariantCulture);
+			return withoutQuotes ? text : "'" + text + "'";
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Writes a number (a flag, a method) as SQL text.
+		/// </summary>
+		//-------------------------------------------------------------------------
+		protected string Date2SQLString(int value)
+		{
+			return value.ToString(CultureInfo.InvariantCulture);
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Writes a text as a SQL literal (quoted, its quotes doubled), or NULL.
+		/// </summary>
+		//-------------------------------------------------------------------------
+		protected string PackString(string text)
+		{
+			return text == null ? "NULL" : "'" + text.Replace("'", "''") + "'";
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Gets an id as the database keeps it: decrypted when the entity gets
+		/// encrypted ids (IdCrypt).
+		/// </summary>
+		//-------------------------------------------------------------------------
+		protected string Decrypt(string id)
+		{
+			return IdCrypt ? EncryptDecryptFiles.Decode(id, DataLayerAccess.Current.RootFolder) : id;
+		}
+
+		protected string Decrypt(int id)
+		{
+			return Decrypt(id.ToString(CultureInfo.InvariantCulture));
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Whether the entity works on a visitor.
+		/// </summary>
+		//-------------------------------------------------------------------------
+		protected bool is_visitor()
+		{
+			return "VISITOR".Equals(Entity, StringComparison.OrdinalIgnoreCase);
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Logs an error of the entity and marks it.
+		/// </summary>
+		//-------------------------------------------------------------------------
+		protected void ProcessError(string message)
+		{
+			HasError = true;
+			log.Error(message);
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Gets the time zone of this machine (hours from UTC).
+		/// </summary>
+		//-------------------------------------------------------------------------
+		protected int GetTimeZone()
+		{
+			return (int)TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).TotalHours;
+		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// The connection that the entity opens itself, and its transaction.
+		/// </summary>
+		//-------------------------------------------------------------------------
+		protected enum eConnectionType { EITHER }
+		protected DbConnection Connection { get; private set; }
+		private DbTransaction _transaction;
+
+		protected void OpenConnection(eConnectionType connectionType)
+		{
+			Connection = new SqlConnection(DataLayerAccess.Current.SqlConnectionString);
+			Connection.Open();
+		}
+
+		protected void BeginTransaction()
+		{
+			_transaction = Connection.BeginTransaction();
+		}
+
+		protected void CloseConnection()
+		{
+			if (_transaction != null)
+				_transaction.Commit();
+			_transaction = null;
+			Connection.Close();
 		}
 	}
 }

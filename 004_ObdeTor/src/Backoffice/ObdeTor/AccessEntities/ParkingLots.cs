@@ -250,6 +250,11 @@ namespace ObdeTor.AccessEntities
             }
         }
 
+        public static string GetIdParkingLotsState(State state)
+        {
+            return ((int)state).ToString();
+        }
+
         public DataTable DB_GetAllParkingLotsStates()
         {
             return DataFactory.ExecuteDataTable(CommandType.Text, "select * from ParkingLotsStates");

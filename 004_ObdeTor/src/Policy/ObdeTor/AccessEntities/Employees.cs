@@ -7,15 +7,13 @@ using System.Drawing.Imaging;
 using Microsoft.ApplicationBlocks.Data;
 using DataLayer;
 using AccessUtils;
-using AccessUtils.Validation;
-using ObdeTor.Utils;
 using ObdeTor.AccessDevices;
 using System.ComponentModel;
 
 namespace ObdeTor.AccessEntities
 {
 	[LicenseProvider(typeof(Licenser))]	
-	public class Employees : AccessTrack
+	public partial class Employees : AccessTrack
 	{     
         private string SQL_GET_ALL_Employees;		
 		private string SQL_GET_ALL_Employees_Details;
