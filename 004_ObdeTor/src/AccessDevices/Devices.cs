@@ -926,7 +926,8 @@ namespace ObdeTor.AccessDevices
             PCboxTV = 52,
             Raspberry = 53,
             Melnonex = 54,
-            HARDWARE = 55,
+            Matrix = 55,
+            HARDWARE = 56,
         }
 
         // The devices that a moviments report takes
