@@ -927,6 +927,16 @@ namespace ObdeTor.AccessDevices
             Raspberry = 53,
             Melnonex = 54,
             Matrix = 55,
+            HARDWARE = 56,
         }
+
+        // The devices that a moviments report takes
+        public enum FilterTypeEnum
+        {
+            ALL2
+        }
+
+        // The display panel of the device
+        public Panel DevicePanel { get; set; }
     }
 }

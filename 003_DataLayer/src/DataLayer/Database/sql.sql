@@ -988,3 +988,6 @@ CREATE PROCEDURE GetParkingLotBySensorId @idParkingLotsSensors nvarchar(36) AS
 SELECT p.idParkingLots, p.name, p.description, p.maxCapacity, p.actualOcupation, s.idParkingLotsSensors, s.idDevices, s.sensorDescription, s.idDIns, s.identifyStatus, s.status, s.active, s.passesCount
 FROM ParkingLots p INNER JOIN ParkingLotsSensors s ON s.idParkingLots = p.idParkingLots
 WHERE s.idParkingLotsSensors = @idParkingLotsSensors OR s.idParkingLots = @idParkingLotsSensors
+ GO 
+CREATE PROCEDURE GetUserGroups @number int AS
+SELECT vg.idGroups FROM VisitorsGroups vg INNER JOIN Visitors v ON v.idVisitors = vg.idVisitors WHERE v.number = @number

@@ -12,7 +12,7 @@ namespace ObdeTor.AccessEntities
     public class Departments : AccessTrack
     {
         // The filter of the departments' movement counts (Moviments.GetCountAccessMovsFilterOption).
-        public enum DepartFilterOption { }
+        public enum DepartFilterOption { ALL, NO_DEVICE, DEVICES }
 
         //SQL's
         private string SQL_GET_UserDepartments = "Select * from dbo.GetUserDepartments(@idUser) ORDER BY [order]";
