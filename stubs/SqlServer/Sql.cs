@@ -804,7 +804,7 @@ namespace SqlServer
                 else if (p.Default != null) v = Eval(p.Default);
                 else if (p.Output && a != null) v = null;
                 else throw new SqlError(201, $"Procedure or function '{proc.name}' expects parameter '{p.Name}', which was not supplied.");
-                frame[p.Name] = new Var { Type = p.Type, Value = Values.Convert(v, p.Type) };
+                frame[p.Name] = new Var { Type = p.Type, Value = Bind(v, p.Type) };
             }
             int status = RunBody(Parser.Parse(proc.body), frame, proc.name);
             foreach (var p in proc.prms)
@@ -833,11 +833,23 @@ namespace SqlServer
             {
                 if (a.Name == null) continue;
                 if (!frame.TryGetValue(a.Name, out var v)) frame[a.Name] = v = new Var();
-                v.Value = Values.Convert(a.Value, v.Type);
+                v.Value = Bind(a.Value, v.Type);
             }
             int status = RunBody(Parser.Parse(sql), frame, null);
             foreach (var a in args) if (a.Output && a.Name != null) a.Value = frame[a.Name].Value;
             return status;
+        }
+
+        /// <summary>A parameter's value for its declared type: what SQL Server can't convert to it is refused with 8114.</summary>
+        static object Bind(object v, string type)
+        {
+            try { Values.Store(v, type); }
+            catch (SqlError)
+            {
+                string b = System.Text.RegularExpressions.Regex.Match(type, @"^\w+").Value;
+                throw new SqlError(8114, $"Error converting data type {(v is string ? "nvarchar" : v is double ? "numeric" : "bigint")} to {(b == "decimal" ? "numeric" : b)}.");
+            }
+            return Values.Convert(v, type);
         }
 
         static List<ProcParam> ParseParams(string text)

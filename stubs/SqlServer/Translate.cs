@@ -437,18 +437,17 @@ namespace SqlServer
             return sb.ToString();
         }
 
-        /// <summary>Triggers that store bit columns as 0/1, date columns as 'yyyy-MM-dd HH:mm:ss[.fff]' and number identity columns that aren't the key.</summary>
+        /// <summary>Triggers that convert what INSERT/UPDATE write into typed columns as SQL Server does (refusing what it
+        /// can't convert, see Values.Store) and number identity columns that aren't the key.</summary>
         public static void NormalizeTriggers(Session s, string table)
         {
             var sets = new List<string>(); var updated = new List<string>(); var ids = new List<string>();
             foreach (var c in s.Query("PRAGMA table_info([" + table + "])", out _, out _))
             {
                 string col = "[" + c[1] + "]", type = ((c[2] as string) ?? "").ToLowerInvariant();
-                string baseType = Regex.Match(type, @"^\w*").Value;
-                if (baseType == "bit") { sets.Add(col + " = tsql_bit(" + col + ")"); updated.Add(col); }
-                else if (baseType == "datetime" || baseType == "smalldatetime" || baseType == "datetime2" || baseType == "date")
-                { sets.Add(col + " = tsql_date(" + col + ", '" + baseType + "')"); updated.Add(col); }
                 if (type.EndsWith(" identity")) ids.Add(col + " = coalesce(" + col + ", (SELECT ifnull(max(" + col + "), 0) + 1 FROM [" + table + "]))");
+                else if (Regex.IsMatch(type, @"^(bit|(big|small|tiny)?int|float|real|decimal|numeric|(small)?money|(small)?datetime2?|datetimeoffset|date|time|uniqueidentifier)\b"))
+                { sets.Add(col + " = tsql_store(" + col + ", '" + type + "')"); updated.Add(col); }
             }
             s.Raw("DROP TRIGGER IF EXISTS [__ins_" + table + "]");
             s.Raw("DROP TRIGGER IF EXISTS [__upd_" + table + "]");
@@ -569,7 +568,8 @@ namespace SqlServer
             "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss.FFFFFFF", "yyyy-MM-ddTHH:mm:ss",
             "yyyy-MM-ddTHH:mm", "yyyy-MM-ddTHH:mm:ss.FFFFFFFK", "yyyyMMdd HH:mm:ss.FFFFFFF", "yyyyMMdd HH:mm:ss", "yyyyMMdd HH:mm", "yyyyMMdd",
             "yyyy/MM/dd HH:mm:ss.FFFFFFF", "yyyy/MM/dd HH:mm:ss", "yyyy/MM/dd", "yyyy-M-d H:m:s", "yyyy-M-d", "HH:mm:ss.FFFFFFF", "HH:mm:ss", "HH:mm",
-            "M/d/yyyy H:mm:ss", "M/d/yyyy h:mm:ss tt", "M/d/yyyy"  // month first, as a us_english login reads them
+            "M/d/yyyy H:mm:ss", "M/d/yyyy h:mm:ss tt", "M/d/yyyy", "M/d/yyyy H:mm", "M/d/yyyy h:mm tt", "M/d/yyyy H:mm:ss.FFF",
+            "MMM d yyyy h:mmtt", "MMM d yyyy"  // month first, as a us_english login reads them
         };
 
         public static object FromClr(object v)
@@ -645,14 +645,14 @@ namespace SqlServer
                     if (v is double d) return (long)Math.Truncate(d);
                     if (s != null && long.TryParse(s.Trim(), NumberStyles.Integer, Inv, out long l)) return l;
                     if (s != null && decimal.TryParse(s.Trim(), NumberStyles.Float, Inv, out decimal dm)) return (long)Math.Truncate(dm);
-                    throw new SqlError(245, $"Conversion failed when converting the value '{ToText(v)}' to data type {b}.");
+                    throw new SqlError(245, $"Conversion failed when converting the nvarchar value '{ToText(v)}' to data type {b}.");
                 case "bit":
                     if (v is long lb) return lb != 0 ? 1L : 0L;
                     if (v is double db) return db != 0 ? 1L : 0L;
                     if (s != null && s.Trim().Equals("true", StringComparison.OrdinalIgnoreCase)) return 1L;
                     if (s != null && s.Trim().Equals("false", StringComparison.OrdinalIgnoreCase)) return 0L;
                     if (s != null && double.TryParse(s, NumberStyles.Float, Inv, out double ds)) return ds != 0 ? 1L : 0L;
-                    throw new SqlError(245, $"Conversion failed when converting the value '{ToText(v)}' to data type bit.");
+                    throw new SqlError(245, $"Conversion failed when converting the nvarchar value '{ToText(v)}' to data type bit.");
                 case "float": case "real": case "decimal": case "numeric": case "money": case "smallmoney":
                     {
                         double d2;
@@ -678,6 +678,75 @@ namespace SqlServer
                     throw new SqlError(8169, "Conversion failed when converting from a character string to uniqueidentifier.");
                 case "binary": case "varbinary": case "image":
                     return v is byte[] ? v : Encoding.UTF8.GetBytes(ToText(v));
+                default:
+                    return v;
+            }
+        }
+
+        /// <summary>A value written into a column of the declared type, converted as SQL Server converts it on
+        /// INSERT/UPDATE; what SQL Server can't convert is refused with its error number and message.</summary>
+        public static object Store(object v, string type)
+        {
+            if (v == null) return null;
+            var m = Regex.Match(type ?? "", @"^\s*\[?(\w+)\]?\s*(?:\(\s*(\w+)\s*(?:,\s*(\d+)\s*)?\))?");
+            string b = m.Groups[1].Value.ToLowerInvariant(), s = (v as string)?.Trim(), from = s != null ? "nvarchar" : v is double ? "numeric" : "int";
+            switch (b)
+            {
+                case "int": case "bigint": case "smallint": case "tinyint":
+                    {
+                        long l = 0;
+                        bool over = false;
+                        if (s != null && s != "")
+                        {
+                            if (!Regex.IsMatch(s, @"^[+-]?\d+$")) throw new SqlError(245, $"Conversion failed when converting the nvarchar value '{v}' to data type {b}.");
+                            over = !long.TryParse(s, NumberStyles.AllowLeadingSign, Inv, out l);
+                        }
+                        else if (v is double d && Math.Abs(d) >= 9e18) over = true;
+                        else if (s == null) l = (long)Convert(v, b);
+                        long max = b == "tinyint" ? 255 : b == "smallint" ? short.MaxValue : b == "int" ? int.MaxValue : long.MaxValue;
+                        long min = b == "tinyint" ? 0 : b == "bigint" ? long.MinValue : -max - 1;
+                        if (!over && l >= min && l <= max) return l;
+                        if (s != null) throw new SqlError(248, $"The conversion of the nvarchar value '{v}' overflowed an {b} column.");
+                        throw new SqlError(8115, $"Arithmetic overflow error converting expression to data type {b}.");
+                    }
+                case "bit":
+                    if (s == null || s == "" || Regex.IsMatch(s, @"^[+-]?\d+$") || s.Equals("true", StringComparison.OrdinalIgnoreCase) || s.Equals("false", StringComparison.OrdinalIgnoreCase))
+                        return s == "" ? 0L : Convert(v, b);
+                    throw new SqlError(245, $"Conversion failed when converting the nvarchar value '{v}' to data type bit.");
+                case "float": case "real":
+                    if (s == "") return 0.0;
+                    if (s == null || double.TryParse(s, NumberStyles.Float, Inv, out _)) return Convert(v, b);
+                    throw new SqlError(8114, $"Error converting data type nvarchar to {b}.");
+                case "decimal": case "numeric": case "money": case "smallmoney":
+                    {
+                        if (s != null && !Regex.IsMatch(s, @"^[+-]?(\d+\.?\d*|\.\d+)$"))
+                            throw new SqlError(8114, $"Error converting data type nvarchar to {(b == "decimal" ? "numeric" : b)}.");
+                        int prec = b == "money" ? 19 : b == "smallmoney" ? 10 : int.TryParse(m.Groups[2].Value, out int p) ? p : 18;
+                        int scale = b.EndsWith("money") ? 4 : int.TryParse(m.Groups[3].Value, out int sc) ? sc : 0;
+                        var r = (double)Convert(v, b.EndsWith("money") ? b : b + "(" + prec + "," + scale + ")");
+                        if (Math.Abs(r) < Math.Pow(10, prec - scale)) return r;
+                        throw new SqlError(8115, $"Arithmetic overflow error converting {from} to data type {(b == "decimal" ? "numeric" : b)}.");
+                    }
+                case "datetime": case "smalldatetime": case "datetime2": case "datetimeoffset": case "date": case "time":
+                    {
+                        bool old = b == "datetime" || b == "smalldatetime";
+                        DateTime dt;
+                        if (s == "") dt = new DateTime(1900, 1, 1);
+                        else if (TryDate(v, out dt)) { if (s != null && Regex.IsMatch(s, @"^\d{1,2}:\d")) dt = new DateTime(1900, 1, 1) + dt.TimeOfDay; }
+                        else if (old && (v is long || v is double) && Math.Abs(System.Convert.ToDouble(v)) < 3e6) dt = new DateTime(1900, 1, 1).AddDays(System.Convert.ToDouble(v));
+                        else if (old && s == null) dt = DateTime.MinValue;
+                        else if (old && s != null && Regex.IsMatch(s, @"^(\d{1,4}([-/.])\d{1,2}\2\d{1,4}|\d{8})([ T]\d{1,2}:\d{1,2}(:\d{1,2}([.:]\d{1,7})?)?\s*([AaPp][Mm])?)?$"))
+                            dt = DateTime.MinValue;
+                        else throw new SqlError(241, "Conversion failed when converting date and/or time from character string.");
+                        if (old && (dt < (b == "datetime" ? new DateTime(1753, 1, 1) : new DateTime(1900, 1, 1)) || b == "smalldatetime" && dt >= new DateTime(2079, 6, 7)))
+                            throw s == null ? new SqlError(8115, $"Arithmetic overflow error converting expression to data type {b}.")
+                                : new SqlError(242, $"The conversion of a nvarchar data type to a {b} data type resulted in an out-of-range value.");
+                        return Convert(dt, b);
+                    }
+                case "uniqueidentifier":
+                    if (v is byte[] g && g.Length == 16) return new Guid(g).ToString();
+                    if (s != null && (Guid.TryParseExact(s, "D", out var guid) || Guid.TryParseExact(s, "B", out guid))) return guid.ToString();
+                    throw new SqlError(8169, "Conversion failed when converting from a character string to uniqueidentifier.");
                 default:
                     return v;
             }
@@ -823,10 +892,15 @@ namespace SqlServer
                 catch (SqlError e) { return new Exception("#" + e.Number + "#" + e.Message); }
             }
         }
-        [SqliteFunction(Name = "tsql_bit", Arguments = 1, FuncType = FunctionType.Scalar)]
-        class Bit : SqliteFunction { public override object Invoke(object[] a) { try { return Values.Convert(Arg(a, 0), "bit"); } catch (SqlError) { return a[0]; } } }
-        [SqliteFunction(Name = "tsql_date", Arguments = 2, FuncType = FunctionType.Scalar)]
-        class DateNorm : SqliteFunction { public override object Invoke(object[] a) { try { return Values.Convert(Arg(a, 0), (string)a[1]); } catch (SqlError) { return a[0]; } } }
+        [SqliteFunction(Name = "tsql_store", Arguments = 2, FuncType = FunctionType.Scalar)]
+        class Store : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                try { return Values.Store(Arg(a, 0), (string)a[1]); }
+                catch (SqlError e) { return new Exception("#" + e.Number + "#" + e.Message); }
+            }
+        }
         [SqliteFunction(Name = "tsql_dateadd", Arguments = 3, FuncType = FunctionType.Scalar)]
         class DateAdd : SqliteFunction
         {

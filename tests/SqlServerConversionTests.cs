@@ -1,0 +1,63 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using PushServer;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Values written into typed columns are converted, or refused, as SQL Server does (issue 16).</summary>
+    public class SqlServerConversionTests : IClassFixture<Database>
+    {
+        private readonly Database db;
+
+        public SqlServerConversionTests(Database db)
+        {
+            this.db = db;
+        }
+
+        private object[] Column(string sql)
+        {
+            return db.DataLayer.SelectQuery(sql).Rows.Cast<DataRow>().Select(r => r[0]).ToArray();
+        }
+
+        private SqlException Refused(string sql, params SqlParameter[] parameters)
+        {
+            using (SqlConnection connection = new SqlConnection(db.ConnectionString))
+            using (SqlCommand command = new SqlCommand(sql, connection))
+            {
+                command.Parameters.AddRange(parameters);
+                connection.Open();
+                return Assert.Throws<SqlException>(() => command.ExecuteNonQuery());
+            }
+        }
+
+        [Fact]
+        public void PunchWithAnImpossibleTimeIsRefusedAndTheGoodOnesReadBackAsDates()
+        {
+            DataBaseConnector push = new DataBaseConnector(db.ConnectionString);
+            Assert.Equal(0, push.insertDataInDataBase("2001", "2026-03-05 08:00:00", "0", "1", "SN-A"));
+            Assert.Equal(-1, push.insertDataInDataBase("2001", "31/31/2026 99:00", "0", "1", "SN-A"));
+            Assert.Equal(0, push.insertDataInDataBase("2001", "3/5/2026 5:00:00 PM", "0", "1", "SN-A"));
+
+            Assert.Equal(new object[] { new DateTime(2026, 3, 5, 8, 0, 0), new DateTime(2026, 3, 5, 17, 0, 0) },
+                Column("SELECT CHECKTIME FROM CHECKINOUT WHERE MACHINE = 'SN-A' ORDER BY CHECKTIME"));
+        }
+
+        [Fact]
+        public void ValueThatIsNoGuidOrNoNumberIsRefusedWithSqlServersError()
+        {
+            string device = Guid.NewGuid().ToString();
+            SqlException guid = Refused("INSERT INTO Devices (idDevices, name) VALUES (@id, 'Door')", new SqlParameter("@id", "not-a-guid"));
+            Assert.Equal(8169, guid.Number);
+            Assert.Empty(Column("SELECT idDevices FROM Devices WHERE name = 'Door'"));
+
+            db.DataLayer.InsertQuery("INSERT INTO CommandsGRPS (COMMAND, STATE, serialNumber) VALUES ('C', 0, 'SN-C')");
+            SqlException number = Refused("UPDATE CommandsGRPS SET STATE = 'done' WHERE serialNumber = 'SN-C'");
+            Assert.Equal(245, number.Number);
+            Assert.Equal("Conversion failed when converting the nvarchar value 'done' to data type int.", number.Errors[0].Message);
+            Assert.Equal(new object[] { 0 }, Column("SELECT STATE FROM CommandsGRPS WHERE serialNumber = 'SN-C'"));
+        }
+    }
+}
