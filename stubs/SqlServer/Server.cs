@@ -390,16 +390,14 @@ namespace SqlServer
             }
         }
 
-        /// <summary>The TDS type for a result column: its declared type if every value converts to it, else inferred from the values.</summary>
+        /// <summary>The TDS type for a result column: its declared type (values written into typed columns were converted
+        /// on INSERT/UPDATE), else, for an expression SQLite can't type, inferred from the values.</summary>
         public static TypeInfo ForColumn(string decl, List<object[]> rows, int col)
         {
             var t = ForDeclared(decl);
             if (t != null)
-            {
-                try { foreach (var row in rows) row[col] = t.Coerce(row[col]); }
-                catch (Exception) { t = null; }
-            }
-            if (t == null)
+                foreach (var row in rows) row[col] = t.Coerce(row[col]);
+            else
             {
                 bool text = false, blob = false, real = false, big = false;
                 foreach (var row in rows)
