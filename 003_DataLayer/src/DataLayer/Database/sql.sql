@@ -660,3 +660,253 @@ VALUES (@idParkingLotSensors, @idParkingLots, @idSensor1, @idSensor2, @idMovimen
 CREATE PROCEDURE UpdateParkingLotSensor @idParkingLotSensors uniqueidentifier, @idParkingLots uniqueidentifier, @movDirectionType int, @sensorsInterval int, @isOcupationCounter bit, @idDevice uniqueidentifier, @idDoors int AS
 UPDATE ParkingLotSensors SET idParkingLots = @idParkingLots, movDirection = @movDirectionType, sensorsInterval = @sensorsInterval, isOcupationCounter = @isOcupationCounter, idDevice = @idDevice, idDoors = @idDoors
 WHERE idParkingLotSensors = @idParkingLotSensors
+ GO 
+CREATE TABLE Visitors (
+    idVisitors uniqueidentifier NOT NULL PRIMARY KEY,
+    number int NOT NULL,
+    fullName nvarchar(200) NULL,
+    company nvarchar(200) NULL,
+    observations nvarchar(max) NULL,
+    idDocuments nvarchar(50) NULL,
+    docNumber nvarchar(100) NULL,
+    password nvarchar(100) NULL,
+    template nvarchar(max) NULL,
+    allowAccess bit NOT NULL DEFAULT ((1)),
+    idUsers nvarchar(50) NULL,
+    active bit NOT NULL DEFAULT ((1)),
+    gender int NOT NULL DEFAULT ((0)),
+    idCardProfiles nvarchar(50) NULL,
+    master int NOT NULL DEFAULT ((0)),
+    dateBirth datetime NULL,
+    profession nvarchar(100) NULL,
+    address nvarchar(255) NULL,
+    fiscalNumber nvarchar(50) NULL,
+    maritalStatus nvarchar(50) NULL,
+    phone nvarchar(50) NULL,
+    cellphone nvarchar(50) NULL,
+    email nvarchar(100) NULL,
+    protocol nvarchar(100) NULL,
+    package nvarchar(100) NULL,
+    family nvarchar(100) NULL,
+    dateRegistration datetime NULL,
+    healthObservations nvarchar(max) NULL,
+    emergencyName nvarchar(100) NULL,
+    emergencyPhone nvarchar(50) NULL,
+    weight nvarchar(50) NULL,
+    goals nvarchar(255) NULL,
+    preferences nvarchar(255) NULL,
+    personalTrainerName nvarchar(100) NULL,
+    personalTrainerSchedule nvarchar(100) NULL,
+    lastPayment datetime NULL,
+    annuity datetime NULL,
+    monthlyPayment datetime NULL,
+    oidClientPos nvarchar(50) NULL,
+    allowNegativeBalance bit NOT NULL DEFAULT ((1)),
+    allowMasterAssociation bit NOT NULL DEFAULT ((1)),
+    qrCode nvarchar(50) NULL,
+    qrCodeGenerationDate datetime NULL
+)
+ GO 
+CREATE TABLE AccessSchedules (
+    idAccessSchedules uniqueidentifier NOT NULL PRIMARY KEY,
+    idVisitors uniqueidentifier NULL,
+    idGroups uniqueidentifier NULL,
+    idSchedules uniqueidentifier NULL,
+    startDate datetime NULL,
+    endDate datetime NULL,
+    chargeDate datetime NULL,
+    budget datetime NULL
+)
+ GO 
+CREATE TABLE VisitorsGroups (
+    idVisitors uniqueidentifier NOT NULL,
+    idGroups uniqueidentifier NOT NULL,
+    PRIMARY KEY (idVisitors, idGroups)
+)
+ GO 
+CREATE TABLE VisitorsDevices (
+    idVisitors uniqueidentifier NOT NULL,
+    idDevices uniqueidentifier NOT NULL,
+    PRIMARY KEY (idVisitors, idDevices)
+)
+ GO 
+CREATE TABLE VisitorsMoviments (
+    idMovimentsVisitors uniqueidentifier NOT NULL PRIMARY KEY,
+    idVisitors uniqueidentifier NOT NULL,
+    idDevices uniqueidentifier NULL,
+    idMovimentsDirection int NOT NULL,
+    date datetime NOT NULL,
+    idCardRequisition nvarchar(50) NULL
+)
+ GO 
+CREATE TABLE VisitorsPassback (
+    idVisitors uniqueidentifier NOT NULL,
+    doorID int NOT NULL,
+    idDevices uniqueidentifier NULL,
+    date datetime NOT NULL
+)
+ GO 
+CREATE TABLE DoorsCurrentPeople (
+    idVisitors uniqueidentifier NOT NULL,
+    idCardRequisition nvarchar(50) NULL,
+    IDDoor int NOT NULL,
+    date datetime NULL
+)
+ GO 
+CREATE TABLE RadarEntries (
+    idRadarEntries uniqueidentifier NOT NULL PRIMARY KEY,
+    reason int NOT NULL,
+    number int NOT NULL,
+    cardNumber nvarchar(50) NULL,
+    date datetime NOT NULL
+)
+ GO 
+CREATE TABLE SystemEvents (
+    idSystemEvents uniqueidentifier NOT NULL PRIMARY KEY,
+    event nvarchar(100) NOT NULL,
+    userType nvarchar(50) NULL,
+    name nvarchar(200) NULL,
+    date datetime NOT NULL,
+    cardNumber nvarchar(50) NULL,
+    reason int NOT NULL,
+    image nvarchar(100) NULL
+)
+ GO 
+CREATE TABLE VisitorsTrips (
+    idVisitorsTrips uniqueidentifier NOT NULL PRIMARY KEY,
+    number nvarchar(50) NOT NULL,
+    idAccessSchedules nvarchar(50) NULL,
+    idCardRequisition nvarchar(50) NULL,
+    date datetime NULL
+)
+ GO 
+CREATE TABLE VisitorsSport (
+    idVisitorsSport uniqueidentifier NOT NULL PRIMARY KEY,
+    idVisitors uniqueidentifier NOT NULL,
+    dailyEntries int NOT NULL,
+    weekEntries int NOT NULL,
+    startDate datetime NULL,
+    endDate datetime NULL
+)
+ GO 
+CREATE TABLE SportClasses (
+    idSportClasses uniqueidentifier NOT NULL PRIMARY KEY,
+    code nvarchar(50) NOT NULL,
+    name nvarchar(100) NULL,
+    description nvarchar(255) NULL,
+    enable bit NOT NULL,
+    start datetime NULL,
+    stop datetime NULL,
+    daysWeek nvarchar(20) NULL,
+    maxUsers int NOT NULL,
+    idAccessZones nvarchar(50) NULL,
+    idEmployees nvarchar(50) NULL
+)
+ GO 
+CREATE TABLE VisitorsSportClasses (
+    idVisitorsSportClasses uniqueidentifier NOT NULL PRIMARY KEY,
+    idVisitors uniqueidentifier NOT NULL,
+    idSportClasses uniqueidentifier NOT NULL,
+    start datetime NULL,
+    stop datetime NULL,
+    classesLimit int NOT NULL
+)
+ GO 
+CREATE TABLE SportClassesEntries (
+    idSportClassesEntries uniqueidentifier NOT NULL PRIMARY KEY,
+    idVisitors uniqueidentifier NOT NULL,
+    idSportClasses uniqueidentifier NOT NULL,
+    dateClass datetime NOT NULL
+)
+ GO 
+CREATE TABLE SportTeamClasses (
+    idSportTeamClasses uniqueidentifier NOT NULL PRIMARY KEY,
+    code nvarchar(50) NOT NULL,
+    name nvarchar(100) NULL,
+    enable bit NOT NULL
+)
+ GO 
+CREATE TABLE SportTeamClassesSportClasses (
+    idSportTeamClassesSportClasses uniqueidentifier NOT NULL PRIMARY KEY,
+    idSportTeamClasses uniqueidentifier NOT NULL,
+    sun nvarchar(50) NULL,
+    mon nvarchar(50) NULL,
+    tue nvarchar(50) NULL,
+    wed nvarchar(50) NULL,
+    thu nvarchar(50) NULL,
+    fri nvarchar(50) NULL,
+    sat nvarchar(50) NULL
+)
+ GO 
+CREATE TABLE VisitorsSportTeamClasses (
+    idVisitorsSportTeamClasses uniqueidentifier NOT NULL PRIMARY KEY,
+    idVisitors uniqueidentifier NOT NULL,
+    idSportTeamClasses uniqueidentifier NOT NULL,
+    start datetime NULL,
+    stop datetime NULL
+)
+ GO 
+CREATE TABLE VisitorsSportAccessZones (
+    idVisitorsSportAccessZones uniqueidentifier NOT NULL PRIMARY KEY,
+    idVisitors uniqueidentifier NOT NULL,
+    idAccessZones nvarchar(50) NULL,
+    type int NOT NULL,
+    idType nvarchar(50) NULL,
+    startDate datetime NULL,
+    endDate datetime NULL,
+    classesLimit int NOT NULL,
+    dailyEntries int NOT NULL,
+    weekEntries int NOT NULL,
+    monthEntries int NOT NULL,
+    balance nvarchar(50) NULL
+)
+ GO 
+CREATE TABLE TimeZonesVisitorsSchedules (
+    idTimeZonesVisitorsSchedules uniqueidentifier NOT NULL PRIMARY KEY,
+    idVisitors uniqueidentifier NOT NULL,
+    idTimeZones uniqueidentifier NULL,
+    startDate datetime NULL,
+    endDate datetime NULL
+)
+ GO 
+CREATE TABLE VisitorsPrintTickets (
+    idVisitorsPrintTickets uniqueidentifier NOT NULL PRIMARY KEY,
+    ticketNumber nvarchar(50) NOT NULL,
+    idDevices nvarchar(50) NULL,
+    idVisitors nvarchar(50) NULL,
+    datePrint datetime NULL,
+    alreadyEnter bit NOT NULL DEFAULT ((0)),
+    alreadyExit bit NOT NULL DEFAULT ((0))
+)
+ GO 
+CREATE TABLE VisitorsPrintTicketsLastNumber (
+    idVisitorsPrintTicketsLastNumber uniqueidentifier NOT NULL PRIMARY KEY,
+    ticketNumber nvarchar(50) NOT NULL
+)
+ GO 
+CREATE TABLE VisitorsNotifications (
+    idVisitorsNotifications uniqueidentifier NOT NULL PRIMARY KEY,
+    idEmployees nvarchar(50) NULL,
+    idVisitors uniqueidentifier NOT NULL,
+    date datetime NULL,
+    sent bit NOT NULL DEFAULT ((0))
+)
+ GO 
+CREATE TABLE VisitorsAssociations (
+    idVisitorsAssociations uniqueidentifier NOT NULL PRIMARY KEY,
+    idVisitorsMaster uniqueidentifier NOT NULL,
+    idVisitorsUnder uniqueidentifier NOT NULL
+)
+ GO 
+CREATE TABLE VisitorsPlates (
+    idPlates uniqueidentifier NOT NULL PRIMARY KEY,
+    plate nvarchar(20) NOT NULL,
+    idVisitors uniqueidentifier NOT NULL
+)
+ GO 
+CREATE TABLE VisitorsQrCode (
+    idVisitorsQrCode uniqueidentifier NOT NULL PRIMARY KEY,
+    idVisitors uniqueidentifier NOT NULL,
+    text nvarchar(255) NOT NULL,
+    createdAt datetime NULL
+)
