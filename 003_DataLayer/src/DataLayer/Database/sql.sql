@@ -910,3 +910,6 @@ CREATE TABLE VisitorsQrCode (
     text nvarchar(255) NOT NULL,
     createdAt datetime NULL
 )
+ GO 
+CREATE PROCEDURE GetUserGroups @number int AS
+SELECT vg.idGroups FROM VisitorsGroups vg INNER JOIN Visitors v ON v.idVisitors = vg.idVisitors WHERE v.number = @number
