@@ -660,3 +660,114 @@ VALUES (@idParkingLotSensors, @idParkingLots, @idSensor1, @idSensor2, @idMovimen
 CREATE PROCEDURE UpdateParkingLotSensor @idParkingLotSensors uniqueidentifier, @idParkingLots uniqueidentifier, @movDirectionType int, @sensorsInterval int, @isOcupationCounter bit, @idDevice uniqueidentifier, @idDoors int AS
 UPDATE ParkingLotSensors SET idParkingLots = @idParkingLots, movDirection = @movDirectionType, sensorsInterval = @sensorsInterval, isOcupationCounter = @isOcupationCounter, idDevice = @idDevice, idDoors = @idDoors
 WHERE idParkingLotSensors = @idParkingLotSensors
+ GO 
+CREATE TABLE CardProfiles (
+    idCardProfile uniqueidentifier NOT NULL PRIMARY KEY,
+    name nvarchar(100) NOT NULL,
+    unitPrice float NOT NULL DEFAULT ((0)),
+    cardCredit float NOT NULL DEFAULT ((0)),
+    creditDescountType int NOT NULL DEFAULT ((0)),
+    showBalanceEnable bit NOT NULL DEFAULT ((0)),
+    balanceRemainingEnable bit NOT NULL DEFAULT ((0)),
+    alutaTemp int NOT NULL DEFAULT ((0)),
+    active bit NOT NULL DEFAULT ((1))
+)
+ GO 
+CREATE TABLE BalancesMasters (
+    idBalancesM uniqueidentifier NOT NULL PRIMARY KEY,
+    balance float NOT NULL DEFAULT ((0)),
+    freePasses int NOT NULL DEFAULT ((0)),
+    lPaymentDate datetime NULL,
+    lPaymentDateD datetime NULL,
+    chargeDate datetime NULL,
+    nextChargeDate datetime NULL
+)
+ GO 
+CREATE TABLE VISITOR_RFID_CARD_REQUISITION (
+    ID_VISITOR_CARD_REQUISITION uniqueidentifier NOT NULL PRIMARY KEY,
+    ID_VISITOR uniqueidentifier NOT NULL,
+    CARD_NUMBER nvarchar(50) NOT NULL,
+    REQUISITION_DATE datetime NULL,
+    EXPIRING_DATE datetime NULL,
+    ID_CARD_PROFILE uniqueidentifier NULL,
+    ID_BALANCES_M uniqueidentifier NULL,
+    ACTIVE bit NOT NULL DEFAULT ((1)),
+    ACTIVE_OPEN_TIME int NOT NULL DEFAULT ((0)),
+    VALUE_PAID float NOT NULL DEFAULT ((0))
+)
+ GO 
+CREATE TABLE VisitorsDiscounts (
+    idVisitorsDiscounts uniqueidentifier NOT NULL PRIMARY KEY,
+    idVisitors uniqueidentifier NOT NULL,
+    idMovimentsVisitors uniqueidentifier NULL,
+    idAccessSchedules uniqueidentifier NOT NULL,
+    discount float NOT NULL,
+    cardNumber nvarchar(50) NULL,
+    idVisitorCardRequisition uniqueidentifier NULL,
+    discountDate datetime NOT NULL DEFAULT (getdate())
+)
+ GO 
+CREATE PROCEDURE LoadVisitorCardRequisition @idVisitorCardRequisition uniqueidentifier AS
+SELECT r.*, p.unitPrice AS UNIT_PRICE FROM VISITOR_RFID_CARD_REQUISITION r LEFT JOIN CardProfiles p ON p.idCardProfile = r.ID_CARD_PROFILE
+WHERE r.ID_VISITOR_CARD_REQUISITION = @idVisitorCardRequisition
+ GO 
+CREATE PROCEDURE GetIdCardRequisitionByidVisitor @idVisitor uniqueidentifier AS
+SELECT TOP 1 ID_VISITOR_CARD_REQUISITION FROM VISITOR_RFID_CARD_REQUISITION WHERE ID_VISITOR = @idVisitor AND ACTIVE = 1 ORDER BY REQUISITION_DATE DESC
+ GO 
+CREATE PROCEDURE DB_GetUsersCardRequisition @idVisitor uniqueidentifier AS
+SELECT * FROM VISITOR_RFID_CARD_REQUISITION WHERE ID_VISITOR = @idVisitor ORDER BY REQUISITION_DATE
+ GO 
+CREATE PROCEDURE DB_CheckAccessDays @cardNumber nvarchar(50), @day datetime AS
+SELECT COUNT(*) FROM VISITOR_RFID_CARD_REQUISITION WHERE CARD_NUMBER = @cardNumber AND ACTIVE = 1
+AND (REQUISITION_DATE IS NULL OR CONVERT(date, REQUISITION_DATE) <= CONVERT(date, @day)) AND (EXPIRING_DATE IS NULL OR EXPIRING_DATE >= @day)
+ GO 
+CREATE PROCEDURE DB_IsCardNumberDifferentFromVisitorNumber @cardNumber nvarchar(50), @visitorCardNumber nvarchar(50) AS
+SELECT CASE WHEN EXISTS (SELECT 1 FROM VISITOR_RFID_CARD_REQUISITION WHERE CARD_NUMBER = @cardNumber AND ACTIVE = 1
+AND ID_VISITOR NOT IN (SELECT ID_VISITOR FROM VISITOR_RFID_CARD_REQUISITION WHERE CARD_NUMBER = @visitorCardNumber)) THEN 0 ELSE 1 END
+ GO 
+CREATE PROCEDURE CheckVisitorRavtiveOutZones @idVisitor uniqueidentifier AS
+SELECT COUNT(*) FROM VISITOR_RFID_CARD_REQUISITION r INNER JOIN CardProfiles p ON p.idCardProfile = r.ID_CARD_PROFILE
+WHERE r.ID_VISITOR = @idVisitor AND r.ACTIVE = 1 AND p.cardCredit <= 0
+ GO 
+CREATE PROCEDURE GetValuePaid @idVisitorCardRequisition uniqueidentifier, @idAccessSchedules uniqueidentifier AS
+SELECT ISNULL(SUM(discount), 0) AS discountPaid FROM VisitorsDiscounts
+WHERE idVisitorCardRequisition = @idVisitorCardRequisition AND idAccessSchedules = @idAccessSchedules
+ GO 
+CREATE PROCEDURE UpdateValuePaid @idVisitorCardRequisition uniqueidentifier, @value float AS
+UPDATE VISITOR_RFID_CARD_REQUISITION SET VALUE_PAID = VALUE_PAID + @value WHERE ID_VISITOR_CARD_REQUISITION = @idVisitorCardRequisition
+ GO 
+CREATE PROCEDURE ConsumeBalance @idBalancesM uniqueidentifier, @value float AS
+UPDATE BalancesMasters SET balance = balance - @value WHERE idBalancesM = @idBalancesM
+ GO 
+CREATE PROCEDURE UpdateBalanceToZero @idBalancesM uniqueidentifier AS
+UPDATE BalancesMasters SET balance = 0 WHERE idBalancesM = @idBalancesM
+ GO 
+CREATE PROCEDURE SelectBalancesMasters @idBalancesM uniqueidentifier AS
+SELECT * FROM BalancesMasters WHERE idBalancesM = @idBalancesM
+ GO 
+CREATE PROCEDURE UpdateBalancesMasters @idBalancesM uniqueidentifier, @balance float, @freePasses int AS
+UPDATE BalancesMasters SET balance = @balance, freePasses = @freePasses WHERE idBalancesM = @idBalancesM
+ GO 
+CREATE PROCEDURE UpdateBalanceCMasterDB @idBalancesM uniqueidentifier, @lPaymentDate datetime, @lPaymentDateD datetime, @chargeDate datetime, @nextChargeDate datetime AS
+UPDATE BalancesMasters SET lPaymentDate = @lPaymentDate, lPaymentDateD = @lPaymentDateD, chargeDate = @chargeDate, nextChargeDate = @nextChargeDate
+WHERE idBalancesM = @idBalancesM
+ GO 
+CREATE PROCEDURE SelectVisitorsDiscounts @idVisitors uniqueidentifier, @idMovimentsVisitors uniqueidentifier, @idAccessSchedules uniqueidentifier AS
+SELECT * FROM VisitorsDiscounts WHERE idVisitors = @idVisitors AND idAccessSchedules = @idAccessSchedules
+AND (@idMovimentsVisitors IS NULL OR idMovimentsVisitors = @idMovimentsVisitors) ORDER BY discountDate
+ GO 
+CREATE PROCEDURE LoadCardProfilesData @idCardProfile uniqueidentifier AS
+SELECT * FROM CardProfiles WHERE idCardProfile = @idCardProfile
+ GO 
+CREATE PROCEDURE GetIdCardProfileByidVisitormNUmber @idVisitor uniqueidentifier AS
+SELECT TOP 1 ID_CARD_PROFILE FROM VISITOR_RFID_CARD_REQUISITION WHERE ID_VISITOR = @idVisitor AND ACTIVE = 1 ORDER BY REQUISITION_DATE DESC
+ GO 
+CREATE PROCEDURE DB_CheckCardProfileCreditDescount @idVisitorCardRequisition uniqueidentifier AS
+SELECT COUNT(*) FROM VISITOR_RFID_CARD_REQUISITION r INNER JOIN CardProfiles p ON p.idCardProfile = r.ID_CARD_PROFILE
+WHERE r.ID_VISITOR_CARD_REQUISITION = @idVisitorCardRequisition AND p.active = 1
+ GO 
+CREATE PROCEDURE UpdateCardProfileCredit @idCardProfile uniqueidentifier, @cardCredit float AS
+UPDATE CardProfiles SET cardCredit = @cardCredit WHERE idCardProfile = @idCardProfile
+ GO 
+CREATE PROCEDURE UpdateCardProfileAlutaTemp @idCardProfile uniqueidentifier, @value int AS
+UPDATE CardProfiles SET alutaTemp = alutaTemp + @value WHERE idCardProfile = @idCardProfile

@@ -11,7 +11,7 @@ namespace ObdeTor.AccessEntities {
         private DateTime _returnDate;
         private string _idVisitor;
         private string _idDevicesType;
-        private double _balance;
+        private BalancesMasters _balance;
         private bool _hasError;
         private int _visitorNumber;
         private string _idCardProfile;
@@ -55,7 +55,7 @@ namespace ObdeTor.AccessEntities {
             }
         }
 
-        public double Balance {
+        public BalancesMasters Balance {
             get {
                 return this._balance;
             }
@@ -229,12 +229,30 @@ namespace ObdeTor.AccessEntities {
             this._returnDate = DateTime.Now;
             this._idVisitor = String.Empty;
             this._idDevicesType = String.Empty;
-            this._balance = 0;
+            this._balance = new BalancesMasters();
             this._hasError = false;
             this._visitorNumber = -1;
         }
 
         public bool LoadVisitorCardRequisition(string idVisitorCardRequisition) {
+            DataTable dt = DataLayer.DataLayerAccess.ExecuteReaderDT("LoadVisitorCardRequisition", "@idVisitorCardRequisition", idVisitorCardRequisition);
+
+            if (dt.Rows.Count == 0) {
+                return false;
+            }
+
+            DataRow row = dt.Rows[0];
+            this._idCardRequisition = row["ID_VISITOR_CARD_REQUISITION"].ToString();
+            this._cardNumber = (string)row["CARD_NUMBER"];
+            this._idVisitor = row["ID_VISITOR"].ToString();
+            this._requisitionDate = row["REQUISITION_DATE"] as DateTime? ?? DateTime.MinValue;
+            this._expiringDate = row["EXPIRING_DATE"] as DateTime? ?? DateTime.MinValue;
+            this._idCardProfile = row["ID_CARD_PROFILE"] is DBNull ? null : row["ID_CARD_PROFILE"].ToString();
+            this._unitPrice = row["UNIT_PRICE"] as double? ?? 0;
+            this._active = (bool)row["ACTIVE"];
+            this._activeOpenTime = (int)row["ACTIVE_OPEN_TIME"];
+            this._balance = new BalancesMasters();
+            this._balance.Select(row["ID_BALANCES_M"].ToString());
             return true;
         }
 
@@ -340,6 +358,153 @@ namespace ObdeTor.AccessEntities {
 
         public DataTable GetVisitorAssociation() {
             return null;
+        }
+        #endregion
+
+        #region " Names used by the visitors' access check and the discounts "
+        private bool _active;
+        private int _activeOpenTime;
+        private double _valuePaid;
+        private double _discountPaid;
+
+        public string Id {
+            get {
+                return this.IdCardRequisition;
+            }
+        }
+
+        public string FK_IdCardProfiles {
+            get {
+                return this.IdCardProfile;
+            }
+        }
+
+        // The requisition date as text, "-" when there is none
+        public string ActiveStartDate {
+            get {
+                return this._requisitionDate == DateTime.MinValue ? "-" : this._requisitionDate.ToString("s");
+            }
+        }
+
+        // The expiring date as text, null when the card doesn't expire
+        public string ActiveEndDate {
+            get {
+                return this._expiringDate == DateTime.MinValue ? null : this._expiringDate.ToString("s");
+            }
+        }
+
+        // The balance object of this card requisition
+        public BalancesMasters BalanceC {
+            get {
+                return this._balance;
+            }
+        }
+
+        public bool Active {
+            get {
+                return this._active;
+            }
+        }
+
+        public int ActiveOpenTime {
+            get {
+                return this._activeOpenTime;
+            }
+        }
+
+        public double ValuePaid {
+            get {
+                return this._valuePaid;
+            }
+        }
+
+        public double DiscountPaid {
+            get {
+                return this._discountPaid;
+            }
+        }
+
+        public bool LoadCardRequisitionData(string idVisitorCardRequisition) {
+            return LoadVisitorCardRequisition(idVisitorCardRequisition);
+        }
+
+        /// <summary>
+        /// Gets the value of an access by this card's profile (ValuePaid) and what was
+        /// already discounted from this card in the schedule (DiscountPaid).
+        /// </summary>
+        public void GetValuePaid(string idAccessSchedules) {
+            DataTable dt = DataLayer.DataLayerAccess.ExecuteReaderDT("GetValuePaid", "@idVisitorCardRequisition", this._idCardRequisition, "@idAccessSchedules", idAccessSchedules);
+            this._valuePaid = this._unitPrice;
+            this._discountPaid = dt.Rows.Count == 0 ? 0 : Convert.ToDouble(dt.Rows[0]["discountPaid"]);
+        }
+
+        /// <summary>
+        /// Takes a value from this card's balance.
+        /// </summary>
+        public int ConsumeBalance(double value) {
+            return DataLayer.DataLayerAccess.ExecuteNonQuery("ConsumeBalance", "@idBalancesM", this._balance.IdBalancesM, "@value", value);
+        }
+
+        /// <summary>
+        /// Adds a value to what was paid with this card.
+        /// </summary>
+        public int UpdateValuePaid(double value) {
+            return DataLayer.DataLayerAccess.ExecuteNonQuery("UpdateValuePaid", "@idVisitorCardRequisition", this._idCardRequisition, "@value", value);
+        }
+
+        /// <summary>
+        /// Sets this card's balance to zero (the value of the access is not taken from it).
+        /// </summary>
+        public int UpdateBalanceToZero(double value) {
+            return DataLayer.DataLayerAccess.ExecuteNonQuery("UpdateBalanceToZero", "@idBalancesM", this._balance.IdBalancesM);
+        }
+
+        /// <summary>
+        /// Gets the active card requisition of a visitor (the last one requisitioned), or null.
+        /// </summary>
+        public string GetIdCardRequisitionByidVisitor(string idVisitor) {
+            return DataLayer.DataLayerAccess.ExecuteScalarNull("GetIdCardRequisitionByidVisitor", "@idVisitor", idVisitor);
+        }
+
+        /// <summary>
+        /// Gets the card numbers of all the requisitions of a visitor.
+        /// </summary>
+        public System.Collections.ArrayList DB_GetAllRequisitionsFromVisitor(string idVisitor) {
+            System.Collections.ArrayList cardNumbers = new System.Collections.ArrayList();
+
+            foreach (DataRow row in DB_GetUsersCardRequisition(idVisitor).Rows) {
+                cardNumbers.Add(row["CARD_NUMBER"]);
+            }
+
+            return cardNumbers;
+        }
+
+        /// <summary>
+        /// Gets the card requisitions of a visitor.
+        /// </summary>
+        public DataTable DB_GetUsersCardRequisition(string idVisitor) {
+            return DataLayer.DataLayerAccess.ExecuteReaderDT("DB_GetUsersCardRequisition", "@idVisitor", idVisitor);
+        }
+
+        /// <summary>
+        /// Checks that an active requisition of a card covers a day (from its requisition date to its expiring date).
+        /// </summary>
+        public bool DB_CheckAccessDays(string cardNumber, DateTime day) {
+            return DataLayer.DataLayerAccess.ExecuteScalarBool("DB_CheckAccessDays", "@cardNumber", cardNumber, "@day", day);
+        }
+
+        /// <summary>
+        /// Checks that a card presented is not held by another visitor than the holder of the visitor's card.
+        /// </summary>
+        public bool DB_IsCardNumberDifferentFromVisitorNumber(string cardNumber, string visitorCardNumber) {
+            return DataLayer.DataLayerAccess.ExecuteScalarBool("DB_IsCardNumberDifferentFromVisitorNumber", "@cardNumber", cardNumber, "@visitorCardNumber", visitorCardNumber);
+        }
+
+        /// <summary>
+        /// Checks whether a visitor has an active card requisition whose card profile ran out of credit.
+        /// </summary>
+        public bool CheckVisitorRavtiveOutZones(string idVisitor) {
+            return DataLayer.DataLayerAccess.ExecuteScalarBool("CheckVisitorRavtiveOutZones", "@idVisitor", idVisitor);
         }
         #endregion
     }

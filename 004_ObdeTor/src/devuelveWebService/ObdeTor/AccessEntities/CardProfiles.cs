@@ -71,5 +71,67 @@ namespace ObdeTor.AccessEntities
         /// </summary>
         /// <returns>The Credential Profile found for that code.</returns>
         public string GetAllCardProfileByCode(string code) => null;
+
+        /// <summary>
+        /// Credit discount types of a Credential Profile.
+        /// </summary>
+        public class CONSTS
+        {
+            public const int DESCOUNT_ALWAYS = 0;
+        }
+
+        public double CardCredit { get; set; }
+        public int CreditDescountType { get; private set; }
+        public bool ShowBalanceEnable { get; private set; }
+        public bool BalanceRemainingEnable { get; private set; }
+
+        /// <summary>
+        /// Loads a Credential Profile: its credit, credit discount type and balance options.
+        /// </summary>
+        /// <returns>true if it exists.</returns>
+        public bool LoadCardProfilesData(string idCardProfile)
+        {
+            DataTable dt = DataLayer.DataLayerAccess.ExecuteReaderDT("LoadCardProfilesData", "@idCardProfile", idCardProfile);
+
+            if (dt.Rows.Count == 0)
+                return false;
+
+            CardCredit = (double)dt.Rows[0]["cardCredit"];
+            CreditDescountType = (int)dt.Rows[0]["creditDescountType"];
+            ShowBalanceEnable = (bool)dt.Rows[0]["showBalanceEnable"];
+            BalanceRemainingEnable = (bool)dt.Rows[0]["balanceRemainingEnable"];
+            return true;
+        }
+
+        public bool GetCardProfileById(string idCardProfile) => LoadCardProfilesData(idCardProfile);
+
+        /// <summary>
+        /// Gets the Credential Profile of a visitor's active card requisition.
+        /// </summary>
+        public string GetIdCardProfileByidVisitormNUmber(string idVisitor) =>
+            DataLayer.DataLayerAccess.ExecuteScalarNull("GetIdCardProfileByidVisitormNUmber", "@idVisitor", idVisitor);
+
+        /// <summary>
+        /// Checks that a card requisition has an active Credential Profile to discount credit from.
+        /// </summary>
+        public bool DB_CheckCardProfileCreditDescount(string idCardRequisition) =>
+            DataLayer.DataLayerAccess.ExecuteScalarBool("DB_CheckCardProfileCreditDescount", "@idVisitorCardRequisition", idCardRequisition);
+
+        /// <summary>
+        /// Adds a value to the loaded credit and saves it as the Credential Profile's credit.
+        /// </summary>
+        /// <returns>Returns 1 if success or something different if failed.</returns>
+        public int UpdateCardProfileCredit(double value, string idCardProfile)
+        {
+            CardCredit += value;
+            return DataLayer.DataLayerAccess.ExecuteNonQuery("UpdateCardProfileCredit", "@idCardProfile", idCardProfile, "@cardCredit", CardCredit);
+        }
+
+        /// <summary>
+        /// Adds a value to the remaining time (alutaTemp) of a Credential Profile.
+        /// </summary>
+        /// <returns>Returns 1 if success or something different if failed.</returns>
+        public int UpdateCardProfileAlutaTemp(string idCardProfile, int value) =>
+            DataLayer.DataLayerAccess.ExecuteNonQuery("UpdateCardProfileAlutaTemp", "@idCardProfile", idCardProfile, "@value", value);
     }
 }
