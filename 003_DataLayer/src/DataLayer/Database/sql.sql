@@ -1021,3 +1021,10 @@ UPDATE CardProfiles SET cardCredit = @cardCredit WHERE idCardProfile = @idCardPr
  GO 
 CREATE PROCEDURE UpdateCardProfileAlutaTemp @idCardProfile uniqueidentifier, @value int AS
 UPDATE CardProfiles SET alutaTemp = alutaTemp + @value WHERE idCardProfile = @idCardProfile
+ GO 
+CREATE PROCEDURE AddVisitorDiscount @idVisitors uniqueidentifier, @idMovimentsVisitors uniqueidentifier, @idAccessSchedules uniqueidentifier, @discount float, @cardNumber nvarchar(50), @idVisitorCardRequisition uniqueidentifier AS
+DECLARE @idVisitorsDiscounts uniqueidentifier
+SET @idVisitorsDiscounts = NEWID()
+INSERT INTO VisitorsDiscounts (idVisitorsDiscounts, idVisitors, idMovimentsVisitors, idAccessSchedules, discount, cardNumber, idVisitorCardRequisition)
+VALUES (@idVisitorsDiscounts, @idVisitors, @idMovimentsVisitors, @idAccessSchedules, @discount, @cardNumber, @idVisitorCardRequisition)
+SELECT @idVisitorsDiscounts

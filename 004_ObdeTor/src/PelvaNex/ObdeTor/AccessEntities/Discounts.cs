@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using AccessData;
 using DataLayer;
 
 namespace ObdeTor.AccessEntities
@@ -125,7 +124,6 @@ namespace ObdeTor.AccessEntities
                                                                cManag.ValuePaid,
                                                                cManag.CardNumber,
                                                                cManag.Id);
-                                            cManag.ConsumeBalance(cManag.ValuePaid);
                                             // -- For the balance for cardRequesition
                                             cManag.UpdateValuePaid(cManag.ValuePaid);
 
@@ -252,8 +250,6 @@ namespace ObdeTor.AccessEntities
                             }
                         }
                     }
-
-                    result = true;
                 }
                 else
                 {
