@@ -39,9 +39,15 @@ namespace ObdeTor.AccessDevices
 
         public Hashtable ListVisDevices
         {
-            get { return null; }
-            set { }
+            get { return _listVisDevices; }
+            set { _listVisDevices = value; }
         }
+
+        /// <summary>
+        /// The time zone in which the device's doors are forced open (its periods), and its id.
+        /// </summary>
+        public DataTable ForcedOpenTimeZone { get; set; }
+        public string IdForcedOpenTimeZone { get; set; }
 
         public bool Enable
         {
@@ -174,6 +180,9 @@ namespace ObdeTor.AccessDevices
 
         public void LoadVisitorDevices(string idVisitor)
         {
+            _listVisDevices = new Hashtable();
+            foreach (DataRow r in GetVisitorDevices(idVisitor).Rows)
+                _listVisDevices.Add(r["idDevices"], r["name"]);
         }
 
         public Hashtable GetVisitorsListInDevice(string idDevice)
@@ -438,7 +447,7 @@ namespace ObdeTor.AccessDevices
 
         public DataTable GetVisitorDevices(string idVisitor)
         {
-            return null;
+            return DataLayer.DataLayerAccess.ExecuteReaderDT("GetVisitorDevices", "@idVisitors", idVisitor);
         }
 
         public int DelVisitorInDevice(string idVisitor, string idDevice)

@@ -211,5 +211,44 @@ namespace ObdeTor
 			HasError = _linesAffected == ERROR;
 			return _linesAffected;
 		}
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// The visitor's validation state: the time zone that his access is
+		/// checked against (TimeZone and AllDay are its periods and its all-day
+		/// flag), his access schedule, the date his schedules start from, the
+		/// card requisition of the anti-passback.
+		/// </summary>
+		//-------------------------------------------------------------------------
+		public AccessEntities.VisTimeZone VisTimeZone { get; set; } = new AccessEntities.VisTimeZone();
+
+		public AccessEntities.VisitorsTimeZone TimeZone
+		{
+			get { return VisTimeZone.VisitorTimeZone; }
+			set { VisTimeZone.VisitorTimeZone = value; }
+		}
+
+		public bool AllDay
+		{
+			get { return VisTimeZone.AllDay; }
+			set { VisTimeZone.AllDay = value; }
+		}
+
+		public AccessEntities.VisitorsTimeZone[] VisTimeZonesData { get; } = { new AccessEntities.VisitorsTimeZone(null) };
+		public DateTime InitialDate { get; set; }
+		public AccessEntities.CardRequisition AccessCardRequisition { get; set; }
+
+		//-------------------------------------------------------------------------
+		/// <summary>
+		/// Records a refused access in the radar (RadarEntries).
+		/// </summary>
+		/// <param name="reason">why it was refused</param>
+		/// <param name="number">the user's number</param>
+		/// <param name="cardNumber">the card shown</param>
+		//-------------------------------------------------------------------------
+		protected void CheckRadarEntry(int reason, int number, string cardNumber = null)
+		{
+			DataLayerAccess.ExecuteNonQuery("AddRadarEntry", "@reason", reason, "@number", number, "@cardNumber", cardNumber, "@date", DateTime.Now);
+		}
 	}
 }

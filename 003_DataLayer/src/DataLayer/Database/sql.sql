@@ -1031,3 +1031,341 @@ SET @idVisitorsDiscounts = NEWID()
 INSERT INTO VisitorsDiscounts (idVisitorsDiscounts, idVisitors, idMovimentsVisitors, idAccessSchedules, discount, cardNumber, idVisitorCardRequisition)
 VALUES (@idVisitorsDiscounts, @idVisitors, @idMovimentsVisitors, @idAccessSchedules, @discount, @cardNumber, @idVisitorCardRequisition)
 SELECT @idVisitorsDiscounts
+ GO 
+CREATE PROCEDURE AddOrUpdateVisitor @insert bit, @idVisitors uniqueidentifier, @number int, @fullName nvarchar(200), @company nvarchar(200), @observations nvarchar(max), @idDocuments nvarchar(50), @docNumber nvarchar(100), @password nvarchar(100), @template nvarchar(max), @allowAccess bit, @idUsers nvarchar(50), @active bit, @gender int, @idCardProfiles nvarchar(50), @master int, @dateBirth datetime, @profession nvarchar(100), @address nvarchar(255), @fiscalNumber nvarchar(50), @maritalStatus nvarchar(50), @phone nvarchar(50), @cellphone nvarchar(50), @email nvarchar(100), @protocol nvarchar(100), @package nvarchar(100), @family nvarchar(100), @dateRegistration datetime, @healthObservations nvarchar(max), @emergencyName nvarchar(100), @emergencyPhone nvarchar(50), @weight nvarchar(50), @goals nvarchar(255), @preferences nvarchar(255), @personalTrainerName nvarchar(100), @personalTrainerSchedule nvarchar(100), @lastPayment datetime, @annuity datetime, @monthlyPayment datetime, @oidClientPos nvarchar(50), @allowNegativeBalance bit, @allowMasterAssociation bit, @qrCode nvarchar(50) AS
+IF @insert = 1
+    INSERT INTO Visitors (idVisitors, number, fullName, company, observations, idDocuments, docNumber, password, template, allowAccess, idUsers, active, gender, idCardProfiles, master, dateBirth, profession, address, fiscalNumber, maritalStatus, phone, cellphone, email, protocol, package, family, dateRegistration, healthObservations, emergencyName, emergencyPhone, weight, goals, preferences, personalTrainerName, personalTrainerSchedule, lastPayment, annuity, monthlyPayment, oidClientPos, allowNegativeBalance, allowMasterAssociation, qrCode)
+    VALUES (@idVisitors, @number, @fullName, @company, @observations, @idDocuments, @docNumber, @password, @template, @allowAccess, @idUsers, @active, @gender, @idCardProfiles, @master, @dateBirth, @profession, @address, @fiscalNumber, @maritalStatus, @phone, @cellphone, @email, @protocol, @package, @family, @dateRegistration, @healthObservations, @emergencyName, @emergencyPhone, @weight, @goals, @preferences, @personalTrainerName, @personalTrainerSchedule, @lastPayment, @annuity, @monthlyPayment, @oidClientPos, @allowNegativeBalance, @allowMasterAssociation, @qrCode)
+ELSE
+    UPDATE Visitors SET number = @number, fullName = @fullName, company = @company, observations = @observations, idDocuments = @idDocuments, docNumber = @docNumber, password = @password, template = @template, allowAccess = @allowAccess, idUsers = @idUsers, active = @active, gender = @gender, idCardProfiles = @idCardProfiles, master = @master, dateBirth = @dateBirth, profession = @profession, address = @address, fiscalNumber = @fiscalNumber, maritalStatus = @maritalStatus, phone = @phone, cellphone = @cellphone, email = @email, protocol = @protocol, package = @package, family = @family, dateRegistration = @dateRegistration, healthObservations = @healthObservations, emergencyName = @emergencyName, emergencyPhone = @emergencyPhone, weight = @weight, goals = @goals, preferences = @preferences, personalTrainerName = @personalTrainerName, personalTrainerSchedule = @personalTrainerSchedule, lastPayment = @lastPayment, annuity = @annuity, monthlyPayment = @monthlyPayment, oidClientPos = @oidClientPos, allowNegativeBalance = @allowNegativeBalance, allowMasterAssociation = @allowMasterAssociation, qrCode = ISNULL(@qrCode, qrCode)
+    WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE GetVisitors @number int, @name nvarchar(200), @showInactive bit, @nif nvarchar(50), @numberFrom int, @numberTo int, @ageFrom int, @ageTo int, @masterID int, @master int, @orderByNumber bit AS
+SELECT * FROM Visitors
+WHERE (@number = -1 OR number = @number) AND (@name IS NULL OR fullName LIKE '%' + @name + '%') AND (@showInactive = 1 OR active = 1)
+    AND (@nif IS NULL OR fiscalNumber = @nif) AND (@numberFrom = -1 OR number >= @numberFrom) AND (@numberTo = -1 OR number <= @numberTo)
+    AND (@ageFrom = 0 OR DATEDIFF(year, dateBirth, GETDATE()) >= @ageFrom) AND (@ageTo = 0 OR DATEDIFF(year, dateBirth, GETDATE()) <= @ageTo)
+    AND (@masterID = 0 OR master = @masterID) AND (@master = 0 OR master = @master)
+ORDER BY CASE WHEN @orderByNumber = 1 THEN number ELSE 0 END, fullName
+ GO 
+CREATE PROCEDURE GetVisitor @idVisitors uniqueidentifier AS
+SELECT * FROM Visitors WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE GetAllVisitors AS
+SELECT * FROM Visitors ORDER BY number
+ GO 
+CREATE PROCEDURE GetVisitorsDetails @idVisitors uniqueidentifier AS
+SELECT v.*, p.plate FROM Visitors v LEFT JOIN VisitorsPlates p ON p.idVisitors = v.idVisitors WHERE v.idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE GetVisitorByEnrollNumber @enrollNumber int AS
+SELECT CAST(idVisitors AS nvarchar(36)) AS IdVisitors, number AS Number, fullName AS Name, allowAccess AS AllowAccess, active AS Active,
+    allowNegativeBalance AS AllowNegativeBalance, allowMasterAssociation AS AllowMasterAssociation
+FROM Visitors WHERE number = @enrollNumber
+ GO 
+CREATE PROCEDURE ConfirmVisitorPassword @idVisitors int, @password nvarchar(100) AS
+SELECT idVisitors FROM Visitors WHERE number = @idVisitors AND password = @password
+ GO 
+CREATE PROCEDURE sp_uv_GetVisitorGroups @id uniqueidentifier AS
+SELECT CAST(idGroups AS nvarchar(36)) AS IdGroup FROM VisitorsGroups WHERE idVisitors = @id
+ GO 
+CREATE PROCEDURE GetIdVisitors @number int AS
+SELECT idVisitors FROM Visitors WHERE number = @number
+ GO 
+CREATE PROCEDURE GetNextVisitorNumber AS
+SELECT ISNULL(MAX(number), 0) + 1 FROM Visitors
+ GO 
+CREATE PROCEDURE VisitorNumberExists @number int AS
+SELECT COUNT(*) FROM Visitors WHERE number = @number
+ GO 
+CREATE PROCEDURE VisitorNumberBelongsToItself @number int, @idVisitors uniqueidentifier AS
+SELECT COUNT(*) FROM Visitors WHERE number = @number AND idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE UpdateVisitorPassword @idVisitors uniqueidentifier, @password nvarchar(100) AS
+UPDATE Visitors SET password = @password WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE UpdateVisitorAllowAccess @idVisitors uniqueidentifier, @allowAccess bit AS
+UPDATE Visitors SET allowAccess = @allowAccess WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE UpdateVisitorActive @idVisitors uniqueidentifier, @active bit AS
+UPDATE Visitors SET active = @active WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE UpdateVisitorMaster @idVisitors uniqueidentifier, @master int AS
+UPDATE Visitors SET master = @master WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE UpdateVisitorsLastPaymentByPos @oidClientPos nvarchar(50), @lastPayment datetime AS
+UPDATE Visitors SET lastPayment = @lastPayment WHERE oidClientPos = @oidClientPos
+ GO 
+CREATE PROCEDURE UpdateVisitorsQrCodeGenerationDate @idVisitors uniqueidentifier, @generationDate datetime AS
+UPDATE Visitors SET qrCodeGenerationDate = @generationDate WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE GetVisitorNumberOfOpens @idVisitors uniqueidentifier AS
+SELECT COUNT(*) FROM VisitorsMoviments WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE GetVisitorsOccupation @date datetime AS
+SELECT v.idVisitors, v.number, v.fullName, m.date FROM Visitors v INNER JOIN VisitorsMoviments m ON m.idVisitors = v.idVisitors
+WHERE m.idMovimentsDirection = 2 AND DATEDIFF(day, m.date, @date) = 0 AND m.date <= @date
+    AND NOT EXISTS (SELECT 1 FROM VisitorsMoviments n WHERE n.idVisitors = m.idVisitors AND n.date > m.date AND n.date <= @date)
+ GO 
+CREATE PROCEDURE GetVisitorsDetailAccess AS
+SELECT v.idVisitors, v.number, v.fullName, v.allowAccess, v.active, d.IDDoor, d.DoorName
+FROM Visitors v INNER JOIN UsersInDoorsVisitors u ON u.IDVisitor = v.idVisitors INNER JOIN Doors d ON d.IDDoor = u.IDDoor
+ORDER BY v.number, d.DoorName
+ GO 
+CREATE PROCEDURE GetVisitorSport @idVisitors uniqueidentifier AS
+SELECT * FROM VisitorsSport WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE GetVisitorSportGroup @idVisitors uniqueidentifier AS
+SELECT s.*, g.idGroups FROM VisitorsSport s LEFT JOIN VisitorsGroups g ON g.idVisitors = s.idVisitors WHERE s.idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE GetVisitorSportMoviments @idVisitors uniqueidentifier = NULL, @startDate datetime, @endDate datetime AS
+SELECT v.number, v.fullName, m.* FROM VisitorsMoviments m INNER JOIN Visitors v ON v.idVisitors = m.idVisitors
+WHERE (@idVisitors IS NULL OR m.idVisitors = @idVisitors) AND m.date >= @startDate AND m.date <= @endDate ORDER BY m.date
+ GO 
+CREATE PROCEDURE AddVisitorSport @idVisitorsSport uniqueidentifier OUTPUT, @idVisitors uniqueidentifier, @dailyEntries int, @weekEntries int, @startDate datetime, @endDate datetime AS
+SET @idVisitorsSport = NEWID()
+INSERT INTO VisitorsSport (idVisitorsSport, idVisitors, dailyEntries, weekEntries, startDate, endDate) VALUES (@idVisitorsSport, @idVisitors, @dailyEntries, @weekEntries, @startDate, @endDate)
+ GO 
+CREATE PROCEDURE UpdateVisitorSport @idVisitorsSport uniqueidentifier, @idVisitors uniqueidentifier, @dailyEntries int, @weekEntries int, @startDate datetime, @endDate datetime AS
+UPDATE VisitorsSport SET idVisitors = @idVisitors, dailyEntries = @dailyEntries, weekEntries = @weekEntries, startDate = @startDate, endDate = @endDate WHERE idVisitorsSport = @idVisitorsSport
+ GO 
+CREATE PROCEDURE DeleteVisitorSport @idVisitors uniqueidentifier AS
+DELETE FROM VisitorsSport WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE AddVisitorPicture @idVisitors uniqueidentifier, @imageName nvarchar(255), @imageBytes varbinary(max) AS
+DELETE FROM VisitorsPicture WHERE idVisitors = @idVisitors
+INSERT INTO VisitorsPicture (idVisitorsPictures, idVisitors, imageName, imageBytes, createdAt) VALUES (NEWID(), @idVisitors, @imageName, @imageBytes, GETDATE())
+ GO 
+CREATE PROCEDURE DeleteVisitorPicture @idVisitors uniqueidentifier AS
+DELETE FROM VisitorsPicture WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE GetVisitorPicture @idVisitors uniqueidentifier AS
+SELECT * FROM VisitorsPicture WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE GetSportClasses @onlyEnabled bit AS
+SELECT * FROM SportClasses WHERE @onlyEnabled = 0 OR enable = 1 ORDER BY name
+ GO 
+CREATE PROCEDURE GetSportClassesById @idSportClasses uniqueidentifier AS
+SELECT * FROM SportClasses WHERE idSportClasses = @idSportClasses
+ GO 
+CREATE PROCEDURE GetSportClassesByName @name nvarchar(100) AS
+SELECT * FROM SportClasses WHERE name = @name
+ GO 
+CREATE PROCEDURE GetSportClassesID @code nvarchar(50) AS
+SELECT idSportClasses FROM SportClasses WHERE code = @code
+ GO 
+CREATE PROCEDURE AddSportClasses @idSportClasses uniqueidentifier OUTPUT, @code nvarchar(50), @name nvarchar(100), @description nvarchar(255), @enable bit, @start datetime, @stop datetime, @daysWeek nvarchar(20), @maxUsers int, @idAccessZones nvarchar(50), @idEmployees nvarchar(50) AS
+SET @idSportClasses = NEWID()
+INSERT INTO SportClasses (idSportClasses, code, name, description, enable, start, stop, daysWeek, maxUsers, idAccessZones, idEmployees) VALUES (@idSportClasses, @code, @name, @description, @enable, @start, @stop, @daysWeek, @maxUsers, @idAccessZones, @idEmployees)
+ GO 
+CREATE PROCEDURE UpdateSportClasses @idSportClasses uniqueidentifier, @code nvarchar(50), @name nvarchar(100), @description nvarchar(255), @enable bit, @start datetime, @stop datetime, @daysWeek nvarchar(20), @maxUsers int, @idAccessZones nvarchar(50), @idEmployees nvarchar(50) AS
+UPDATE SportClasses SET code = @code, name = @name, description = @description, enable = @enable, start = @start, stop = @stop, daysWeek = @daysWeek, maxUsers = @maxUsers, idAccessZones = @idAccessZones, idEmployees = @idEmployees WHERE idSportClasses = @idSportClasses
+ GO 
+CREATE PROCEDURE AddVisitorsSportClasses @idVisitorsSportClasses uniqueidentifier OUTPUT, @idVisitors uniqueidentifier, @idSportClasses uniqueidentifier, @start datetime, @stop datetime, @classesLimit int AS
+SET @idVisitorsSportClasses = NEWID()
+INSERT INTO VisitorsSportClasses (idVisitorsSportClasses, idVisitors, idSportClasses, start, stop, classesLimit) VALUES (@idVisitorsSportClasses, @idVisitors, @idSportClasses, @start, @stop, @classesLimit)
+ GO 
+CREATE PROCEDURE UpdateVisitorsSportClasses @idVisitorsSportClasses uniqueidentifier, @idVisitors uniqueidentifier, @idSportClasses uniqueidentifier, @start datetime, @stop datetime, @classesLimit int AS
+UPDATE VisitorsSportClasses SET idVisitors = @idVisitors, idSportClasses = @idSportClasses, start = @start, stop = @stop, classesLimit = @classesLimit WHERE idVisitorsSportClasses = @idVisitorsSportClasses
+ GO 
+CREATE PROCEDURE DeleteVisitorsSportClasses @idVisitorsSportClasses uniqueidentifier = NULL, @idVisitors uniqueidentifier = NULL AS
+DELETE FROM VisitorsSportClasses WHERE idVisitorsSportClasses = @idVisitorsSportClasses OR idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE GetVisitorsSportClasses @idVisitors uniqueidentifier, @date datetime = NULL AS
+SELECT vc.*, c.code, c.name FROM VisitorsSportClasses vc INNER JOIN SportClasses c ON c.idSportClasses = vc.idSportClasses
+WHERE vc.idVisitors = @idVisitors AND (@date IS NULL OR (vc.start <= @date AND vc.stop >= @date))
+ GO 
+CREATE PROCEDURE AddSportClassesEntries @idSportClassesEntries uniqueidentifier OUTPUT, @idVisitors uniqueidentifier, @idSportClasses uniqueidentifier, @dateClass datetime AS
+SET @idSportClassesEntries = NEWID()
+INSERT INTO SportClassesEntries (idSportClassesEntries, idVisitors, idSportClasses, dateClass) VALUES (@idSportClassesEntries, @idVisitors, @idSportClasses, @dateClass)
+ GO 
+CREATE PROCEDURE GetSportClassesEntries @idSportClasses uniqueidentifier = NULL, @dateClass datetime AS
+SELECT * FROM SportClassesEntries WHERE (@idSportClasses IS NULL OR idSportClasses = @idSportClasses) AND DATEDIFF(day, dateClass, @dateClass) = 0
+ GO 
+CREATE PROCEDURE GetVisitorsInClasses @date datetime, @idSportClasses uniqueidentifier AS
+SELECT v.* FROM Visitors v WHERE v.idVisitors IN (SELECT e.idVisitors FROM SportClassesEntries e WHERE e.idSportClasses = @idSportClasses AND DATEDIFF(day, e.dateClass, @date) = 0)
+ GO 
+CREATE PROCEDURE GetSportTeamClasses @onlyEnabled bit AS
+SELECT * FROM SportTeamClasses WHERE @onlyEnabled = 0 OR enable = 1 ORDER BY name
+ GO 
+CREATE PROCEDURE GetSportTeamClassesID @code nvarchar(50) AS
+SELECT idSportTeamClasses FROM SportTeamClasses WHERE code = @code
+ GO 
+CREATE PROCEDURE GetSportTeamClassesByID @idSportTeamClasses uniqueidentifier AS
+SELECT * FROM SportTeamClasses WHERE idSportTeamClasses = @idSportTeamClasses
+ GO 
+CREATE PROCEDURE AddSportTeamClasses @idSportTeamClasses uniqueidentifier OUTPUT, @code nvarchar(50), @name nvarchar(100), @enable bit AS
+SET @idSportTeamClasses = NEWID()
+INSERT INTO SportTeamClasses (idSportTeamClasses, code, name, enable) VALUES (@idSportTeamClasses, @code, @name, @enable)
+ GO 
+CREATE PROCEDURE UpdateSportTeamClasses @idSportTeamClasses uniqueidentifier, @code nvarchar(50), @name nvarchar(100), @enable bit AS
+UPDATE SportTeamClasses SET code = @code, name = @name, enable = @enable WHERE idSportTeamClasses = @idSportTeamClasses
+ GO 
+CREATE PROCEDURE AddSportTeamClassesSportClasses @idSportTeamClassesSportClasses uniqueidentifier OUTPUT, @idSportTeamClasses uniqueidentifier, @sun nvarchar(50), @mon nvarchar(50), @tue nvarchar(50), @wed nvarchar(50), @thu nvarchar(50), @fri nvarchar(50), @sat nvarchar(50) AS
+SET @idSportTeamClassesSportClasses = NEWID()
+INSERT INTO SportTeamClassesSportClasses (idSportTeamClassesSportClasses, idSportTeamClasses, sun, mon, tue, wed, thu, fri, sat) VALUES (@idSportTeamClassesSportClasses, @idSportTeamClasses, @sun, @mon, @tue, @wed, @thu, @fri, @sat)
+ GO 
+CREATE PROCEDURE DeleteSportTeamClassesSportClasses @idSportTeamClasses uniqueidentifier AS
+DELETE FROM SportTeamClassesSportClasses WHERE idSportTeamClasses = @idSportTeamClasses
+ GO 
+CREATE PROCEDURE GetSportTeamClassesSportClasses @idSportTeamClasses uniqueidentifier AS
+SELECT * FROM SportTeamClassesSportClasses WHERE idSportTeamClasses = @idSportTeamClasses
+ GO 
+CREATE PROCEDURE GetVisitorsSportTeamClasses @idVisitors uniqueidentifier, @date datetime = NULL AS
+SELECT vt.*, t.code, t.name FROM VisitorsSportTeamClasses vt INNER JOIN SportTeamClasses t ON t.idSportTeamClasses = vt.idSportTeamClasses
+WHERE vt.idVisitors = @idVisitors AND (@date IS NULL OR (vt.start <= @date AND vt.stop >= @date))
+ GO 
+CREATE PROCEDURE DeleteVisitorsSportTeamClasses @idVisitors uniqueidentifier AS
+DELETE FROM VisitorsSportTeamClasses WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE AddVisitorsSportTeamClasses @idVisitorsSportTeamClasses uniqueidentifier OUTPUT, @idVisitors uniqueidentifier, @idSportTeamClasses uniqueidentifier, @start datetime, @stop datetime AS
+SET @idVisitorsSportTeamClasses = NEWID()
+INSERT INTO VisitorsSportTeamClasses (idVisitorsSportTeamClasses, idVisitors, idSportTeamClasses, start, stop) VALUES (@idVisitorsSportTeamClasses, @idVisitors, @idSportTeamClasses, @start, @stop)
+ GO 
+CREATE PROCEDURE GetVisitorsSportAccessZones @idVisitors uniqueidentifier, @date datetime = NULL AS
+SELECT * FROM VisitorsSportAccessZones WHERE idVisitors = @idVisitors AND (@date IS NULL OR (startDate <= @date AND endDate >= @date))
+ GO 
+CREATE PROCEDURE DeleteVisitorsSportAccessZones @idVisitors uniqueidentifier AS
+DELETE FROM VisitorsSportAccessZones WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE AddVisitorsSportAccessZones @idVisitorsSportAccessZones uniqueidentifier OUTPUT, @idVisitors uniqueidentifier, @idAccessZones nvarchar(50), @type int, @idType nvarchar(50), @startDate datetime, @endDate datetime, @classesLimit int, @dailyEntries int, @weekEntries int, @monthEntries int, @balance nvarchar(50) AS
+SET @idVisitorsSportAccessZones = NEWID()
+INSERT INTO VisitorsSportAccessZones (idVisitorsSportAccessZones, idVisitors, idAccessZones, type, idType, startDate, endDate, classesLimit, dailyEntries, weekEntries, monthEntries, balance) VALUES (@idVisitorsSportAccessZones, @idVisitors, @idAccessZones, @type, @idType, @startDate, @endDate, @classesLimit, @dailyEntries, @weekEntries, @monthEntries, @balance)
+ GO 
+CREATE PROCEDURE UpdateVisitorsSportAccessZonesBalance @idVisitorsSportAccessZones uniqueidentifier, @balance nvarchar(50) AS
+UPDATE VisitorsSportAccessZones SET balance = @balance WHERE idVisitorsSportAccessZones = @idVisitorsSportAccessZones
+ GO 
+CREATE PROCEDURE GetVisitorsSchedule AS
+SELECT s.*, v.number, v.fullName FROM TimeZonesVisitorsSchedules s INNER JOIN Visitors v ON v.idVisitors = s.idVisitors ORDER BY v.number
+ GO 
+CREATE PROCEDURE GetVisitorsWithoutSchedule AS
+SELECT * FROM Visitors WHERE idVisitors NOT IN (SELECT idVisitors FROM TimeZonesVisitorsSchedules) ORDER BY number
+ GO 
+CREATE PROCEDURE DeleteVisitorsSchedule @idTimeZonesVisitorsSchedules uniqueidentifier AS
+DELETE FROM TimeZonesVisitorsSchedules WHERE idTimeZonesVisitorsSchedules = @idTimeZonesVisitorsSchedules
+ GO 
+CREATE PROCEDURE GetVisitorsPrintTickets @ticketNumber nvarchar(50) AS
+SELECT * FROM VisitorsPrintTickets WHERE ticketNumber = @ticketNumber
+ GO 
+CREATE PROCEDURE GetVisitorsPrintTicketsLastNumber AS
+SELECT * FROM VisitorsPrintTicketsLastNumber
+ GO 
+CREATE PROCEDURE UpdateVisitorsPrintTicketsLastNumber @ticketNumber nvarchar(50) AS
+UPDATE VisitorsPrintTicketsLastNumber SET ticketNumber = @ticketNumber
+ GO 
+CREATE PROCEDURE AddVisitorsPrintTicketsLastNumber @idVisitorsPrintTicketsLastNumber uniqueidentifier OUTPUT, @ticketNumber nvarchar(50) AS
+SET @idVisitorsPrintTicketsLastNumber = NEWID()
+INSERT INTO VisitorsPrintTicketsLastNumber (idVisitorsPrintTicketsLastNumber, ticketNumber) VALUES (@idVisitorsPrintTicketsLastNumber, @ticketNumber)
+ GO 
+CREATE PROCEDURE AddVisitorsPrintTickets @idVisitorsPrintTickets uniqueidentifier OUTPUT, @ticketNumber nvarchar(50), @idDevices nvarchar(50), @idVisitors nvarchar(50), @datePrint datetime AS
+SET @idVisitorsPrintTickets = NEWID()
+INSERT INTO VisitorsPrintTickets (idVisitorsPrintTickets, ticketNumber, idDevices, idVisitors, datePrint) VALUES (@idVisitorsPrintTickets, @ticketNumber, @idDevices, @idVisitors, @datePrint)
+ GO 
+CREATE PROCEDURE UpdateVisitorsPrintTicketsAlready @idVisitorsPrintTickets uniqueidentifier, @exit bit AS
+IF @exit = 1
+    UPDATE VisitorsPrintTickets SET alreadyExit = 1 WHERE idVisitorsPrintTickets = @idVisitorsPrintTickets
+ELSE
+    UPDATE VisitorsPrintTickets SET alreadyEnter = 1 WHERE idVisitorsPrintTickets = @idVisitorsPrintTickets
+ GO 
+CREATE PROCEDURE DeleteVisitorsPrintTickets AS
+DELETE FROM VisitorsPrintTickets
+ GO 
+CREATE PROCEDURE AddVisitorsNotification @idVisitorsNotifications uniqueidentifier OUTPUT, @idEmployees nvarchar(50), @idVisitors uniqueidentifier AS
+SET @idVisitorsNotifications = NEWID()
+INSERT INTO VisitorsNotifications (idVisitorsNotifications, idEmployees, idVisitors, date, sent) VALUES (@idVisitorsNotifications, @idEmployees, @idVisitors, GETDATE(), 0)
+ GO 
+CREATE PROCEDURE UpdateVisitorsNotifications @idVisitors uniqueidentifier AS
+UPDATE VisitorsNotifications SET sent = 1 WHERE idVisitors = @idVisitors AND sent = 0
+ GO 
+CREATE PROCEDURE GetVisitorsNotificationPending AS
+SELECT n.*, v.number, v.fullName FROM VisitorsNotifications n INNER JOIN Visitors v ON v.idVisitors = n.idVisitors WHERE n.sent = 0
+ GO 
+CREATE PROCEDURE AddVisitorsAssociations @idVisitorsAssociations uniqueidentifier OUTPUT, @idVisitorsMaster uniqueidentifier, @idVisitorsUnder uniqueidentifier AS
+SET @idVisitorsAssociations = NEWID()
+INSERT INTO VisitorsAssociations (idVisitorsAssociations, idVisitorsMaster, idVisitorsUnder) VALUES (@idVisitorsAssociations, @idVisitorsMaster, @idVisitorsUnder)
+ GO 
+CREATE PROCEDURE DeleteVisitorsAssociations @idVisitorsAssociations uniqueidentifier = NULL, @idVisitorsMaster uniqueidentifier = NULL, @idVisitorsUnder uniqueidentifier = NULL AS
+DELETE FROM VisitorsAssociations WHERE idVisitorsAssociations = @idVisitorsAssociations OR idVisitorsMaster = @idVisitorsMaster OR idVisitorsUnder = @idVisitorsUnder
+ GO 
+CREATE PROCEDURE GetVisitorsAssociationsMaster @idVisitorsUnder uniqueidentifier AS
+SELECT a.idVisitorsAssociations, v.* FROM VisitorsAssociations a INNER JOIN Visitors v ON v.idVisitors = a.idVisitorsMaster WHERE a.idVisitorsUnder = @idVisitorsUnder
+ GO 
+CREATE PROCEDURE GetVisitorsAssociationsUnder @idVisitorsMaster uniqueidentifier, @date datetime = NULL AS
+SELECT a.idVisitorsAssociations, v.* FROM VisitorsAssociations a INNER JOIN Visitors v ON v.idVisitors = a.idVisitorsUnder
+WHERE a.idVisitorsMaster = @idVisitorsMaster AND (@date IS NULL OR (v.active = 1 AND v.dateRegistration <= @date))
+ GO 
+CREATE PROCEDURE GetVisitorsAssociationsAvailable @idVisitors uniqueidentifier AS
+SELECT * FROM Visitors WHERE idVisitors <> @idVisitors AND allowMasterAssociation = 1 AND idVisitors NOT IN (SELECT idVisitorsUnder FROM VisitorsAssociations) ORDER BY number
+ GO 
+CREATE PROCEDURE GetVisitorsAssociationsNotAvailable AS
+SELECT * FROM Visitors WHERE idVisitors IN (SELECT idVisitorsUnder FROM VisitorsAssociations) ORDER BY number
+ GO 
+CREATE PROCEDURE AddVisitorPlate @idPlates uniqueidentifier OUTPUT, @plate nvarchar(20), @idVisitors uniqueidentifier AS
+SET @idPlates = NEWID()
+INSERT INTO VisitorsPlates (idPlates, plate, idVisitors) VALUES (@idPlates, @plate, @idVisitors)
+ GO 
+CREATE PROCEDURE UpdateVisitorPlate @plate nvarchar(20), @idVisitors uniqueidentifier, @idPlates uniqueidentifier AS
+UPDATE VisitorsPlates SET plate = @plate, idVisitors = @idVisitors WHERE idPlates = @idPlates
+ GO 
+CREATE PROCEDURE DeleteVisitorPlate @idPlates uniqueidentifier AS
+DELETE FROM VisitorsPlates WHERE idPlates = @idPlates
+ GO 
+CREATE PROCEDURE GetPlateOfVisitor @idVisitors uniqueidentifier AS
+SELECT * FROM VisitorsPlates WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE AddVisitorsQrCode @idVisitorsQrCode uniqueidentifier OUTPUT, @idVisitors uniqueidentifier, @text nvarchar(255) AS
+SET @idVisitorsQrCode = NEWID()
+INSERT INTO VisitorsQrCode (idVisitorsQrCode, idVisitors, text, createdAt) VALUES (@idVisitorsQrCode, @idVisitors, @text, GETDATE())
+ GO 
+CREATE PROCEDURE GetVisitorsQrCode @idVisitors uniqueidentifier AS
+SELECT * FROM VisitorsQrCode WHERE idVisitors = @idVisitors
+ GO 
+CREATE PROCEDURE VisitorAlreadyHasCard @idVisitors uniqueidentifier AS
+SELECT TOP 1 CARD_NUMBER FROM VISITOR_RFID_CARD_REQUISITION WHERE ID_VISITOR = @idVisitors AND ACTIVE = 1 ORDER BY REQUISITION_DATE DESC
+ GO 
+CREATE PROCEDURE VisitorRFIDCardBelongsToItSelf @idVisitors uniqueidentifier, @cardNumber nvarchar(50) AS
+SELECT COUNT(*) FROM VISITOR_RFID_CARD_REQUISITION WHERE ID_VISITOR = @idVisitors AND CARD_NUMBER = @cardNumber
+ GO 
+CREATE PROCEDURE GetVisitorByRfidCardNumber @cardNumber nvarchar(50) AS
+SELECT v.* FROM Visitors v INNER JOIN VISITOR_RFID_CARD_REQUISITION r ON r.ID_VISITOR = v.idVisitors WHERE r.CARD_NUMBER = @cardNumber AND r.ACTIVE = 1
+ GO 
+CREATE PROCEDURE GetAccessSchedule @idAccessSchedules uniqueidentifier AS
+SELECT * FROM AccessSchedules WHERE idAccessSchedules = @idAccessSchedules
+ GO 
+CREATE PROCEDURE InsertVisitorMoviment @idMovimentsVisitors uniqueidentifier OUTPUT, @idVisitors uniqueidentifier, @idDevices uniqueidentifier, @idMovimentsDirection int, @date datetime, @idCardRequisition nvarchar(50) AS
+SET @idMovimentsVisitors = NEWID()
+INSERT INTO VisitorsMoviments (idMovimentsVisitors, idVisitors, idDevices, idMovimentsDirection, date, idCardRequisition) VALUES (@idMovimentsVisitors, @idVisitors, @idDevices, @idMovimentsDirection, @date, @idCardRequisition)
+ GO 
+CREATE PROCEDURE GetLastVisitorMoviment @idVisitors uniqueidentifier, @startDate datetime = NULL, @date datetime, @idMovimentsDirection int = NULL, @idDevices uniqueidentifier = NULL, @doorNumber int = NULL AS
+SELECT TOP 1 * FROM VisitorsMoviments WHERE idVisitors = @idVisitors AND date < @date AND (@startDate IS NULL OR date >= @startDate)
+    AND (@idMovimentsDirection IS NULL OR idMovimentsDirection = @idMovimentsDirection) AND (@idDevices IS NULL OR idDevices = @idDevices)
+    AND (@doorNumber IS NULL OR idDevices IN (SELECT IDDevices FROM Doors WHERE DoorNumber = @doorNumber))
+ORDER BY date DESC
+ GO 
+CREATE PROCEDURE RegisterVisitorPassback @idVisitors uniqueidentifier, @doorID int, @idDevices uniqueidentifier = NULL, @date datetime AS
+INSERT INTO VisitorsPassback (idVisitors, doorID, idDevices, date) VALUES (@idVisitors, @doorID, @idDevices, @date)
+ GO 
+CREATE PROCEDURE GetVisitorPassbacks @idVisitors uniqueidentifier, @date datetime AS
+SELECT TOP 2 * FROM VisitorsPassback WHERE idVisitors = @idVisitors AND date <= @date ORDER BY date DESC
+ GO 
+CREATE PROCEDURE AddRadarEntry @reason int, @number int, @cardNumber nvarchar(50), @date datetime AS
+INSERT INTO RadarEntries (idRadarEntries, reason, number, cardNumber, date) VALUES (NEWID(), @reason, @number, @cardNumber, @date)
+ GO 
+CREATE PROCEDURE AddSystemEvent @event nvarchar(100), @userType nvarchar(50), @name nvarchar(200), @date datetime, @cardNumber nvarchar(50), @reason int, @image nvarchar(100) AS
+INSERT INTO SystemEvents (idSystemEvents, event, userType, name, date, cardNumber, reason, image) VALUES (NEWID(), @event, @userType, @name, @date, @cardNumber, @reason, @image)
+ GO 
+CREATE PROCEDURE GetVisitorQualenoTrip @number nvarchar(50), @idAccessSchedules nvarchar(50), @idCardRequisition nvarchar(50) AS
+SELECT COUNT(*) FROM VisitorsTrips WHERE number = @number AND (idAccessSchedules = @idAccessSchedules OR idCardRequisition = @idCardRequisition)
+ GO 
+CREATE PROCEDURE GetVisitorDevices @idVisitors uniqueidentifier AS
+SELECT CAST(d.idDevices AS nvarchar(36)) AS idDevices, d.name FROM VisitorsDevices vd INNER JOIN Devices d ON d.idDevices = vd.idDevices WHERE vd.idVisitors = @idVisitors ORDER BY d.name
+ GO 
+CREATE PROCEDURE GetDoorNumber @idDoor int AS
+SELECT DoorNumber FROM Doors WHERE IDDoor = @idDoor
+ GO 
+CREATE PROCEDURE DB_GetVisitorDoorAccess @idVisitors uniqueidentifier, @idDevices uniqueidentifier, @doorNumber int AS
+SELECT COUNT(*) FROM UsersInDoorsVisitors u INNER JOIN Doors d ON d.IDDoor = u.IDDoor
+WHERE u.IDVisitor = @idVisitors AND d.IDDevices = @idDevices AND d.DoorNumber = @doorNumber AND d.Active = 1
+ GO 
+CREATE PROCEDURE UpdateDoorCurrentPeople @idVisitors uniqueidentifier, @idCardRequisition nvarchar(50), @manyDoors bit, @idDoor int AS
+DELETE FROM DoorsCurrentPeople WHERE idVisitors = @idVisitors AND (@manyDoors = 0 OR IDDoor = @idDoor)
+INSERT INTO DoorsCurrentPeople (idVisitors, idCardRequisition, IDDoor, date) VALUES (@idVisitors, @idCardRequisition, @idDoor, GETDATE())

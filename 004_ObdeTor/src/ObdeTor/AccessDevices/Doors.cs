@@ -739,6 +739,72 @@ namespace ObdeTor.AccessDevices
             return ExecuteDataSetQuery(CommandType.Text, String.Format(SQL_GET_VISITOR_DOOR, EscapeQuotes(idVisitor))).Tables[0];
         }
 
+        /// <summary>
+        /// How a visitor is counted at the doors: at many doors at once.
+        /// </summary>
+        public enum VisitorDoorAccessMode
+        {
+            ManyDoors
+        }
+
+        /// <summary>
+        /// Door settings of the access checks: access on holidays, anti-passback
+        /// (and its minutes), the door numbers where the card's open time counts,
+        /// and whether this access is made by the door (not by the device)
+        /// </summary>
+        public bool AllowAccessHolidays { get; set; }
+        public bool AntiPassback { get; set; }
+        public int AntiPassbackFromMinutes { get; set; }
+        public int[] DoorOpenTimes { get; set; } = new int[0];
+        public bool OpenByDoor { get; set; }
+
+        /// <summary>
+        /// Method to get the number of this door in its device
+        /// </summary>
+        /// <returns>door number</returns>
+        public int GetDoorNumber()
+        {
+            return (int)DataLayerAccess.ExecuteScalarLong("GetDoorNumber", "@idDoor", int.Parse(IdDoor));
+        }
+
+        /// <summary>
+        /// Method to check that a visitor may pass the door with a number in this door's device
+        /// </summary>
+        /// <param name="idVisitor">Id of visitor</param>
+        /// <param name="doorNumber">door number in the device</param>
+        /// <returns>0 allowed, 1 not allowed at this door, -1 error</returns>
+        public int DB_GetVisitorDoorAccess(string idVisitor, int doorNumber)
+        {
+            string count = DataLayerAccess.ExecuteScalarNull("DB_GetVisitorDoorAccess", "@idVisitors", idVisitor, "@idDevices", IdDevices, "@doorNumber", doorNumber);
+            return count == null ? -1 : (count == "0" ? 1 : 0);
+        }
+
+        /// <summary>
+        /// Method to check that this door is active and the visitor may pass it
+        /// </summary>
+        public bool CheckValidDoorAccess(string idVisitor, int doorNumber)
+        {
+            return Active && DB_GetVisitorDoorAccess(idVisitor, doorNumber) == 0;
+        }
+
+        /// <summary>
+        /// Whether the movements are validated by device: when the access is not made by the door
+        /// </summary>
+        public bool ValidateMovimentByDevice()
+        {
+            return !OpenByDoor;
+        }
+
+        /// <summary>
+        /// Method to keep the visitor as present at a door (only there, unless at many doors)
+        /// </summary>
+        /// <returns>Number of rows affected</returns>
+        public int UpdateDoorCurrentPeople(string idVisitor, string idCardRequisition, VisitorDoorAccessMode? accessMode, string idDoor)
+        {
+            return DataLayerAccess.ExecuteNonQuery("UpdateDoorCurrentPeople", "@idVisitors", idVisitor, "@idCardRequisition", idCardRequisition,
+                "@manyDoors", accessMode == VisitorDoorAccessMode.ManyDoors, "@idDoor", int.Parse(idDoor));
+        }
+
         #endregion
     }
 }

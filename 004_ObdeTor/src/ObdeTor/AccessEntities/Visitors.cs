@@ -1,25 +1,17 @@
 using ObdeTor.Constants;
-using ObdeTor.Structs;
 using ObdeTor.Utils;
-using ObdeTor.AttendancesEntities;
 using ObdeTor.Entities;
-using ObdeTor.Memcached;
 using ObdeTor.AccessDevices;
-using ObdeTor.PayrollEntities;
-using ObdeTor.AlertsEntities;
 using System;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
-using AccessServer.AccessEntities;
 #if !STIMESERVER
 using SupremaServer;
 using DeviceConnections;
-using ObdeTor.SportTeamEntities;
 using System.Linq;
 using System.Drawing.Imaging;
 using System.Security.Policy;
-using ObdeTor.GymInstructorsEntities;
 #endif
 
 namespace ObdeTor.AccessEntities
@@ -59,6 +51,11 @@ namespace ObdeTor.AccessEntities
         Devices _devices;
         Doors _doors;
         VisitorMoviments _visitorMovs;
+
+        public Visitors()
+        {
+            InitializeThisClassVariables();
+        }
 
         public void LoadVisGroupsSchedules(DateTime date)
         {
@@ -188,7 +185,7 @@ namespace ObdeTor.AccessEntities
 
             SqlParameter p;
             SqlConnection cn = new SqlConnection();
-            AccessSqlHelper.FillDataTable(ref cn, ref dt, CommandType.StoredProcedure, SQL_GET_VISITOR, p = new SqlParameter("@enrollNumber", enrollNumber));
+            AccessSqlHelper.FillDataTable(ref cn, ref dt, CommandType.StoredProcedure, CONSTS.SQL_GET_VISITOR, p = new SqlParameter("@enrollNumber", enrollNumber));
 
             if (dt.Rows.Count == 0)
             {
@@ -341,7 +338,7 @@ namespace ObdeTor.AccessEntities
                     // init validation time zone
                     var timeZoneValidationTime = DateTime.Now;
 
-                    if (VisTimeZone.VerifyAccessTimeValidByDoor(date, accessDoor.IdAccessDoors, toleranceBefore, toleranceAfter, globals.SettingsProperties.UseDoorOriginalAmericanTimeZone) == 1)
+                    if (VisTimeZone.VerifyAccessTimeValidByDoor(date, accessDoor.IdDoor, toleranceBefore, toleranceAfter, globals.SettingsProperties.UseDoorOriginalAmericanTimeZone) == 1)
                     {
                         // finish validation time zone log
                         LogHelper.LogMessageIfDebug(
@@ -361,7 +358,7 @@ namespace ObdeTor.AccessEntities
                                 }
                                 else
                                 {
-                                    antiPassback2_DB.RegisterVisitorPassback(IdVisitors, doorID, accessDoor.IdAccessDevices, date);
+                                    antiPassback2_DB.RegisterVisitorPassback(IdVisitors, doorID, accessDoor.IdDevices, date);
                                 }
                             }
                             
@@ -527,7 +524,7 @@ namespace ObdeTor.AccessEntities
                                                 CardProf.LoadCardProfilesData(_cardReq.FK_IdCardProfiles);
 
                                                 // if is an entry and this object has a profile associated and the has the show balance enabled, update credit
-                                                if (accessDoor.IdAccessDoorsMovimentTypes.Equals(CONSTS.ID_ENTRIES_TIME_ZONE) &&
+                                                if (accessDoor.MovimentType.Equals(CONSTS.ID_ENTRIES_TIME_ZONE) &&
                                                     !string.IsNullOrEmpty(_cardReq.FK_IdCardProfiles) &&
                                                     CardProf.ShowBalanceEnable == true)
                                                 {
@@ -549,10 +546,10 @@ namespace ObdeTor.AccessEntities
                                                     CardProf.UpdateCardProfileAlutaTemp(_cardReq.FK_IdCardProfiles, -1);
                                                 }
 
-                                                accessDoor.UpdateDoorCurrentPeople(IdVisitors, _cardReq.IdCardRequisition, Door.VisitorDoorAccessMode.ManyDoors, accessDoor.IdAccessDoors);
+                                                accessDoor.UpdateDoorCurrentPeople(IdVisitors, _cardReq.IdCardRequisition, Doors.VisitorDoorAccessMode.ManyDoors, accessDoor.IdDoor);
 
                                                 // if all valid, register an entry movimnet in VisitorsMoviments
-                                                _visitorMovs.InsertVisitorMoviment(IdVisitors, accessDoor.IdAccessDevices, accessDoor.IdAccessDoorsMovimentTypes, date, CardReq.IdCardRequisition);
+                                                _visitorMovs.InsertVisitorMoviment(IdVisitors, accessDoor.IdDevices, accessDoor.MovimentType, date, CardReq.IdCardRequisition);
 
                                                 return CONSTS.ACC_VALID;
                                             }
@@ -564,7 +561,7 @@ namespace ObdeTor.AccessEntities
                                                 }
 
                                                 //cardNumber isn't encrypted
-                                                if (VisMov_DB.DB_CheckMinDelta(IdVisitors, date, doorNumber, Door.VisitorDoorAccessMode.ManyDoors, null, null, globals.SettingsProperties.VisitorCardCheckTime,
+                                                if (VisMov_DB.DB_CheckMinDelta(IdVisitors, date, doorNumber, Doors.VisitorDoorAccessMode.ManyDoors, null, null, globals.SettingsProperties.VisitorCardCheckTime,
                                                   toleranceBefore, toleranceAfter, globals.SettingsProperties.DeltaBetweenMovsConsiderTolerance,
                                                   true, true) == false)
                                                 {
@@ -675,12 +672,12 @@ namespace ObdeTor.AccessEntities
 
         public void LoadDoors(string idVisitor, string idDevice)
         {
-            _doors.DB_GetIdVisitorDoors(idVisitor, idDevice);
+            _doors.LoadVisDoors(idVisitor, idDevice);
         }
 
         public void LoadVisDevices(string idVisitors)
         {
-            Devicess.DB_GetUserDevices(idVisitors);
+            Devicess.LoadVisitorDevices(idVisitors);
         }
 
         #endregion
