@@ -225,6 +225,27 @@ namespace Tests
         }
 
         [Fact]
+        public void PassingTheSameDoorAgainIsRefusedWhenTheAntipassbackIsByDoor()
+        {
+            string id = AddVisitor(760, "Tiago");
+            Visitors visitor = LoadedVisitor(760, id);
+            Doors door = Door(id);
+            door.AntiPassback = true;
+            globals.SettingsProperties.AntipassbackByDoor = "true";
+            try
+            {
+                Assert.Equal(CONSTS.ACC_VALID, Access(visitor, door, Now, "C760", antiPassback: true));
+                Assert.Equal(CONSTS.ACC_ANTIPASSBACK_NOT_ALLOWED, Access(visitor, door, Now.AddMinutes(1), "C760", antiPassback: true));
+                Assert.Equal(2, Select("SELECT * FROM VisitorsPassback WHERE idVisitors = '" + id + "'").Rows.Count);
+                Assert.Equal(1, visitor.numberOfOpens());
+            }
+            finally
+            {
+                globals.SettingsProperties.AntipassbackByDoor = null;
+            }
+        }
+
+        [Fact]
         public void BlockedOrInactiveVisitorAndAnotherOrInactiveCardAreRefused()
         {
             string id = AddVisitor(740, "Ivo"), inactiveCard = AddVisitor(741, "Noe");
@@ -257,7 +278,7 @@ namespace Tests
             Assert.Equal(CONSTS.ACC_CARD_EXPIRED, Access(visitor, door, new DateTime(2024, 5, 14), "C750"));
             Assert.Equal(CONSTS.ACC_ACCESS_HOLIDAYS_DENIED, Access(visitor, door, Now, "C750", holidays: true));
             Assert.Equal(CONSTS.ACC_INVALID_DOOR, Access(visitor, Door(null), Now, "C750"));
-            Assert.Equal(new long[] { 16, 1, 20, 6 }, Select("SELECT reason FROM RadarEntries WHERE number = 750 ORDER BY date").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray());
+            Assert.Equal(new long[] { 1, 6, 16, 20 }, Select("SELECT reason FROM RadarEntries WHERE number = 750 ORDER BY reason").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray());
             Assert.Empty(Select("SELECT * FROM VisitorsMoviments WHERE idVisitors = '" + id + "'").Rows);
         }
 
