@@ -28,6 +28,7 @@ namespace Example
             Push(connection);
             Zones();
             Departments();
+            Visitors();
 
             // The client's settings: written to AppSettings.txt in the program's folder, read back by a new instance.
             DataLayerAccess client = new DataLayerAccess("");
