@@ -178,9 +178,11 @@ namespace ObdeTor
 			return table;
 		}
 
+		// (with its parameters; the rows are also the entity's last result set, _ConectionManager.Dataset)
 		protected DataTable ExecuteDataTable(SQLCommand command)
 		{
 			DataTable table = new DataTable();
+			_ConectionManager.Dataset = null;
 			try
 			{
 				using (SqlConnection connection = new SqlConnection(DataLayerAccess.Current.SqlConnectionString))
@@ -188,6 +190,8 @@ namespace ObdeTor
 					command.Command.Connection = connection;
 					new SqlDataAdapter(command.Command).Fill(table);
 				}
+				_ConectionManager.Dataset = new DataSet();
+				_ConectionManager.Dataset.Tables.Add(table);
 				HasError = false;
 				return table;
 			}

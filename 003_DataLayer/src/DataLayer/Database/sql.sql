@@ -991,3 +991,19 @@ WHERE s.idParkingLotsSensors = @idParkingLotsSensors OR s.idParkingLots = @idPar
  GO 
 CREATE PROCEDURE GetUserGroups @number int AS
 SELECT vg.idGroups FROM VisitorsGroups vg INNER JOIN Visitors v ON v.idVisitors = vg.idVisitors WHERE v.number = @number
+ GO 
+CREATE TABLE ABSENCES (
+    ID_ABSENCES uniqueidentifier NOT NULL PRIMARY KEY DEFAULT (NEWID()),
+    START datetime NOT NULL,
+    [END] datetime NOT NULL,
+    NUMBER_DAYS int NOT NULL DEFAULT ((0)),
+    REASON nvarchar(255) NULL,
+    COMMENTS nvarchar(max) NULL,
+    APPROVED bit NOT NULL DEFAULT ((0))
+)
+ GO 
+CREATE TABLE EMPLOYEE_ABSENCES (
+    ID_EMPLOYEE uniqueidentifier NOT NULL,
+    ID_ABSENCES uniqueidentifier NOT NULL,
+    PRIMARY KEY (ID_EMPLOYEE, ID_ABSENCES)
+)

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Access.DataLayer;
 using log4net;
 
 namespace ObdeTor

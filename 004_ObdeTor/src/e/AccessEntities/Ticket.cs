@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Runtime.CompilerServices;
-using AccessUtils.Cryptography;
 
 namespace ObdeTor.AccessEntities
 {

@@ -184,15 +184,15 @@ namespace ObdeTor.AccessEntities {
         public void LoadRealDateValues(DateTime date) {
             int diff = date.DayOfWeek - AccessConstants.DefaultWeekDay;  //First day of the week
             if(diff < 0) {
-                diff = 6 + diff;
+                diff = 7 + diff;
             }
             this._startDate = date.AddDays(-diff);
 
             diff = AccessConstants.DefaultWeekDay - date.DayOfWeek;     //Last day of week
-            if (diff >= 0) {
+            if (diff > 0) {
                 diff--;
             } else {
-                diff = 7 + diff;
+                diff = 6 + diff;
             }
             this._endDate = date.AddDays(diff);
         }
@@ -250,7 +250,9 @@ namespace ObdeTor.AccessEntities {
         }
 
         public DataTable GetEmployeeAbsences(string idEmployee) {
-            return null;
+            DataLayer.SQLCommand cmd = new DataLayer.SQLCommand(SQL_GET_Employee_Absences);
+            cmd.AddInputParameter("@ID_EMPLOYEE", SqlDbType.NVarChar, idEmployee);
+            return ExecuteDataTable(cmd);
         }
 
         public DataTable GetEmployeeMonthAbsences(string idEmployee, int year, int month, string comparation) {
