@@ -17,6 +17,7 @@ namespace Example
             Console.WriteLine("Employee from a device: " + push.insertUser("1001", "Maria"));
             Console.WriteLine("User with card queued: " + push.AddUserToDevice("1001", "Maria", "0", "", "12345678", "1", "1", "SN-EXAMPLE"));
             Console.WriteLine("Punch stored: " + push.insertDataInDataBase("1001", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "0", "1", "SN-EXAMPLE"));
+            Console.WriteLine("Punch with an impossible date refused: " + push.insertDataInDataBase("1001", "31/31/2026 99:00", "0", "1", "SN-EXAMPLE"));
             foreach (DataRow row in push.getCommandsToExecute("SN-EXAMPLE").Tables[0].Rows)
             {
                 Console.WriteLine("Queued for SN-EXAMPLE: C:" + row["idCommandsGRPS"] + ":" + row["COMMAND"]);
