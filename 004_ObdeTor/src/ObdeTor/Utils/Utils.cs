@@ -59,8 +59,7 @@ namespace ObdeTor.Utils
 		//-------------------------------------------------------------------------
 		public static void CheckVisitorHolidayEntryExit(string idVisitors, DateTime date, Visitors visitor)
 		{
-			DataTable holiday = DataLayerAccess.Current.SelectQuery("SELECT * FROM Holidays WHERE day = " + date.Day + " AND month = " + date.Month
-				+ " AND ((fixe = 0 AND year = " + date.Year + ") OR fixe = 1)");
+			DataTable holiday = new Holidays().GetHolidayFromDate(date);
 
 			if (holiday == null || holiday.Rows.Count == 0
 				|| VisMov_DB.LastMovimentDate(idVisitors, date.Date, date.AddSeconds(1), null, null, null) != new DateTime(2000, 1, 1))
