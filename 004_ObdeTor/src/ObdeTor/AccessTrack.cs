@@ -404,7 +404,15 @@ namespace ObdeTor
 		/// card requisition of the anti-passback.
 		/// </summary>
 		//-------------------------------------------------------------------------
-		public AccessEntities.VisTimeZone VisTimeZone { get; set; } = new AccessEntities.VisTimeZone();
+		// made when first used: only the visitors' checks use them
+		private AccessEntities.VisTimeZone _visTimeZone;
+		private AccessEntities.VisitorsTimeZone[] _visTimeZonesData;
+
+		public AccessEntities.VisTimeZone VisTimeZone
+		{
+			get { return _visTimeZone ?? (_visTimeZone = new AccessEntities.VisTimeZone()); }
+			set { _visTimeZone = value; }
+		}
 
 		public AccessEntities.VisitorsTimeZone TimeZone
 		{
@@ -418,7 +426,10 @@ namespace ObdeTor
 			set { VisTimeZone.AllDay = value; }
 		}
 
-		public AccessEntities.VisitorsTimeZone[] VisTimeZonesData { get; } = { new AccessEntities.VisitorsTimeZone(null) };
+		public AccessEntities.VisitorsTimeZone[] VisTimeZonesData
+		{
+			get { return _visTimeZonesData ?? (_visTimeZonesData = new[] { new AccessEntities.VisitorsTimeZone(null) }); }
+		}
 		public DateTime InitialDate { get; set; }
 		public AccessEntities.CardRequisition AccessCardRequisition { get; set; }
 
