@@ -79,6 +79,28 @@ namespace Tests
         }
 
         [Fact]
+        public void UsersDepartmentsAreListedInTheirOrderAndActiveOnesForAccessZones()
+        {
+            Departments departments = new Departments();
+            string archive = departments.AddDepartment(null, "Archive", null, ""), workshop = departments.AddDepartment(null, "Workshop", null, "");
+            string ana = Guid.NewGuid().ToString(), rui = Guid.NewGuid().ToString();
+            // Users, the departments' order and their being inactive: no class of the product writes them.
+            Sql(db, "INSERT INTO Users (idUsers, login, password, fullName) VALUES ('" + ana + "', 'ana', 'x', 'Ana Silva'), ('" + rui + "', 'rui', 'x', 'Rui Costa')");
+            Sql(db, "UPDATE Departments SET [order] = 2 WHERE idDepartments = '" + archive + "'");
+            Sql(db, "UPDATE Departments SET [order] = 1, active = 0 WHERE idDepartments = '" + workshop + "'");
+            departments.AddUsersDepartment(ana, archive);
+            departments.AddUsersDepartment(rui, archive);
+            departments.AddUsersDepartment(ana, workshop);
+
+            Assert.Equal(new[] { "Ana Silva", "Rui Costa" }, departments.HasUsers(archive).Split(new[] { ", " }, StringSplitOptions.None).OrderBy(n => n));
+            Assert.Equal("", departments.HasUsers(departments.AddDepartment(null, "Empty", null, "")));
+            Assert.Equal(new[] { "Workshop", "Archive" }, departments.GetAllDepartments(ana).Rows.Cast<DataRow>().Select(r => r["name"]));
+            Assert.Equal(new[] { "Archive" }, departments.GetAllDepartmentsAccessZones(ana).Rows.Cast<DataRow>().Select(r => r["name"]));
+            Assert.Empty(departments.GetAllDepartments(Guid.NewGuid().ToString()).Rows);
+            Assert.Empty(departments.GetAllDepartmentsAccessZones(Guid.NewGuid().ToString()).Rows);
+        }
+
+        [Fact]
         public void DepartmentWithoutNameOrIdIsRefused()
         {
             Departments departments = new Departments();

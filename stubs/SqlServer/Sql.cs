@@ -1,7 +1,7 @@
 // Stand-in for Microsoft SQL Server, which can't be had here: this file replaces the real server's T-SQL
 // engine. It splits batches into statements, runs the control flow (IF/ELSE, BEGIN/END, WHILE, TRY/CATCH),
-// variables, EXEC and stored procedures itself, and hands each plain statement, rewritten by Translate.cs,
-// to the database's SQLite file.
+// variables, EXEC, stored procedures and inline table-valued functions itself, and hands each plain statement,
+// rewritten by Translate.cs, to the database's SQLite file.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -137,7 +137,7 @@ namespace SqlServer
     class IfStmt : Stmt { public List<Tok> Cond; public Stmt Then, Else; }
     class WhileStmt : Stmt { public List<Tok> Cond; public Stmt Body; }
     class TryStmt : Stmt { public Block Try, Catch; }
-    class ProcDef : Stmt { public string Verb, Name, Params, Body; }
+    class ProcDef : Stmt { public string Verb, Name, Params, Body; public bool Function; }
 
     class Parser
     {
@@ -204,6 +204,12 @@ namespace SqlServer
                 int k = i + 1;
                 if (At(k).Is("OR") && At(k + 1).Is("ALTER")) k += 2;
                 if (At(k).Is("PROC") || At(k).Is("PROCEDURE")) return Procedure(k + 1);
+                if (At(k).Is("FUNCTION"))
+                {
+                    int j = k + 1;
+                    for (int depth = 0; At(j).K != TK.End && !(depth == 0 && At(j).Is("RETURNS")); j++) depth += At(j).Op("(") ? 1 : At(j).Op(")") ? -1 : 0;
+                    if (At(j + 1).Is("TABLE")) return Procedure(k + 1, true); // an inline table-valued function
+                }
                 if (At(k).IsAny("VIEW", "FUNCTION", "TRIGGER")) return ToBatchEnd();
             }
             return Simple();
@@ -274,7 +280,7 @@ namespace SqlServer
             return j;
         }
 
-        Stmt Procedure(int k)
+        Stmt Procedure(int k, bool function = false)
         {
             string verb = t[i].Upper + (t[i + 1].Is("OR") ? " OR ALTER" : "");
             i = k;
@@ -288,15 +294,16 @@ namespace SqlServer
                 if (Cur.K == TK.End) throw Syntax(Cur);
                 if (Cur.Op("(")) depth++;
                 else if (Cur.Op(")")) depth--;
-                else if (depth == 0 && (Cur.Is("AS") || Cur.Is("WITH"))) break;
+                else if (depth == 0 && (Cur.Is("AS") || Cur.Is("WITH") || (function && Cur.Is("RETURNS")))) break;
                 i++;
             }
             pEnd = Cur.Pos;
+            if (function) i += 2; // RETURNS TABLE
             if (Cur.Is("WITH")) while (!(Cur.Is("AS") && !t[i - 1].Is("EXECUTE") && !t[i - 1].Is("EXEC"))) { if (Cur.K == TK.End) throw Syntax(Cur); i++; }
             i++; // AS
             int bStart = Cur.Pos;
             while (Cur.K != TK.End && !Cur.Is("GO")) i++;
-            return new ProcDef { Verb = verb, Name = name, Params = src.Substring(pStart, pEnd - pStart), Body = src.Substring(bStart, Cur.Pos - bStart) };
+            return new ProcDef { Verb = verb, Name = name, Params = src.Substring(pStart, pEnd - pStart), Body = src.Substring(bStart, Cur.Pos - bStart), Function = function };
         }
 
         /// <summary>Splits tokens [from, to) at top-level commas.</summary>
@@ -404,7 +411,8 @@ namespace SqlServer
             c.Open();
             using (var cmd = c.CreateCommand())
             {
-                cmd.CommandText = "PRAGMA busy_timeout = 30000; CREATE TABLE IF NOT EXISTS __procedures(name TEXT PRIMARY KEY COLLATE NOCASE, params TEXT, body TEXT)";
+                cmd.CommandText = "PRAGMA busy_timeout = 30000; CREATE TABLE IF NOT EXISTS __procedures(name TEXT PRIMARY KEY COLLATE NOCASE, params TEXT, body TEXT); "
+                    + "CREATE TABLE IF NOT EXISTS __functions(name TEXT PRIMARY KEY COLLATE NOCASE, params TEXT, body TEXT)";
                 cmd.ExecuteNonQuery();
             }
             return c;
@@ -879,13 +887,24 @@ namespace SqlServer
             return ((string)rows[0][0], ParseParams((string)rows[0][1]), (string)rows[0][2]);
         }
 
+        /// <summary>An inline table-valued function: its parameters and the SELECT it returns.</summary>
+        public bool TableFunction(string name, out List<ProcParam> prms, out List<Tok> select)
+        {
+            var rows = Query("SELECT params, body FROM __functions WHERE name = @n", out _, out _, ("@n", name));
+            prms = rows.Count > 0 ? ParseParams((string)rows[0][0]) : null;
+            select = rows.Count > 0 ? Lexer.Lex((string)rows[0][1]).Where(x => x.K != TK.End && !x.Op(";")).ToList() : null;
+            if (select != null && select[0].Is("RETURN")) select.RemoveAt(0);
+            return rows.Count > 0;
+        }
+
         void DefineProc(ProcDef p)
         {
-            bool exists = Query("SELECT 1 FROM __procedures WHERE name = @n", out _, out _, ("@n", p.Name)).Count > 0;
+            string table = p.Function ? "__functions" : "__procedures";
+            bool exists = Query("SELECT 1 FROM " + table + " WHERE name = @n", out _, out _, ("@n", p.Name)).Count > 0;
             if (p.Verb == "CREATE" && exists) throw new SqlError(2714, $"There is already an object named '{p.Name}' in the database.");
             if (p.Verb == "ALTER" && !exists) throw new SqlError(208, $"Invalid object name '{p.Name}'.");
             ParseParams(p.Params);
-            Query("INSERT OR REPLACE INTO __procedures(name, params, body) VALUES (@n, @p, @b)", out _, out _, ("@n", p.Name), ("@p", p.Params), ("@b", p.Body));
+            Query("INSERT OR REPLACE INTO " + table + "(name, params, body) VALUES (@n, @p, @b)", out _, out _, ("@n", p.Name), ("@p", p.Params), ("@b", p.Body));
             Done(0, -1);
         }
 

@@ -94,8 +94,31 @@ namespace SqlServer
                 if (k.Op("(") && i > 0 && t[i - 1].IsName && Hints.Contains(At(i + 1).T)) { t.RemoveRange(i, Parser.Close(t, i) - i + 1); i--; continue; }
                 if (k.K == TK.Str && Regex.IsMatch(k.V, @"^(\d{8} \d{1,2}:\d\d|\d{4}-\d\d-\d\dT\d\d:\d\d|\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d+$)") && Values.TryDate(k.V, out var dt))
                 { t[i] = Tok.S(Values.DateText(dt)); continue; }
+                if (k.IsName && At(i + 1).Op("(") && i > 0 && t[i - 1].IsAny("FROM", "JOIN") && s.TableFunction(k.V, out var prms, out var select))
+                { InlineFunction(t, i, k.V, prms, select); i--; continue; }
                 if (k.K == TK.Word && At(i + 1).Op("(")) Function(t, i);
             }
+        }
+
+        /// <summary>FROM f(args) -> FROM (f's SELECT, each parameter replaced by its argument converted to the parameter's type).</summary>
+        static void InlineFunction(List<Tok> t, int i, string name, List<ProcParam> prms, List<Tok> select)
+        {
+            int close = Parser.Close(t, i + 1);
+            var args = Parser.SplitCommas(t, i + 2, close);
+            if (args.Count < prms.Count) throw new SqlError(313, $"An insufficient number of arguments were supplied for the procedure or function {name}.");
+            if (args.Count > prms.Count) throw new SqlError(8144, $"Procedure or function {name} has too many arguments specified.");
+            var with = new List<Tok> { Tok.O("(") };
+            foreach (var k in select)
+            {
+                int n = k.K == TK.Var ? prms.FindIndex(p => p.Name.Equals(k.T, StringComparison.OrdinalIgnoreCase)) : -1;
+                if (n < 0) { with.Add(k); continue; }
+                with.AddRange(new[] { Tok.W("tsql_convert"), Tok.O("("), Tok.S(prms[n].Type), Tok.O(",") });
+                with.AddRange(args[n]);
+                with.Add(Tok.O(")"));
+            }
+            with.Add(Tok.O(")"));
+            t.RemoveRange(i, close - i + 1);
+            t.InsertRange(i, with);
         }
 
         void Function(List<Tok> t, int i)

@@ -527,7 +527,7 @@ SELECT * FROM Panels ORDER BY name
  GO 
 ALTER TABLE Devices ADD IDDevice uniqueidentifier NULL, DeviceName nvarchar(100) NULL
  GO 
-ALTER TABLE Users ADD IDEmployee uniqueidentifier NULL, Name nvarchar(100) NULL, Surname nvarchar(100) NULL, Identifier nvarchar(50) NULL, Deleted bit NOT NULL DEFAULT ((0)), IDDepartment uniqueidentifier NULL, IDZone int NULL
+ALTER TABLE Users ADD IDEmployee uniqueidentifier NULL, Name nvarchar(100) NULL, Surname nvarchar(100) NULL, Identifier nvarchar(50) NULL, Deleted bit NOT NULL DEFAULT ((0)), IDDepartment uniqueidentifier NULL, IDZone int NULL, fullName nvarchar(200) NOT NULL DEFAULT ('')
  GO 
 CREATE TABLE DoorTypes (
     IDDoorType int NOT NULL PRIMARY KEY,
@@ -661,7 +661,7 @@ CREATE PROCEDURE UpdateParkingLotSensor @idParkingLotSensors uniqueidentifier, @
 UPDATE ParkingLotSensors SET idParkingLots = @idParkingLots, movDirection = @movDirectionType, sensorsInterval = @sensorsInterval, isOcupationCounter = @isOcupationCounter, idDevice = @idDevice, idDoors = @idDoors
 WHERE idParkingLotSensors = @idParkingLotSensors
  GO 
-ALTER TABLE Departments ADD idFather uniqueidentifier NULL, description nvarchar(255) NULL
+ALTER TABLE Departments ADD idFather uniqueidentifier NULL, description nvarchar(255) NULL, active bit NOT NULL DEFAULT ((1)), [order] int NOT NULL DEFAULT ((0))
  GO 
 CREATE TABLE UsersDepartments (
     idUsersDepartment nvarchar(36) NOT NULL PRIMARY KEY DEFAULT (NEWID()),
@@ -695,6 +695,9 @@ WHERE @idDepartments IS NULL OR idDepartments = @idDepartments ORDER BY name
 CREATE PROCEDURE GetUsersDepartmentsBy @idUsers nvarchar(36) AS
 SELECT ud.idUsersDepartment, ud.idUsers, ud.idDepartments, d.name FROM UsersDepartments ud INNER JOIN Departments d ON d.idDepartments = ud.idDepartments
 WHERE ud.idUsers = @idUsers ORDER BY d.name
+ GO 
+CREATE FUNCTION GetUserDepartments (@idUser nvarchar(36)) RETURNS TABLE AS
+RETURN SELECT d.* FROM Departments d INNER JOIN UsersDepartments ud ON ud.idDepartments = d.idDepartments WHERE ud.idUsers = @idUser
  GO 
 CREATE PROCEDURE AddUsersDepartment @idUsers nvarchar(36), @idDepartments nvarchar(36) AS
 INSERT INTO UsersDepartments (idUsers, idDepartments) VALUES (@idUsers, @idDepartments)
