@@ -19,7 +19,7 @@ namespace Tests
         private void AddAbsence(string idEmployee, DateTime start)
         {
             string idAbsences = Guid.NewGuid().ToString();
-            Assert.Equal(0, db.DataLayer.InsertQuery($"INSERT INTO ABSENCES (ID_ABSENCES, START, [END], NUMBER_DAYS, REASON) VALUES ('{idAbsences}', '{start:yyyyMMdd}', '{start:yyyyMMdd}', 1, 'Doctor')"));
+            Assert.Equal(0, db.DataLayer.InsertQuery($"INSERT INTO ABSENCES (ID_ABSENCES, START, [END], NUMBER_DAYS, REASON) VALUES ('{idAbsences}', '{start:yyyyMMdd HH:mm}', '{start:yyyyMMdd HH:mm}', 1, 'Doctor')"));
             Assert.Equal(0, db.DataLayer.InsertQuery($"INSERT INTO EMPLOYEE_ABSENCES (ID_EMPLOYEE, ID_ABSENCES) VALUES ('{idEmployee}', '{idAbsences}')"));
         }
 
@@ -27,12 +27,13 @@ namespace Tests
         public void EmployeeAbsencesAreThoseThatStartInTheWeekOfTheDate()
         {
             string employee = Guid.NewGuid().ToString();
-            DateTime monday = new DateTime(2026, 3, 2), sunday = new DateTime(2026, 3, 8);
+            DateTime monday = new DateTime(2026, 3, 2, 8, 0, 0), sunday = new DateTime(2026, 3, 8, 20, 0, 0);
             AddAbsence(employee, sunday);
             AddAbsence(employee, monday);
-            AddAbsence(employee, monday.AddDays(7));
+            AddAbsence(employee, monday.Date.AddDays(7));
 
-            for (DateTime day = monday; day <= sunday; day = day.AddDays(1))
+            // Each day at 16:45, after the first absence's hour and before the last one's: the week is whole days.
+            for (DateTime day = monday.Date.AddHours(16.75); day <= sunday; day = day.AddDays(1))
             {
                 Absences absences = new Absences();
                 absences.LoadEmpAbsences(employee, day);

@@ -17,11 +17,13 @@ namespace Example
                 + departments.GetDepartmentName(idRetail).Rows[0]["name"]);
 
             ObdeTor.AccessEntities.Holidays holidays = new ObdeTor.AccessEntities.Holidays();
-            holidays.AddHolidays(25, 12, 0, true, "Christmas", "Every year");
+            holidays.AddHolidays(25, 12, DateTime.Today.Year, true, "Christmas", "Every year"); // fixed: kept with the year it was entered in
             foreach (DataRow row in holidays.GetHolidayFromDate(new DateTime(2026, 12, 25)).Rows)
             {
                 Console.WriteLine("Holiday on 2026-12-25: " + row["name"]);
             }
+            holidays.LoadAllHolidays();
+            Console.WriteLine("Holidays loaded: " + holidays.AllHolidays.Count);
         }
     }
 }

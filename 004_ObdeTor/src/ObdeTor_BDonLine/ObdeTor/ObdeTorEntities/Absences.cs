@@ -186,7 +186,7 @@ namespace ObdeTor.AccessEntities {
             if(diff < 0) {
                 diff = 7 + diff;
             }
-            this._startDate = date.AddDays(-diff);
+            this._startDate = date.Date.AddDays(-diff);
 
             diff = AccessConstants.DefaultWeekDay - date.DayOfWeek;     //Last day of week
             if (diff > 0) {
@@ -194,7 +194,7 @@ namespace ObdeTor.AccessEntities {
             } else {
                 diff = 6 + diff;
             }
-            this._endDate = date.AddDays(diff);
+            this._endDate = date.Date.AddDays(diff + 1).AddTicks(-1);
         }
 
         public int AddEmployeeAbsences(string idEmp, DateTime start, DateTime end, int numbDays, string reason, string comm, bool approved) {
