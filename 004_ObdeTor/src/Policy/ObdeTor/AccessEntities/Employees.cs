@@ -7,6 +7,7 @@ using System.Drawing.Imaging;
 using Microsoft.ApplicationBlocks.Data;
 using DataLayer;
 using AccessUtils;
+using ObdeTor.Utils;
 using ObdeTor.AccessDevices;
 using System.ComponentModel;
 
