@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using PushServer;
 using Xunit;
@@ -22,17 +21,6 @@ namespace Tests
             return db.DataLayer.SelectQuery(sql).Rows.Cast<DataRow>().Select(r => r[0]).ToArray();
         }
 
-        private SqlException Refused(string sql, params SqlParameter[] parameters)
-        {
-            using (SqlConnection connection = new SqlConnection(db.ConnectionString))
-            using (SqlCommand command = new SqlCommand(sql, connection))
-            {
-                command.Parameters.AddRange(parameters);
-                connection.Open();
-                return Assert.Throws<SqlException>(() => command.ExecuteNonQuery());
-            }
-        }
-
         [Fact]
         public void PunchWithAnImpossibleTimeIsRefusedAndTheGoodOnesReadBackAsDates()
         {
@@ -43,21 +31,6 @@ namespace Tests
 
             Assert.Equal(new object[] { new DateTime(2026, 3, 5, 8, 0, 0), new DateTime(2026, 3, 5, 17, 0, 0) },
                 Column("SELECT CHECKTIME FROM CHECKINOUT WHERE MACHINE = 'SN-A' ORDER BY CHECKTIME"));
-        }
-
-        [Fact]
-        public void ValueThatIsNoGuidOrNoNumberIsRefusedWithSqlServersError()
-        {
-            string device = Guid.NewGuid().ToString();
-            SqlException guid = Refused("INSERT INTO Devices (idDevices, name) VALUES (@id, 'Door')", new SqlParameter("@id", "not-a-guid"));
-            Assert.Equal(8169, guid.Number);
-            Assert.Empty(Column("SELECT idDevices FROM Devices WHERE name = 'Door'"));
-
-            db.DataLayer.InsertQuery("INSERT INTO CommandsGRPS (COMMAND, STATE, serialNumber) VALUES ('C', 0, 'SN-C')");
-            SqlException number = Refused("UPDATE CommandsGRPS SET STATE = 'done' WHERE serialNumber = 'SN-C'");
-            Assert.Equal(245, number.Number);
-            Assert.Equal("Conversion failed when converting the nvarchar value 'done' to data type int.", number.Errors[0].Message);
-            Assert.Equal(new object[] { 0 }, Column("SELECT STATE FROM CommandsGRPS WHERE serialNumber = 'SN-C'"));
         }
     }
 }

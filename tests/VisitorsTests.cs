@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using ObdeTor;
@@ -69,10 +68,10 @@ namespace Tests
             return visitor;
         }
 
-        private static int Access(Visitors visitor, Doors door, DateTime date, string card, bool holidays = false, bool antiPassback = false)
+        private static int Access(Visitors visitor, Doors door, DateTime date, string card, bool holidays = false, bool antiPassback = false, bool schedule = true)
         {
-            return visitor.HasVisitorAccess(visitor.Number, door.IdDevices, date, 1, door, holidays, true, true, TimeSpan.Zero, TimeSpan.Zero, true,
-                card, antiPassback, 0, false, null);
+            return visitor.HasVisitorAccess(visitor.Number, door.IdDevices, date, 1, door, holidays, true, true, TimeSpan.Zero, TimeSpan.Zero, schedule,
+                card, antiPassback, int.Parse(door.IdDoor), false, null);
         }
 
         [Fact]
@@ -112,6 +111,7 @@ namespace Tests
                 day, null, null, null, null, null, null, null, null, null, null, day, null, null, null, null, null, null, null, null, day, day, day, null, false, false, false));
             Assert.True(visitors.LoadVisitorData(number));
             Assert.Equal("Rita Lopes Silva", visitors.Name);
+            Assert.Equal("", visitors.GetVisitorFromNumber(number, true).Rows[0]["docNumber"]);
             Assert.True(visitors.Active);
             Assert.False(visitors.AllowNegativeBalance);
         }
@@ -205,6 +205,7 @@ namespace Tests
         {
             string id = AddVisitor(730, "Eva");
             Visitors visitor = LoadedVisitor(730, id);
+            visitor.AllDay = true; // no schedule is loaded (only the licensed VisitorSchedules loads one): let in all day, as a caller may
             Doors door = Door(id);
 
             Assert.Equal(CONSTS.ACC_VALID, Access(visitor, door, Now, "C730"));
@@ -222,6 +223,7 @@ namespace Tests
             Assert.Equal(2, Select("SELECT * FROM SystemEvents WHERE name = 'Eva' AND event = 'DETECTED_ANTIPASSBACK'").Rows.Count);
             Assert.Equal(7, Select("SELECT reason FROM RadarEntries WHERE number = 730").Rows[0][0]);
             Assert.Equal(1, visitor.numberOfOpens());
+            Assert.Equal(CONSTS.ACC_VALID, Access(visitor, door, Now.AddMinutes(6), "C730", antiPassback: true));
         }
 
         [Fact]
@@ -229,15 +231,17 @@ namespace Tests
         {
             string id = AddVisitor(760, "Tiago");
             Visitors visitor = LoadedVisitor(760, id);
-            Doors door = Door(id);
-            door.AntiPassback = true;
+            visitor.AllDay = true; // no schedule is loaded (only the licensed VisitorSchedules loads one): let in all day, as a caller may
+            Doors door = Door(id), other = Door(id);
+            door.AntiPassback = other.AntiPassback = true;
             globals.SettingsProperties.AntipassbackByDoor = "true";
             try
             {
                 Assert.Equal(CONSTS.ACC_VALID, Access(visitor, door, Now, "C760", antiPassback: true));
                 Assert.Equal(CONSTS.ACC_ANTIPASSBACK_NOT_ALLOWED, Access(visitor, door, Now.AddMinutes(1), "C760", antiPassback: true));
-                Assert.Equal(2, Select("SELECT * FROM VisitorsPassback WHERE idVisitors = '" + id + "'").Rows.Count);
-                Assert.Equal(1, visitor.numberOfOpens());
+                Assert.Equal(CONSTS.ACC_VALID, Access(visitor, other, Now.AddMinutes(2), "C760", antiPassback: true));
+                Assert.Equal(3, Select("SELECT * FROM VisitorsPassback WHERE idVisitors = '" + id + "'").Rows.Count);
+                Assert.Equal(2, visitor.numberOfOpens());
             }
             finally
             {
@@ -272,6 +276,7 @@ namespace Tests
         {
             string id = AddVisitor(750, "Joana");
             Visitors visitor = LoadedVisitor(750, id);
+            visitor.AllDay = true; // no schedule is loaded (only the licensed VisitorSchedules loads one): let in all day, as a caller may
             Doors door = Door(id);
 
             Assert.Equal(CONSTS.ACC_CARD_NOT_YET_ACTIVE, Access(visitor, door, new DateTime(2024, 5, 4), "C750"));
@@ -283,12 +288,30 @@ namespace Tests
         }
 
         [Fact]
-        public void SchedulesOfTheVisitorNeedTheLicensedVisitorSchedulesWhichIsRefused()
+        public void VisitorInNoScheduleIsRefusedOnTimeUntilTheCallerLetsHimInAllDay()
         {
-            Visitors visitor = new Visitors();
+            string id = AddVisitor(770, "Lara");
+            Visitors visitor = LoadedVisitor(770, id);
+            Doors door = Door(id);
 
-            TypeInitializationException refusal = Assert.Throws<TypeInitializationException>(() => visitor.VisSchedules = new VisitorSchedules());
-            Assert.IsType<LicenseException>(refusal.InnerException);
+            Assert.Equal(CONSTS.ACC_INVALID_TIME_STAMP, Access(visitor, door, Now, "C770"));
+            Assert.Equal(CONSTS.ACC_SCHEDULE_OOT, Access(visitor, door, Now, "C770", schedule: false));
+            visitor.AllDay = true;
+            Assert.Equal(CONSTS.ACC_VALID, Access(visitor, door, Now, "C770"));
+        }
+
+        [Fact]
+        public void VisitorGivenOneDoorOfADeviceIsRefusedAtItsOtherDoor()
+        {
+            string id = AddVisitor(780, "Sara");
+            Visitors visitor = LoadedVisitor(780, id);
+            visitor.AllDay = true; // no schedule is loaded (only the licensed VisitorSchedules loads one): let in all day, as a caller may
+            Doors given = Door(id), other = new Doors();
+            Assert.Equal(1, other.AddDoor("3", "1", "1", given.IdDevices, 5, "2", "Side door", "2"));
+            Assert.True(other.LoadDoor(other.GetAllDoors(given.IdDevices).Rows.Cast<DataRow>().Single(r => r["IDDoor"].ToString() != given.IdDoor)["IDDoor"].ToString()));
+
+            Assert.Equal(CONSTS.ACC_INVALID_DOOR, Access(visitor, other, Now, "C780"));
+            Assert.Equal(CONSTS.ACC_VALID, Access(visitor, given, Now, "C780"));
         }
     }
 }

@@ -648,7 +648,7 @@ namespace ObdeTor.AccessDevices
             parametrs[6] = new SqlParameter("@DoorName", doorName);
             parametrs[7] = new SqlParameter("@Active", true);
             parametrs[8] = new SqlParameter("@IDRelayDeny", idRelayDeny);
-            return ExecuteNonQuery(CommandType.Text, "INSERT INTO Doors (IDDoorType,IDReader,IDRelay,IDDevices,ReleaseTime,IDMovType,DoorName,Active,IDRelayDeny) VALUES (@IDDoorType,@IDReader,@IDRelay,@IDDevices,@ReleaseTime,@IDMovimentType,@DoorName,@Active,@IDRelayDeny)", parametrs);
+            return ExecuteNonQuery(CommandType.Text, "INSERT INTO Doors (IDDoorType,IDReader,IDRelay,IDDevices,ReleaseTime,IDMovType,DoorName,Active,IDRelayDeny,DoorNumber) VALUES (@IDDoorType,@IDReader,@IDRelay,@IDDevices,@ReleaseTime,@IDMovimentType,@DoorName,@Active,@IDRelayDeny,(SELECT ISNULL(MAX(DoorNumber), 0) + 1 FROM Doors WHERE IDDevices = @IDDevices))", parametrs);
         }
 
         public DataTable GetUsersInDoor(string idDoor)

@@ -91,7 +91,7 @@ namespace ObdeTor.AccessEntities
 	///------------------------------------------------------------------------
 	public class VisTimeZone
 	{
-		public bool AllDay { get; set; } = true;
+		public bool AllDay { get; set; }
 		public VisitorsTimeZone VisitorTimeZone { get; set; } = new VisitorsTimeZone(null);
 
 		//-------------------------------------------------------------------------

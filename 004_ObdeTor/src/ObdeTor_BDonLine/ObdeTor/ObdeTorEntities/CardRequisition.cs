@@ -252,7 +252,9 @@ namespace ObdeTor.AccessEntities {
             this._active = (bool)row["ACTIVE"];
             this._activeOpenTime = (int)row["ACTIVE_OPEN_TIME"];
             this._balance = new BalancesMasters();
-            this._balance.Select(row["ID_BALANCES_M"].ToString());
+            if (!(row["ID_BALANCES_M"] is DBNull)) {
+                this._balance.Select(row["ID_BALANCES_M"].ToString());
+            }
             return true;
         }
 
