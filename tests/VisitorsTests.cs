@@ -52,7 +52,7 @@ namespace Tests
         }
 
         // A visitor loaded by his number, with his card requisition (card "C<number>", from yesterday to a week on) and its profile (credit 5)
-        private Visitors LoadedVisitor(int number, string idVisitor, bool cardActive = true)
+        private Visitors LoadedVisitor(int number, string idVisitor, bool cardActive = true, bool allDay = true)
         {
             string profile = Guid.NewGuid().ToString(), requisition = Guid.NewGuid().ToString();
             Insert("INSERT INTO CardProfiles (idCardProfile, name, cardCredit, creditDescountType, showBalanceEnable) VALUES ('" + profile + "', 'Day', 5, 1, 1)");
@@ -65,6 +65,7 @@ namespace Tests
             Assert.True(visitor.CardReq.LoadCardRequisitionData(requisition));
             visitor.CardProf = new CardProfiles();
             Assert.True(visitor.CardProf.LoadCardProfilesData(profile));
+            visitor.AllDay = allDay; // no schedule is loaded (only the licensed VisitorSchedules loads one): let in all day, as a caller may
             return visitor;
         }
 
@@ -205,7 +206,6 @@ namespace Tests
         {
             string id = AddVisitor(730, "Eva");
             Visitors visitor = LoadedVisitor(730, id);
-            visitor.AllDay = true; // no schedule is loaded (only the licensed VisitorSchedules loads one): let in all day, as a caller may
             Doors door = Door(id);
 
             Assert.Equal(CONSTS.ACC_VALID, Access(visitor, door, Now, "C730"));
@@ -231,7 +231,6 @@ namespace Tests
         {
             string id = AddVisitor(760, "Tiago");
             Visitors visitor = LoadedVisitor(760, id);
-            visitor.AllDay = true; // no schedule is loaded (only the licensed VisitorSchedules loads one): let in all day, as a caller may
             Doors door = Door(id), other = Door(id);
             door.AntiPassback = other.AntiPassback = true;
             globals.SettingsProperties.AntipassbackByDoor = "true";
@@ -276,7 +275,6 @@ namespace Tests
         {
             string id = AddVisitor(750, "Joana");
             Visitors visitor = LoadedVisitor(750, id);
-            visitor.AllDay = true; // no schedule is loaded (only the licensed VisitorSchedules loads one): let in all day, as a caller may
             Doors door = Door(id);
 
             Assert.Equal(CONSTS.ACC_CARD_NOT_YET_ACTIVE, Access(visitor, door, new DateTime(2024, 5, 4), "C750"));
@@ -291,7 +289,7 @@ namespace Tests
         public void VisitorInNoScheduleIsRefusedOnTimeUntilTheCallerLetsHimInAllDay()
         {
             string id = AddVisitor(770, "Lara");
-            Visitors visitor = LoadedVisitor(770, id);
+            Visitors visitor = LoadedVisitor(770, id, allDay: false);
             Doors door = Door(id);
 
             Assert.Equal(CONSTS.ACC_INVALID_TIME_STAMP, Access(visitor, door, Now, "C770"));
@@ -305,7 +303,6 @@ namespace Tests
         {
             string id = AddVisitor(780, "Sara");
             Visitors visitor = LoadedVisitor(780, id);
-            visitor.AllDay = true; // no schedule is loaded (only the licensed VisitorSchedules loads one): let in all day, as a caller may
             Doors given = Door(id), other = new Doors();
             Assert.Equal(1, other.AddDoor("3", "1", "1", given.IdDevices, 5, "2", "Side door", "2"));
             Assert.True(other.LoadDoor(other.GetAllDoors(given.IdDevices).Rows.Cast<DataRow>().Single(r => r["IDDoor"].ToString() != given.IdDoor)["IDDoor"].ToString()));
