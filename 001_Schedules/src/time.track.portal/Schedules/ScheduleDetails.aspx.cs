@@ -176,9 +176,10 @@ public partial class Schedules_ScheduleDetails : BasePageExtended
             ASPxTimeEditNotDiscountBreakIfWorkLessThan.DateTime = schedule.NotDiscountBreakIfWorkLessThan;
             TimeTrackLogic.Logic.EmployeeDetails.TreeCustomEmployeesSelectedList = new List<TreeDto>();
 
+            ScheduleDepartmentList = TimeTrackLogic.Logic.Database.GetDepartmentListDtoBySchedule(schedule.IdSchedules);
+
             if (!ASPxCheckBoxAvailableToAll.Checked)
             {
-                ScheduleDepartmentList = TimeTrackLogic.Logic.Database.GetDepartmentListDtoBySchedule(schedule.IdSchedules);
 
                 foreach (DepartmentDto dep in ScheduleDepartmentList)
                 {
@@ -383,7 +384,10 @@ public partial class Schedules_ScheduleDetails : BasePageExtended
                 SaveScheduleBreaks(schedule);
                 SaveSchedulesDepartments(schedule);
 
-                ShowAlertBox(newMode ? Resx.DailyPlanSuccessfullyAdded : Resx.DailyPlanChangedSuccessfully, "Success", "ScheduleList.aspx");
+                if (HasError)
+                    ShowAlertBox(newMode ? Resx.ErrorAddingPlanDiary : Resx.ErrorChangingPlanDiary, "Error", "ScheduleList.aspx");
+                else
+                    ShowAlertBox(newMode ? Resx.DailyPlanSuccessfullyAdded : Resx.DailyPlanChangedSuccessfully, "Success", "ScheduleList.aspx");
             }
             else
             {
@@ -468,6 +472,7 @@ public partial class Schedules_ScheduleDetails : BasePageExtended
         catch (Exception ex)
         {
             time.track.utils.Shared.Log.Error("", ex);
+            HasError = true;
         }
     }
 
