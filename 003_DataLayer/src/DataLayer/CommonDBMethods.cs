@@ -15,7 +15,7 @@ namespace DataLayer
 
         public static string DateTimeToString(DateTime date)
         {
-            return date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            return date.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture);
         }
     }
 }
