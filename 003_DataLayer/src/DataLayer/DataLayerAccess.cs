@@ -434,7 +434,7 @@ namespace DataLayer
             {
                 if (UseCloud)
                 {
-                    CloudConnectionString = IsAPI ? CloudConnectionString : SqlConnectionString;
+                    CloudConnectionString = SqlConnectionString;
 
                     SqlConnectionString = "";
                     if (clientId != "")
@@ -493,7 +493,7 @@ namespace DataLayer
             ELSE
             BEGIN
             UPDATE AppsVersion SET version = '{1}', ip = '{3}', port = '{4}' WHERE app = '{0}' AND hardwareID = '{2}'
-            END ", app, version, hardwareID, ip, port);
+            END ", app?.Replace("'", "''"), version?.Replace("'", "''"), hardwareID?.Replace("'", "''"), ip?.Replace("'", "''"), port);
 
             return PerformUpdateQuery(query);
         }
@@ -1164,8 +1164,8 @@ namespace DataLayer
             string id = Guid.NewGuid().ToString();
 
             string strSql = string.Format(
-                "INSERT INTO EmployeesPicture (idEmployeesPictures, [idEmployee], [imageName], [imageBytes], createdAt) VALUES ('{0}', '{1}', '{2}', {3}, '{4}')",
-                id, idEmployees, filename, "@imageBytes", CommonDBMethods.DateTimeNowToString());
+                "INSERT INTO EmployeesPicture (idEmployeesPictures, [idEmployee], [imageName], [imageBytes], createdAt) VALUES ('{0}', '{1}', {2}, {3}, '{4}')",
+                id, idEmployees, "@imageName", "@imageBytes", CommonDBMethods.DateTimeNowToString());
 
             try
             {
@@ -1175,6 +1175,7 @@ namespace DataLayer
                 using (SqlCommand comm = new SqlCommand(strSql))
                 {
                     comm.Parameters.Add(p);
+                    comm.Parameters.AddWithValue("@imageName", filename ?? "");
 
                     ExecuteNonQuery(comm);
                 }
@@ -1191,8 +1192,8 @@ namespace DataLayer
             string id = Guid.NewGuid().ToString();
 
             string strSql = string.Format(
-                "INSERT INTO VisitorsPicture (idVisitorsPictures, [idVisitors],[imageName],[imageBytes], createdAt) VALUES ('{0}', '{1}', '{2}', {3}, '{4}')",
-                id, idVisitors, filename, "@imageBytes", CommonDBMethods.DateTimeNowToString());
+                "INSERT INTO VisitorsPicture (idVisitorsPictures, [idVisitors],[imageName],[imageBytes], createdAt) VALUES ('{0}', '{1}', {2}, {3}, '{4}')",
+                id, idVisitors, "@imageName", "@imageBytes", CommonDBMethods.DateTimeNowToString());
             try
             {
                 SqlParameter p = new SqlParameter("@imageBytes", SqlDbType.VarBinary, picture.Length);
@@ -1201,6 +1202,7 @@ namespace DataLayer
                 using (SqlCommand comm = new SqlCommand(strSql))
                 {
                     comm.Parameters.Add(p);
+                    comm.Parameters.AddWithValue("@imageName", filename ?? "");
 
                     ExecuteNonQuery(comm);
                 }
@@ -1260,7 +1262,7 @@ namespace DataLayer
         {
             string id = Guid.NewGuid().ToString();
 
-            string strSql = "INSERT INTO EmployeesQRCode (idEmployeesQRCode, [idEmployees], [imageName], [imageBytes], createdAt) \r\n                  VALUES ('" + id + "', '" + idEmployees + "', '" + filename + "', @imageBytes, '" + CommonDBMethods.DateTimeNowToString() + "')";
+            string strSql = "INSERT INTO EmployeesQRCode (idEmployeesQRCode, [idEmployees], [imageName], [imageBytes], createdAt) \r\n                  VALUES ('" + id + "', @idEmployees, @imageName, @imageBytes, '" + CommonDBMethods.DateTimeNowToString() + "')";
             try
             {
                 SqlParameter p = new SqlParameter("@imageBytes", SqlDbType.VarBinary, qrCode.Length);
@@ -1269,6 +1271,8 @@ namespace DataLayer
                 using (SqlCommand comm = new SqlCommand(strSql))
                 {
                     comm.Parameters.Add(p);
+                    comm.Parameters.AddWithValue("@idEmployees", idEmployees ?? "");
+                    comm.Parameters.AddWithValue("@imageName", filename ?? "");
 
                     ExecuteNonQuery(comm);
                 }
@@ -1285,8 +1289,8 @@ namespace DataLayer
             string id = Guid.NewGuid().ToString();
 
             string sqlCmd = string.Format(
-                "INSERT INTO WarningsDocuments (idWarningsDocuments, [idWarnings], [documentName], [documentBytes], createdAt) VALUES ('{0}', '{1}', '{2}', {3}, '{4}')",
-                id, idWarnings, filename, "@documentBytes", CommonDBMethods.DateTimeNowToString());
+                "INSERT INTO WarningsDocuments (idWarningsDocuments, [idWarnings], [documentName], [documentBytes], createdAt) VALUES ('{0}', '{1}', {2}, {3}, '{4}')",
+                id, idWarnings, "@documentName", "@documentBytes", CommonDBMethods.DateTimeNowToString());
 
             int result = 0;
             try
@@ -1297,6 +1301,7 @@ namespace DataLayer
                 using (SqlCommand comm = new SqlCommand(sqlCmd))
                 {
                     comm.Parameters.Add(p);
+                    comm.Parameters.AddWithValue("@documentName", filename ?? "");
 
                     result = ExecuteNonQuery(comm);
                 }
@@ -1476,6 +1481,13 @@ namespace DataLayer
                 using (SqlConnection conn = new SqlConnection(SqlConnectionString))
                 {
                     re = SqlHelper.ExecuteNonQuery(conn, CommandType.Text, query);
+                }
+
+                if (re >= 0)
+                {
+                    sendToCloud(query, SqlConnectionString);
+
+                    result = primaryKey;
                 }
             }
             catch (Exception e)
@@ -1662,12 +1674,12 @@ namespace DataLayer
                     }
 
                     if (strSql.ToUpper().Contains("INSERT")
-                        || strSql.Contains("UPDATE")
-                        || strSql.Contains("DELETE"))
+                        || strSql.ToUpper().Contains("UPDATE")
+                        || strSql.ToUpper().Contains("DELETE"))
                     {
                         string query = "INSERT INTO [SyncToServer] ([oid],[query],[crt_at],[upl_at],[state]) VALUES ('{0}', '{1}', '{2}', '{3}', 0) ";
                         string sql64 = Base64Encode(strSql);
-                        query = string.Format(query, Guid.NewGuid(), sql64, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff"));
+                        query = string.Format(query, Guid.NewGuid(), sql64, DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss.fff"), DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss.fff"));
 
                         using (SqlConnection conn = new SqlConnection(connectionString))
                         {
