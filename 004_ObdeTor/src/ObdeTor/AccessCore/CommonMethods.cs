@@ -26,10 +26,9 @@ namespace ObdeTor.AccessCore
                         query += ") AND " + asTable + @".IDZone = " + AccessCore.Configs.Settings.CurrentUser.AllowedZone + ")";
                     else
                         query += ") AND ((" + asTable + @".IDZone = " + AccessCore.Configs.Settings.CurrentUser.AllowedSites + @")
-                                OR (" + asTable + @".IDZone = (SELECT  IDGroup
+                                OR (" + AccessCore.Configs.Settings.CurrentUser.AllowedSites + @" = (SELECT  IDGroup
                                                           FROM    Zones
-                                                         WHERE    IDZone = Devices.IDZone AND
-                                                                  IDZone = " + AccessCore.Configs.Settings.CurrentUser.AllowedSites + "))))";
+                                                         WHERE    IDZone = " + asTable + @".IDZone))))";
 
                 }
             }
