@@ -67,7 +67,7 @@ namespace ObdeTor.AccessCore
         public bool AddSound()
         {
             string idSound = DB_AddSound(FileName);
-            if (Door.IdDoor != "0" && idSound != "0")
+            if (Door != null && Door.IdDoor != "0" && idSound != "0")
             {
                 return DB_AddDoorSound(Door.IdDoor, idSound) != "0";
             }
