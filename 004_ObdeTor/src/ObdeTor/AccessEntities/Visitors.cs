@@ -307,7 +307,7 @@ namespace ObdeTor.AccessEntities
                 return CONSTS.ACC_CARD_NOT_YET_ACTIVE;
             }
 
-            else if (_cardReq.ActiveEndDate != null && (DateTime.Parse(_cardReq.ActiveEndDate) - toleranceBefore) < date)
+            else if (_cardReq.ActiveEndDate != null && (DateTime.Parse(_cardReq.ActiveEndDate) + toleranceAfter) < date)
             {
                 CheckRadarEntry(1, enrollNumber, decryptedCardNumber);
                 return CONSTS.ACC_CARD_EXPIRED;
