@@ -345,7 +345,7 @@ namespace ObdeTor.AccessEntities
             DataTable dtVisitorsLog;
             int control = -1;
 
-            sql = "select distinct Top " + Convert.ToInt32(DateEnd.Day - DateStart.Day + 1) + " convert(date, Date,112) as dias FROM Moviments WHERE Date >=" + Date2SQLString(DateStart) + " and Date <= " + Date2SQLString(DateEnd) + " or Date = " + Date2SQLString(DateEnd) + " order by dias desc";
+            sql = "select distinct Top " + Convert.ToInt32((DateEnd.Date - DateStart.Date).Days + 1) + " convert(date, Date,112) as dias FROM Moviments WHERE Date >=" + Date2SQLString(DateStart) + " and Date <= " + Date2SQLString(DateEnd) + " or Date = " + Date2SQLString(DateEnd) + " order by dias desc";
             Days = this.executeQuery(sql);
             dtEmployees = emp.GetCountEmployeesAccessMovements(department, DateStart, DateEnd, filterOption);
             dtEmployeesLog = emp.GetCountEmployeesAccessMovementsLog(department, DateStart, DateEnd, filterOption);
@@ -424,7 +424,7 @@ namespace ObdeTor.AccessEntities
 
                 foreach (DataRow D in Days.Rows)
                 {
-                    Final.Rows.Add(Convert.ToInt32(D["dias"].ToString().Substring(8, 2)).ToString(), "", "0", "0", D["dias"].ToString().Substring(8, 2), date.Month, date.Year);
+                    Final.Rows.Add(Convert.ToDateTime(D["dias"]).Day.ToString(), "", "0", "0", Convert.ToDateTime(D["dias"]).ToString("dd"), date.Month, date.Year);
                 }
             }
             else
@@ -954,7 +954,7 @@ namespace ObdeTor.AccessEntities
             bool fromDevices = false;
             bool fromAuthPaths = false;
             string listOptions = "";
-            if (listDevices.Contains("0"))
+            if (listDevices.Split(',').Select(d => d.Trim()).Contains("0"))
                 allDevices = true;
             else if (listDevices.Equals("2"))
                 unknown = true;
@@ -1001,7 +1001,7 @@ namespace ObdeTor.AccessEntities
 
         public DataTable GetCountDeviceAccessMovements(string idDevices, DateTime startDate, DateTime endDate, int filterOption)
         {
-            DataTable dt = executeQuery("Exec sp_ReportCountDevice " + SqlValue(idDevices) + "," + Date2SQLString(startDate) + "," + Date2SQLString(endDate) + ",then," + filterOption);
+            DataTable dt = executeQuery("Exec sp_ReportCountDevice " + SqlValue(idDevices) + "," + Date2SQLString(startDate) + "," + Date2SQLString(endDate) + "," + filterOption);
             return dt;
         }
 
