@@ -132,7 +132,9 @@ namespace ObdeTor.AccessEntities
             }
             else
             {
-                dataRow = DB_GetParkingLot(idParkingLots).Rows[0];
+                dataRow = DB_GetParkingLot(idParkingLots).Select().FirstOrDefault();
+                if (dataRow == null)
+                    return false;
             }
 
             this._idParkingLots = (string)dataRow["idParkingLots"];
