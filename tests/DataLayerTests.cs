@@ -39,6 +39,7 @@ namespace Tests
             Assert.Equal(2, row["state"]);
             Assert.Equal(new DateTime(2030, 1, 31, 10, 20, 30), row["ExpirationDate"]);
             Assert.Equal(true, row["ModuleMonitor"]);
+            Assert.Equal("acc-2", db.DataLayer.InsertQuery("INSERT INTO Accounts (Account_id, AccountType_id, state) VALUES ('acc-2', 'TIMETRACK_CLOUD', 1)", "acc-2"));
         }
 
         [Fact]
@@ -88,10 +89,13 @@ namespace Tests
             string idEmployee = Guid.NewGuid().ToString();
 
             db.DataLayer.saveEmployeePictureToDatabase("face.png", png, idEmployee);
+            string idVisitor = Guid.NewGuid().ToString();
+            db.DataLayer.savePictureToDatabase("Ana's face.png", png, idVisitor);
 
             DataTable dt = db.DataLayer.SelectQuery("SELECT imageName, imageBytes FROM EmployeesPicture WHERE idEmployee = '" + idEmployee + "'");
             Assert.Equal("face.png", dt.Rows[0]["imageName"]);
             Assert.Equal(png, (byte[])dt.Rows[0]["imageBytes"]);
+            Assert.Equal("Ana's face.png", db.DataLayer.SelectQuery("SELECT imageName FROM VisitorsPicture WHERE idVisitors = '" + idVisitor + "'").Rows[0][0]);
 
             string pictures = Path.Combine(db.DataFolder, "Images");
             Assert.Equal(0, db.DataLayer.SaveEmployeePicture(png, "face.png", pictures));
@@ -122,10 +126,12 @@ namespace Tests
         public void WritesAreQueuedForTheCloudOnceSendToCloudIsSet()
         {
             string update = "UPDATE Parameters SET value = 'x' WHERE name = 'none'";
+            string delete = "delete from Parameters where name = 'none'";
             db.DataLayer.SetSendToCloud(true);
             try
             {
                 Assert.Equal(0, db.DataLayer.UpdateQuery(update));
+                Assert.Equal(0, db.DataLayer.DeleteQuery(delete));
             }
             finally
             {
@@ -134,6 +140,7 @@ namespace Tests
 
             DataTable queued = db.DataLayer.SelectQuery("SELECT state FROM SyncToServer WHERE query = '" + DataLayerAccess.Base64Encode(update) + "'");
             Assert.Equal(0, Assert.Single(queued.Rows.Cast<DataRow>())["state"]);
+            Assert.Single(db.DataLayer.SelectQuery("SELECT state FROM SyncToServer WHERE query = '" + DataLayerAccess.Base64Encode(delete) + "'").Rows);
         }
 
         [Fact]

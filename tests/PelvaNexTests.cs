@@ -300,6 +300,7 @@ namespace Tests
             Assert.Null(new ParkingLots().GetParkingLotByDevice(device));
             Assert.False(new ParkingLots().LoadParkingLotsDataByDevice(device));
             Assert.False(new ParkingLots().LoadParkingLotsData(""));
+            Assert.False(new ParkingLots().LoadParkingLotsData(Guid.NewGuid().ToString()));
 
             string lot = new ParkingLots().DB_InsertParkingLots("Default", "", 5, 0, true);
             ParkingLots parkingLots = new ParkingLots();

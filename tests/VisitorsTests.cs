@@ -69,9 +69,9 @@ namespace Tests
             return visitor;
         }
 
-        private static int Access(Visitors visitor, Doors door, DateTime date, string card, bool holidays = false, bool antiPassback = false, bool schedule = true)
+        private static int Access(Visitors visitor, Doors door, DateTime date, string card, bool holidays = false, bool antiPassback = false, bool schedule = true, TimeSpan tolerance = default(TimeSpan))
         {
-            return visitor.HasVisitorAccess(visitor.Number, door.IdDevices, date, 1, door, holidays, true, true, TimeSpan.Zero, TimeSpan.Zero, schedule,
+            return visitor.HasVisitorAccess(visitor.Number, door.IdDevices, date, 1, door, holidays, true, true, tolerance, tolerance, schedule,
                 card, antiPassback, int.Parse(door.IdDoor), false, null);
         }
 
@@ -283,6 +283,8 @@ namespace Tests
             Assert.Equal(CONSTS.ACC_INVALID_DOOR, Access(visitor, Door(null), Now, "C750"));
             Assert.Equal(new long[] { 1, 6, 16, 20 }, Select("SELECT reason FROM RadarEntries WHERE number = 750 ORDER BY reason").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray());
             Assert.Empty(Select("SELECT * FROM VisitorsMoviments WHERE idVisitors = '" + id + "'").Rows);
+            // within the tolerance after the card's end date
+            Assert.Equal(CONSTS.ACC_VALID, Access(visitor, door, new DateTime(2024, 5, 13, 0, 30, 0), "C750", tolerance: TimeSpan.FromHours(1)));
         }
 
         [Fact]
