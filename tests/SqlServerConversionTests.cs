@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Values written into typed columns are converted, or refused, as SQL Server does (issue 16).</summary>
+    /// <summary>Values written into typed columns are converted, or refused, as SQL Server does.</summary>
     public class SqlServerConversionTests : IClassFixture<Database>
     {
         private readonly Database db;
