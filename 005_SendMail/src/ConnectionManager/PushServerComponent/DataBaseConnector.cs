@@ -131,7 +131,7 @@ namespace PushServer
                            fiscalNumber, identityTicket, identityTicketDate, identityTicketCity, passportNumber, photo, showPhoto, personalHousePhone, personalMobilePhone,
                            personalEmail, companyPhone, companyEmail, enable, oldEmployee, companyMobilePhone, notes, workType, stringdDate, logName, minWeekHours,
                            password, deviceName, devicePrivilege, RHEmployeeNumber, activeDirName, hoursPackage, workCity, maritalStatus, vigilantNumber, deficiency,
-                           nib, initials, removeLunchHour, DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"), active, price, removeLunchHourWithoutMov, 0, 1, maritalStatus,
+                           nib, initials, removeLunchHour, CommonDBMethods.DateTimeNowToString(), active, price, removeLunchHourWithoutMov, 0, 1, maritalStatus,
                            maritalStatus, maritalStatus, 0, typeID1, typeID2, dependenceNumber, 0, 0, 1, 1, 0, paymentDate);
                 AccessUtils.AccessUtils.Log.Debug("strSql: " + strSql);
 
@@ -266,7 +266,7 @@ namespace PushServer
             {
                 string strSql = "UPDATE Devices SET lastCommunication = '{0}', ipAddress = @ip, updatedAt = '{1}' WHERE serialNumber = @serialNumber ";
 
-                strSql = string.Format(strSql, DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"), CommonDBMethods.DateTimeNowToString());
+                strSql = string.Format(strSql, CommonDBMethods.DateTimeNowToString(), CommonDBMethods.DateTimeNowToString());
 
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 {
@@ -407,7 +407,7 @@ namespace PushServer
             {
                 Result = Result.Replace("'", "´");
                 string cmd = "UPDATE CommandsGRPS SET STATE = @state, ExecutedDate = '{0}', Result = @result, updatedAt = '{0}' WHERE idCommandsGRPS = @tmpID ";
-                string cmd2 = string.Format(cmd, DateTime.Now.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture));
+                string cmd2 = string.Format(cmd, CommonDBMethods.DateTimeToString(DateTime.Now.ToUniversalTime()));
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 {
                     updateOut = SqlHelper.ExecuteNonQuery(connection, CommandType.Text, cmd2, CreateParameter("@state", state), CreateParameter("@result", Result), CreateParameter("@tmpID", tmpID));
