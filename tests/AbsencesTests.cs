@@ -40,9 +40,11 @@ namespace Tests
                 Assert.Equal(new[] { monday, sunday }, absences.AbsencesList.Cast<DataRow>().Select(row => (DateTime)row["START"]));
             }
 
+            // loaded for the employee, then for one without absences: none of the first load's absences stay
             Absences none = new Absences();
+            none.LoadEmpAbsences(employee, monday);
             none.LoadEmpAbsences(Guid.NewGuid().ToString(), monday);
-            Assert.True(none.AbsencesList == null || none.AbsencesList.Count == 0);
+            Assert.Empty(none.AbsencesList);
         }
     }
 }

@@ -171,8 +171,8 @@ namespace ObdeTor.AccessEntities {
             this.LoadRealDateValues(date);
             this.GetEmployeeAbsences(idEmp);
             DataTable dt = this._ConectionManager.Dataset.Tables[0];
+            this.AbsencesList = new ArrayList();
             if (dt.Rows.Count > 0) {
-                this.AbsencesList = new ArrayList();
                 foreach (DataRow dr in dt.Rows) {
                     if ((Convert.ToDateTime(dr["START"]) >= this._startDate) && (Convert.ToDateTime(dr["START"]) <= this._endDate)) {
                         this.AbsencesList.Add(dr);
