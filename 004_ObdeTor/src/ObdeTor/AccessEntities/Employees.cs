@@ -102,7 +102,7 @@ namespace ObdeTor.AccessEntities
 
         public bool HasEmployeeAccess(int enrollNumber, string idDevice, DateTime date, int verifyMethod, Doors accessDoor, bool allowAccessHolidays, bool allowAccessVacations, bool allowAccessAbsences, bool accessDoneByDoor, TimeSpan toleranceBefore, TimeSpan toleranceAfter, bool mustCheckAccessSchedules, bool parkingLotAccess, int doorID, int tnaEvent, int eventType, int attState, string workCode, bool verifyQualeno, bool ignoreTimeBetweenMovs = false)
         {
-            return true;
+            return false;
         }
 
 
@@ -123,7 +123,7 @@ namespace ObdeTor.AccessEntities
 
         public bool EmployeeExists(int empNumber, string password)
         {
-            return true;
+            return false;
         }
 
 
@@ -391,7 +391,7 @@ namespace ObdeTor.AccessEntities
 
         public static bool IfUserBelongsToAccess(int userNr, DataTable usersDevice, DataTable usersDoor)
         {
-            return true;
+            return Visitors.IfVisitorBelongsToAccess(userNr, usersDevice, usersDoor);
         }
 
 
