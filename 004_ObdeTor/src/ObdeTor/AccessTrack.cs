@@ -376,6 +376,7 @@ namespace ObdeTor
 		protected enum eConnectionType { EITHER }
 		protected DbConnection Connection { get; private set; }
 		private DbTransaction _transaction;
+		protected DbTransaction Transaction { get { return _transaction; } }
 
 		protected void OpenConnection(eConnectionType connectionType)
 		{

@@ -26,7 +26,7 @@ namespace ObdeTor.AccessEntities
         string _idDevices;
         string _idParkingLots;
         string _infoDisplay;
-        Relays _relay;
+        Relays _relay = new Relays();
         ParkingLotsStates.State _parkingState;
         Panel _displayPanel;
 
@@ -73,9 +73,14 @@ namespace ObdeTor.AccessEntities
             LicenseManager.Validate(typeof(ParkingLotsPanels));
         }
 
+        public ParkingLotsPanels()
+        {
+            Initialize();
+        }
+
         private void Initialize()
         {
-            SQL_GET_ALL_PARKING_LOTS_PANELS = @"EXEC ACCESS_GetAllParkingLotsPanels ?  ";
+            SQL_GET_ALL_PARKING_LOTS_PANELS = @"ACCESS_GetAllParkingLotsPanels";
         }
         #endregion
 
@@ -192,8 +197,8 @@ namespace ObdeTor.AccessEntities
 
         public DataTable DB_GetAllParkingLotsPanels()
         {
-            string sSql = SQL_GET_ALL_PARKING_LOTS_PANELS + " ?,  ?,  ?,  ? ";
-            return DataFactory.ExecuteDataTable(CommandType.Text, sSql);
+            string sSql = SQL_GET_ALL_PARKING_LOTS_PANELS;
+            return DataFactory.ExecuteDataTable(CommandType.StoredProcedure, sSql);
         }
 
         public DataTable DB_GetParkingLotsPanels(string idDevice, string idParkingLot, ParkingLotsStates.State state)
@@ -754,6 +759,7 @@ namespace ObdeTor.AccessEntities
             this.BeginTransaction();
             SqlCommand Command = new SqlCommand("LOGIC.checkIfExistsVisitor", this.Connection as SqlConnection);
             Command.CommandType = CommandType.StoredProcedure;
+            Command.Transaction = this.Transaction as SqlTransaction;
             Command.CommandTimeout = 0;
             Command.Parameters.AddWithValue("@oidClient", oidClientPos);
 
