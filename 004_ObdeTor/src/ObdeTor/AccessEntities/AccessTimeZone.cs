@@ -37,57 +37,57 @@ namespace ObdeTor.AccessEntities
 
         public string IdTimeZones
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get; 
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _idTimeZones;
         }
 
         public int NumberTimeZones
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get; 
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _number;
         }
 
         public SchedulesCollection Mon
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get; 
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _mon;
         }
 
         public SchedulesCollection Tue
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get; 
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _tue;
         }
 
         public SchedulesCollection Wed
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get; 
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _wed;
         }
 
         public SchedulesCollection Thu
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get; 
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _thu;
         }
 
         public SchedulesCollection Fri
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get; 
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _fri;
         }
 
         public SchedulesCollection Sat
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get; 
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _sat;
         }
 
         public SchedulesCollection Sun
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get; 
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _sun;
         }
 
         public SchedulesCollection Hol
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get; 
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _hol;
         }
 
         public string Name
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get; 
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _name;
         }
 
         public bool Active
