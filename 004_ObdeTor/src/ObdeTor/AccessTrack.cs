@@ -375,8 +375,7 @@ namespace ObdeTor
 		//-------------------------------------------------------------------------
 		protected enum eConnectionType { EITHER }
 		protected DbConnection Connection { get; private set; }
-		private DbTransaction _transaction;
-		protected DbTransaction Transaction { get { return _transaction; } }
+		protected DbTransaction Transaction { get; private set; }
 
 		protected void OpenConnection(eConnectionType connectionType)
 		{
@@ -386,14 +385,14 @@ namespace ObdeTor
 
 		protected void BeginTransaction()
 		{
-			_transaction = Connection.BeginTransaction();
+			Transaction = Connection.BeginTransaction();
 		}
 
 		protected void CloseConnection()
 		{
-			if (_transaction != null)
-				_transaction.Commit();
-			_transaction = null;
+			if (Transaction != null)
+				Transaction.Commit();
+			Transaction = null;
 			Connection.Close();
 		}
 
